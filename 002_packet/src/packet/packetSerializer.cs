@@ -1,0 +1,999 @@
+namespace packet
+{
+	public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
+	{
+		/// <summary>
+		/// Merges a FinishGuildFriendlyResponse from the reader. If instance is null, the object is
+		/// created only when the first field arrives, and always created at the end. Fields that
+		/// repeat are applied in wire order, so a later value for a single field replaces an
+		/// earlier one.
+		/// </summary>
+		private static global::packet.FinishGuildFriendlyResponse Read(global::packet.FinishGuildFriendlyResponse instance, global::ProtoBuf.ProtoReader source)
+		{
+			int field;
+			// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
+			// the loop. A negative value ends it too.
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				switch (field)
+				{
+				case 1:
+				{
+					if (instance == null)
+					{
+						// NoteObject registers the new object with the reader before any child is
+						// read. Reference tracking can then resolve links back to it.
+						instance = new global::packet.FinishGuildFriendlyResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					// The existing error is passed in as the target, so a second error field
+					// merges into the same object instead of replacing it.
+					global::packet.Error error = instance.error;
+					global::packet.Error error2 = error;
+					// StartSubItem and EndSubItem bracket the length-prefixed sub-message. The
+					// nested Read stops at its end, and EndSubItem checks that exactly that many
+					// bytes were consumed.
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::packet.Error error3 = global::packet.packetSerializer.Read(error2, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+					global::packet.Error error4 = error3;
+					if (error4 != null)
+					{
+						instance.error = error4;
+					}
+					break;
+				}
+				case 2:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishGuildFriendlyResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::packet.GuildState guildState = default(global::packet.GuildState);
+					// Wire values are not contiguous: 0 to 13 and 100 to 105 are known. Any other
+					// value, such as 14 or 99, throws through ThrowEnumException rather than
+					// storing an undefined enum.
+					int guildStateValue = source.ReadInt32();
+					switch (guildStateValue)
+					{
+					case 0:
+						guildState = global::packet.GuildState.PreparationDefense;
+						break;
+					case 1:
+						guildState = global::packet.GuildState.PreparationB;
+						break;
+					case 2:
+						guildState = global::packet.GuildState.PreparationA;
+						break;
+					case 3:
+						guildState = global::packet.GuildState.Searching;
+						break;
+					case 4:
+						guildState = global::packet.GuildState.Searched;
+						break;
+					case 5:
+						guildState = global::packet.GuildState.Assigned;
+						break;
+					case 6:
+						guildState = global::packet.GuildState.Playing;
+						break;
+					case 7:
+						guildState = global::packet.GuildState.End;
+						break;
+					case 8:
+						guildState = global::packet.GuildState.NotCalculated;
+						break;
+					case 9:
+						guildState = global::packet.GuildState.Calculated;
+						break;
+					case 10:
+						guildState = global::packet.GuildState.BattlePartialTime;
+						break;
+					case 11:
+						guildState = global::packet.GuildState.Battle1;
+						break;
+					case 12:
+						guildState = global::packet.GuildState.Limbo;
+						break;
+					case 13:
+						guildState = global::packet.GuildState.PlayingDefense;
+						break;
+					case 100:
+						guildState = global::packet.GuildState.GuildPreparation;
+						break;
+					case 101:
+						guildState = global::packet.GuildState.GuildBattle;
+						break;
+					case 102:
+						guildState = global::packet.GuildState.GuildBattleWin;
+						break;
+					case 103:
+						guildState = global::packet.GuildState.GuildEnded;
+						break;
+					case 104:
+						guildState = global::packet.GuildState.SoloBattle;
+						break;
+					case 105:
+						guildState = global::packet.GuildState.GuildBossBattle;
+						break;
+					default:
+						// A new GuildState member needs a case here with its wire number.
+						// Otherwise, messages carrying it fail to read.
+						source.ThrowEnumException(typeof(global::packet.GuildState), guildStateValue);
+						break;
+					}
+					instance.state = guildState;
+					break;
+				}
+				case 3:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishGuildFriendlyResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					string text = source.ReadString();
+					if (text != null)
+					{
+						instance.historyID = text;
+					}
+					break;
+				}
+				case 99:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishGuildFriendlyResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::System.Collections.Generic.List<global::packet.GameEvent> list = instance.events;
+					if (list == null)
+					{
+						list = new global::System.Collections.Generic.List<global::packet.GameEvent>();
+					}
+					// Repeated elements share one field number. The do-while reads the first
+					// element, whose header is already consumed. TryReadFieldHeader then consumes
+					// the next header only if it matches num, so a run of three events with field
+					// 99 takes three iterations.
+					int num = source.FieldNumber;
+					do
+					{
+						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						// Each element is read into a fresh object (null target), so elements
+						// never merge with each other.
+						global::packet.GameEvent gameEvent = global::packet.packetSerializer.Read((global::packet.GameEvent)null, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+						list.Add(gameEvent);
+					}
+					while (source.TryReadFieldHeader(num));
+					break;
+				}
+				default:
+					if (instance == null)
+					{
+						instance = new global::packet.FinishGuildFriendlyResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					// Unknown field numbers are kept as extension data on the instance. A later
+					// Write emits them again through AppendExtensionData, so fields this client
+					// does not know survive a round trip.
+					source.AppendExtensionData(instance);
+					break;
+				}
+			}
+			// An empty message still yields a non-null instance, with every field at its default.
+			if (instance == null)
+			{
+				instance = new global::packet.FinishGuildFriendlyResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			return instance;
+		}
+
+		/// <summary>
+		/// Writes FinishLadder fields in ascending field-number order, 1 to 10, then any retained
+		/// extension data.
+		/// </summary>
+		private static void Write(global::packet.FinishLadder instance, global::ProtoBuf.ProtoWriter dest)
+		{
+			// Only the exact type is accepted. A subclass would have extra members this writer
+			// cannot emit, so it is rejected by throwing.
+			if (instance.GetType() != typeof(global::packet.FinishLadder))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.FinishLadder), instance.GetType());
+			}
+			global::System.Collections.Generic.List<global::packet.BattleForce> battleForce = instance.battleForce;
+			if (battleForce != null)
+			{
+				// Repeated fields are written unpacked: each element gets its own header with
+				// field 1 and its own length prefix. A null list writes nothing, which reads back
+				// the same as an empty list.
+				global::System.Collections.Generic.List<global::packet.BattleForce>.Enumerator enumerator = battleForce.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					global::packet.BattleForce battleForce2 = enumerator.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(battleForce2, dest);
+					global::packet.packetSerializer.Write(battleForce2, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+			string ladderKey = instance.ladderKey;
+			if (ladderKey != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(ladderKey, dest);
+			}
+			string result = instance.result;
+			if (result != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(result, dest);
+			}
+			// The replay bytes go out as one length-delimited field. A null array is omitted, but
+			// an empty array is written with length 0.
+			byte[] replay = instance.replay;
+			if (replay != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteBytes(replay, dest);
+			}
+			global::System.Collections.Generic.List<global::packet.BattleForce> enemyForce = instance.enemyForce;
+			if (enemyForce != null)
+			{
+				global::System.Collections.Generic.List<global::packet.BattleForce>.Enumerator enumerator = enemyForce.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					global::packet.BattleForce battleForce3 = enumerator.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(battleForce3, dest);
+					global::packet.packetSerializer.Write(battleForce3, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				}
+			}
+			uint playSeconds = instance.playSeconds;
+			// A zero value is omitted from the wire. The reader leaves the field at its default
+			// when it is absent, so 0 still round-trips as 0. The same applies to realSeconds and
+			// battleSeconds.
+			if (playSeconds != 0u)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(playSeconds, dest);
+			}
+			uint realSeconds = instance.realSeconds;
+			if (realSeconds != 0u)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(realSeconds, dest);
+			}
+			uint battleSeconds = instance.battleSeconds;
+			if (battleSeconds != 0u)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(battleSeconds, dest);
+			}
+			string mode = instance.mode;
+			if (mode != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(mode, dest);
+			}
+			// Each relic ID is written as its own field-10 string, in list order. The reader's
+			// do-while collects consecutive entries back in the same order.
+			global::System.Collections.Generic.List<string> relicIDs = instance.relicIDs;
+			if (relicIDs != null)
+			{
+				global::System.Collections.Generic.List<string>.Enumerator enumerator2 = relicIDs.GetEnumerator();
+				while (enumerator2.MoveNext())
+				{
+					string value = enumerator2.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+				}
+			}
+			// Extension data must come last so that unknown fields from an earlier Read are
+			// re-emitted after the known ones.
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+		}
+
+		/// <summary>
+		/// Merges a FinishLadder from the reader. The field-number layout must match the Write
+		/// above.
+		/// </summary>
+		private static global::packet.FinishLadder Read(global::packet.FinishLadder instance, global::ProtoBuf.ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				switch (field)
+				{
+				case 1:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::System.Collections.Generic.List<global::packet.BattleForce> list = instance.battleForce;
+					if (list == null)
+					{
+						list = new global::System.Collections.Generic.List<global::packet.BattleForce>();
+					}
+					// Consecutive field-1 entries are read in one pass. An entry with the same
+					// number that appears later, after another field, is handled by a new visit to
+					// this case.
+					int num = source.FieldNumber;
+					do
+					{
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::packet.BattleForce battleForce = global::packet.packetSerializer.Read((global::packet.BattleForce)null, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(battleForce);
+					}
+					while (source.TryReadFieldHeader(num));
+					break;
+				}
+				case 2:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					string text = source.ReadString();
+					if (text != null)
+					{
+						instance.ladderKey = text;
+					}
+					break;
+				}
+				case 3:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					string text2 = source.ReadString();
+					if (text2 != null)
+					{
+						instance.result = text2;
+					}
+					break;
+				}
+				case 4:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					// AppendBytes appends to any replay already present. If field 4 appears twice,
+					// the two blobs are concatenated rather than the second replacing the first.
+					byte[] array = global::ProtoBuf.ProtoReader.AppendBytes(instance.replay, source);
+					if (array != null)
+					{
+						instance.replay = array;
+					}
+					break;
+				}
+				case 5:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::System.Collections.Generic.List<global::packet.BattleForce> list2 = instance.enemyForce;
+					if (list2 == null)
+					{
+						list2 = new global::System.Collections.Generic.List<global::packet.BattleForce>();
+					}
+					int num = source.FieldNumber;
+					do
+					{
+						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::packet.BattleForce enemy = global::packet.packetSerializer.Read((global::packet.BattleForce)null, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+						list2.Add(enemy);
+					}
+					while (source.TryReadFieldHeader(num));
+					break;
+				}
+				case 6:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					// A value outside the uint range on the wire makes the reader throw rather
+					// than wrap.
+					uint playSeconds = source.ReadUInt32();
+					instance.playSeconds = playSeconds;
+					break;
+				}
+				case 7:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					uint realSeconds = source.ReadUInt32();
+					instance.realSeconds = realSeconds;
+					break;
+				}
+				case 8:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					uint battleSeconds = source.ReadUInt32();
+					instance.battleSeconds = battleSeconds;
+					break;
+				}
+				case 9:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					string text3 = source.ReadString();
+					if (text3 != null)
+					{
+						instance.mode = text3;
+					}
+					break;
+				}
+				case 10:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::System.Collections.Generic.List<string> list3 = instance.relicIDs;
+					if (list3 == null)
+					{
+						list3 = new global::System.Collections.Generic.List<string>();
+					}
+					int num = source.FieldNumber;
+					do
+					{
+						// Strings are read directly with no sub-item bracket, matching the plain
+						// WriteString used per element on write.
+						list3.Add(source.ReadString());
+					}
+					while (source.TryReadFieldHeader(num));
+					break;
+				}
+				default:
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadder();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					source.AppendExtensionData(instance);
+					break;
+				}
+			}
+			if (instance == null)
+			{
+				instance = new global::packet.FinishLadder();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			return instance;
+		}
+
+		/// <summary>
+		/// Writes FinishLadderResponse. Single sub-messages (error, kingdom, reward) come first,
+		/// then repeated heroes and items, then rankings, historyID, and events at field 99.
+		/// </summary>
+		private static void Write(global::packet.FinishLadderResponse instance, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (instance.GetType() != typeof(global::packet.FinishLadderResponse))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.FinishLadderResponse), instance.GetType());
+			}
+			global::packet.Error error = instance.error;
+			global::packet.Error error2 = error;
+			if (error2 != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+				// StartSubItem reserves the length prefix. EndSubItem fills it in once the nested
+				// Write has finished, so the pairs must stay balanced in order.
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error2, dest);
+				global::packet.packetSerializer.Write(error2, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+			}
+			global::packet.Kingdom kingdom = instance.kingdom;
+			global::packet.Kingdom kingdom2 = kingdom;
+			if (kingdom2 != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom2, dest);
+				global::packet.packetSerializer.Write(kingdom2, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+			}
+			global::packet.Reward reward = instance.reward;
+			global::packet.Reward reward2 = reward;
+			if (reward2 != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(reward2, dest);
+				global::packet.packetSerializer.Write(reward2, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+			}
+			global::System.Collections.Generic.List<global::packet.Hero> heroes = instance.heroes;
+			if (heroes != null)
+			{
+				global::System.Collections.Generic.List<global::packet.Hero>.Enumerator enumerator = heroes.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					global::packet.Hero hero = enumerator.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
+					global::packet.packetSerializer.Write(hero, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+				}
+			}
+			global::System.Collections.Generic.List<global::packet.Item> items = instance.items;
+			if (items != null)
+			{
+				global::System.Collections.Generic.List<global::packet.Item>.Enumerator enumerator2 = items.GetEnumerator();
+				while (enumerator2.MoveNext())
+				{
+					global::packet.Item item = enumerator2.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					global::packet.packetSerializer.Write(item, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+				}
+			}
+			uint beforeRanking = instance.beforeRanking;
+			// A ranking of 0 is not sent. A reader cannot tell an explicit 0 from an absent
+			// ranking.
+			if (beforeRanking != 0u)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(beforeRanking, dest);
+			}
+			uint afterRanking = instance.afterRanking;
+			if (afterRanking != 0u)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(afterRanking, dest);
+			}
+			string historyID = instance.historyID;
+			// Both null and the empty string are omitted here, unlike the other string fields,
+			// which only skip null. An empty historyID therefore reads back as the field's
+			// default, not as an explicit value.
+			if (historyID != null && !(historyID == ""))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(historyID, dest);
+			}
+			global::System.Collections.Generic.List<global::packet.GameEvent> events = instance.events;
+			if (events != null)
+			{
+				global::System.Collections.Generic.List<global::packet.GameEvent>.Enumerator enumerator3 = events.GetEnumerator();
+				while (enumerator3.MoveNext())
+				{
+					global::packet.GameEvent gameEvent = enumerator3.Current;
+					// Events use field 99, far from the other numbers, so new fields can be added
+					// below it without clashing. It is still written after field 8 to keep the
+					// order ascending.
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(gameEvent, dest);
+					global::packet.packetSerializer.Write(gameEvent, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
+				}
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+		}
+
+		/// <summary>
+		/// Merges a FinishLadderResponse from the reader. The cases mirror the Write above field
+		/// for field.
+		/// </summary>
+		private static global::packet.FinishLadderResponse Read(global::packet.FinishLadderResponse instance, global::ProtoBuf.ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				switch (field)
+				{
+				case 1:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadderResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::packet.Error error = instance.error;
+					global::packet.Error error2 = error;
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					// The nested Read receives the current error and may return the same object or
+					// a new one. It is stored only when non-null, so an existing value is never
+					// cleared.
+					global::packet.Error error3 = global::packet.packetSerializer.Read(error2, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+					global::packet.Error error4 = error3;
+					if (error4 != null)
+					{
+						instance.error = error4;
+					}
+					break;
+				}
+				case 2:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadderResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::packet.Kingdom kingdom = instance.kingdom;
+					global::packet.Kingdom kingdom2 = kingdom;
+					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					// Kingdom uses the same merge-into-existing pattern as error. A repeated field
+					// 2 adds to one Kingdom instead of replacing it.
+					global::packet.Kingdom kingdom3 = global::packet.packetSerializer.Read(kingdom2, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+					global::packet.Kingdom kingdom4 = kingdom3;
+					if (kingdom4 != null)
+					{
+						instance.kingdom = kingdom4;
+					}
+					break;
+				}
+				case 3:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadderResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::packet.Reward reward = instance.reward;
+					global::packet.Reward reward2 = reward;
+					global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::packet.Reward reward3 = global::packet.packetSerializer.Read(reward2, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
+					global::packet.Reward reward4 = reward3;
+					if (reward4 != null)
+					{
+						instance.reward = reward4;
+					}
+					break;
+				}
+				case 4:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadderResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::System.Collections.Generic.List<global::packet.Hero> list = instance.heroes;
+					if (list == null)
+					{
+						list = new global::System.Collections.Generic.List<global::packet.Hero>();
+					}
+					int num = source.FieldNumber;
+					do
+					{
+						global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						// A new Hero is created for every entry so that list elements stay
+						// independent.
+						global::packet.Hero hero = global::packet.packetSerializer.Read((global::packet.Hero)null, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
+						list.Add(hero);
+					}
+					while (source.TryReadFieldHeader(num));
+					break;
+				}
+				case 5:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadderResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::System.Collections.Generic.List<global::packet.Item> list2 = instance.items;
+					if (list2 == null)
+					{
+						list2 = new global::System.Collections.Generic.List<global::packet.Item>();
+					}
+					int num = source.FieldNumber;
+					do
+					{
+						global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::packet.Item item = global::packet.packetSerializer.Read((global::packet.Item)null, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
+						list2.Add(item);
+					}
+					while (source.TryReadFieldHeader(num));
+					break;
+				}
+				case 6:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadderResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					// Rankings absent from the wire keep their current value on instance. For a
+					// new instance, that is the default.
+					uint beforeRanking = source.ReadUInt32();
+					instance.beforeRanking = beforeRanking;
+					break;
+				}
+				case 7:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadderResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					uint afterRanking = source.ReadUInt32();
+					instance.afterRanking = afterRanking;
+					break;
+				}
+				case 8:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadderResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					string text = source.ReadString();
+					if (text != null)
+					{
+						instance.historyID = text;
+					}
+					break;
+				}
+				case 99:
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadderResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					global::System.Collections.Generic.List<global::packet.GameEvent> list3 = instance.events;
+					if (list3 == null)
+					{
+						list3 = new global::System.Collections.Generic.List<global::packet.GameEvent>();
+					}
+					int num = source.FieldNumber;
+					do
+					{
+						global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::packet.GameEvent gameEvent = global::packet.packetSerializer.Read((global::packet.GameEvent)null, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
+						list3.Add(gameEvent);
+					}
+					while (source.TryReadFieldHeader(num));
+					break;
+				}
+				default:
+					if (instance == null)
+					{
+						instance = new global::packet.FinishLadderResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					source.AppendExtensionData(instance);
+					break;
+				}
+			}
+			if (instance == null)
+			{
+				instance = new global::packet.FinishLadderResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			return instance;
+		}
+
+		/// <summary>
+		/// Writes FinishRegionEvent: field 1 for the id, then field 2 for cancel, then extension
+		/// data.
+		/// </summary>
+		private static void Write(global::packet.FinishRegionEvent instance, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (instance.GetType() != typeof(global::packet.FinishRegionEvent))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.FinishRegionEvent), instance.GetType());
+			}
+			string id = instance.id;
+			if (id != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(id, dest);
+			}
+			bool cancel = instance.cancel;
+			// The cancel flag is sent only when true. A false value is omitted and reads back as
+			// the default.
+			if (cancel)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(cancel, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+		}
+
+		/// <summary>
+		/// Merges a FinishRegionEvent. The if/else chain dispatches on field number just like the
+		/// switch in the other readers: 1 is id, 2 is cancel, and anything else goes to extension
+		/// data.
+		/// </summary>
+		private static global::packet.FinishRegionEvent Read(global::packet.FinishRegionEvent instance, global::ProtoBuf.ProtoReader source)
+		{
+			for (;;)
+			{
+				int num = source.ReadFieldHeader();
+				int num2 = num;
+				// A header of 0 or below marks the end of the message and leaves the loop.
+				if (num2 <= 0)
+				{
+					break;
+				}
+				if (num2 != 1)
+				{
+					if (num2 != 2)
+					{
+						if (instance == null)
+						{
+							instance = new global::packet.FinishRegionEvent();
+							global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						}
+						source.AppendExtensionData(instance);
+					}
+					else
+					{
+						if (instance == null)
+						{
+							instance = new global::packet.FinishRegionEvent();
+							global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						}
+						// ReadBoolean takes a varint. A repeated field 2 simply overwrites, so the
+						// last value on the wire wins.
+						bool cancel = source.ReadBoolean();
+						instance.cancel = cancel;
+					}
+				}
+				else
+				{
+					if (instance == null)
+					{
+						instance = new global::packet.FinishRegionEvent();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+					}
+					// A null string keeps the current id, so an earlier value is never cleared.
+					string text = source.ReadString();
+					if (text != null)
+					{
+						instance.id = text;
+					}
+				}
+			}
+			// As in the other readers, an empty message still returns a new default instance.
+			if (instance == null)
+			{
+				instance = new global::packet.FinishRegionEvent();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+			}
+			return instance;
+		}
+
+		/// <summary>
+		/// Writes FinishRegionEventResponse, which uses the same field layout as
+		/// FinishLadderResponse for 1 to 4. Field 5 here holds hero letters, items move to 6, spot
+		/// is 7, and events stay at 99. A matching Read must use these numbers, not the ladder
+		/// ones.
+		/// </summary>
+		private static void Write(global::packet.FinishRegionEventResponse instance, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (instance.GetType() != typeof(global::packet.FinishRegionEventResponse))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.FinishRegionEventResponse), instance.GetType());
+			}
+			global::packet.Error error = instance.error;
+			global::packet.Error error2 = error;
+			if (error2 != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error2, dest);
+				global::packet.packetSerializer.Write(error2, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+			}
+			global::packet.Kingdom kingdom = instance.kingdom;
+			global::packet.Kingdom kingdom2 = kingdom;
+			if (kingdom2 != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom2, dest);
+				global::packet.packetSerializer.Write(kingdom2, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+			}
+			global::packet.Reward reward = instance.reward;
+			global::packet.Reward reward2 = reward;
+			if (reward2 != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(reward2, dest);
+				global::packet.packetSerializer.Write(reward2, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+			}
+			global::System.Collections.Generic.List<global::packet.Hero> heroes = instance.heroes;
+			if (heroes != null)
+			{
+				global::System.Collections.Generic.List<global::packet.Hero>.Enumerator enumerator = heroes.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					global::packet.Hero hero = enumerator.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
+					global::packet.packetSerializer.Write(hero, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+				}
+			}
+			// Each letter is length-prefixed on its own under field 5, in list order.
+			global::System.Collections.Generic.List<global::packet.HeroLetter> letters = instance.letters;
+			if (letters != null)
+			{
+				global::System.Collections.Generic.List<global::packet.HeroLetter>.Enumerator enumerator2 = letters.GetEnumerator();
+				while (enumerator2.MoveNext())
+				{
+					global::packet.HeroLetter heroLetter = enumerator2.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(heroLetter, dest);
+					global::packet.packetSerializer.Write(heroLetter, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+				}
+			}
+			global::System.Collections.Generic.List<global::packet.Item> items = instance.items;
+			if (items != null)
+			{
+				global::System.Collections.Generic.List<global::packet.Item>.Enumerator enumerator3 = items.GetEnumerator();
+				while (enumerator3.MoveNext())
+				{
+					global::packet.Item item = enumerator3.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					global::packet.packetSerializer.Write(item, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
+				}
+			}
+			// A single optional sub-message: null writes nothing, and any non-null Spot is written
+			// even if all its fields are default.
+			global::packet.Spot spot = instance.spot;
+			global::packet.Spot spot2 = spot;
+			if (spot2 != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoWriter.StartSubItem(spot2, dest);
+				global::packet.packetSerializer.Write(spot2, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
+			}
+			global::System.Collections.Generic.List<global::packet.GameEvent> events = instance.events;
+			if (events != null)
+			{
+				global::System.Collections.Generic.List<global::packet.GameEvent>.Enumerator enumerator4 = events.GetEnumerator();
+				while (enumerator4.MoveNext())
+				{
+					global::packet.GameEvent gameEvent = enumerator4.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem(gameEvent, dest);
+					global::packet.packetSerializer.Write(gameEvent, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
+				}
+			}
+			// Unknown fields retained from reading are appended after field 99, keeping them after
+			// every known field.
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+		}
+	}
+}

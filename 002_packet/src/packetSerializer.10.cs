@@ -1,0 +1,31 @@
+using System;
+
+
+public sealed partial class packetSerializer
+{
+  /// <summary>
+  /// Writes heroID as field 1 and unlockID as field 2. Null values are left out, and subtypes
+  /// throw.
+  /// </summary>
+  private static void Write(global::packet.ChangeCostume obj, ProtoBuf.ProtoWriter writer)
+  {
+    global::System.Type type = ((object)obj).GetType();
+    if((object)type != (object)typeof(global::packet.ChangeCostume))
+    {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ChangeCostume), type);
+    }
+    string heroID = obj.heroID;
+    if((object)heroID != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+      ProtoBuf.ProtoWriter.WriteString(heroID, writer);
+    }
+    string unlockID = obj.unlockID;
+    if((object)unlockID != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+      ProtoBuf.ProtoWriter.WriteString(unlockID, writer);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+}

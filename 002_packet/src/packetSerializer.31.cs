@@ -1,0 +1,1059 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class packetSerializer : TypeModel {
+    /// <summary>
+    /// Writes a GetArenaStatusResponse in tag order. Fields that hold their default (null, empty
+    /// string, false, zero) are left out, so a reader sees them as absent and keeps its own
+    /// default. Unknown fields captured on read are written last.
+    /// </summary>
+    private static void Write(packet.GetArenaStatusResponse gold, ProtoWriter writer) {
+        // Only the exact type is accepted. A subclass would carry members this layout cannot
+        // describe, so it throws rather than silently dropping them.
+        if ((gold.GetType() != typeof(packet.GetArenaStatusResponse))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetArenaStatusResponse), gold.GetType());
+        }
+
+        packet.Error error = gold.error;
+        if ((error != null)) {
+            // Nested messages use the length-prefixed wire type. StartSubItem and EndSubItem must
+            // bracket the nested Write so the length can be filled in, and each token must be
+            // ended before the next field starts.
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(error, writer);
+            Write(error, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+
+        bool enable = gold.enable;
+        // False is the default and is never sent, so true is the only value that reaches the wire.
+        if (enable) {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(enable, writer);
+        }
+
+        string season = gold.season;
+        // Both null and the empty string are skipped, so a reader cannot tell an empty season from
+        // an absent one.
+        if ((!(season == null) && !(season == ""))) {
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(season, writer);
+        }
+
+        string seasonName = gold.seasonName;
+        if ((!(seasonName == null) && !(seasonName == ""))) {
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(seasonName, writer);
+        }
+
+        int endRemainSeconds = gold.endRemainSeconds;
+        if ((endRemainSeconds != 0)) {
+            // SignedVariant is the zigzag encoding, which keeps small negatives short: -1 goes out
+            // as 1 and 1 goes out as 2. A plain varint would spend ten bytes on -1. The reader
+            // must hint the same wire type or it decodes a different number.
+            ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoWriter.WriteInt32(endRemainSeconds, writer);
+        }
+
+        uint ranking = gold.ranking;
+        if ((ranking != 0)) {
+            // Unsigned values use a plain varint, so 300, for example, takes two bytes.
+            ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(ranking, writer);
+        }
+
+        uint score = gold.score;
+        if ((score != 0)) {
+            ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(score, writer);
+        }
+
+        uint serialWin = gold.serialWin;
+        if ((serialWin != 0)) {
+            ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(serialWin, writer);
+        }
+
+        List<packet.WaveForceUnit> units = gold.units;
+        if ((units != null)) {
+            List<packet.WaveForceUnit> list = units;
+            List<packet.WaveForceUnit>.Enumerator enumerator = list.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                packet.WaveForceUnit item = enumerator.Current;
+                // Each element gets its own header with the same tag, so a list of three units
+                // writes tag 9 three times. A null list and an empty list both write nothing and
+                // cannot be told apart on read.
+                ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+
+        }
+
+        List<packet.BattleRelic> relics = gold.relics;
+        if ((relics != null)) {
+            List<packet.BattleRelic> list = relics;
+            List<packet.BattleRelic>.Enumerator enumerator = list.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                packet.BattleRelic item = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+
+        }
+
+        int startRemainSeconds = gold.startRemainSeconds;
+        if ((startRemainSeconds != 0)) {
+            ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoWriter.WriteInt32(startRemainSeconds, writer);
+        }
+
+        List<packet.GameEvent> events = gold.events;
+        if ((events != null)) {
+            List<packet.GameEvent> list = events;
+            List<packet.GameEvent>.Enumerator enumerator = list.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                packet.GameEvent item = enumerator.Current;
+                // Tag 99 holds events in each response shown here that has them, well apart from
+                // the low tags of the message's own fields.
+                ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+
+        }
+
+        // Appends the raw bytes of fields that an earlier Read did not recognise, so passing a
+        // message on keeps them.
+        ProtoWriter.AppendExtensionData(gold, writer);
+    }
+
+    /// <summary>
+    /// Reads fields until the header reader returns 0 at the end of the message or sub-item. The
+    /// instance is created on the first field, or at the end if there were none, so the result is
+    /// never null even for empty input. A non-null argument is filled in place.
+    /// </summary>
+    private static packet.GetArenaStatusResponse Read(packet.GetArenaStatusResponse gold, ProtoReader reader) {
+        int tag;
+        while (((tag = reader.ReadFieldHeader()) > 0)) {
+            switch (tag) {
+                case 1:
+                    {
+                        // The new instance is registered with NoteObject before any of its fields
+                        // are read, so the reader's reference tracking already knows it while
+                        // nested items are being read.
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        packet.Error error = gold.error;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        // The current error is passed in so that a repeated field 1 merges into
+                        // the same object rather than replacing it. The result is assigned only
+                        // when it is not null.
+                        packet.Error read = Read(error, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        packet.Error field = read;
+                        if ((field != null)) {
+                            gold.error = field;
+                        }
+
+                        break;
+                    }
+
+                case 2:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        // Fields are assigned as they are read, so if a tag appears twice the last
+                        // value wins.
+                        bool enable = reader.ReadBoolean();
+                        gold.enable = enable;
+                        break;
+                    }
+
+                case 3:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        string season = reader.ReadString();
+                        // A null string leaves the existing value untouched.
+                        if ((season != null)) {
+                            gold.season = season;
+                        }
+
+                        break;
+                    }
+
+                case 4:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        string seasonName = reader.ReadString();
+                        if ((seasonName != null)) {
+                            gold.seasonName = seasonName;
+                        }
+
+                        break;
+                    }
+
+                case 5:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        // This hint must match the zigzag wire type that Write uses for field 5.
+                        // Without it the raw varint is taken as is, so -1 would come back as 1.
+                        reader.Hint(ProtoBuf.WireType.SignedVariant);
+                        int endRemainSeconds = reader.ReadInt32();
+                        gold.endRemainSeconds = endRemainSeconds;
+                        break;
+                    }
+
+                case 6:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        uint ranking = reader.ReadUInt32();
+                        gold.ranking = ranking;
+                        break;
+                    }
+
+                case 7:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        uint score = reader.ReadUInt32();
+                        gold.score = score;
+                        break;
+                    }
+
+                case 8:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        uint serialWin = reader.ReadUInt32();
+                        gold.serialWin = serialWin;
+                        break;
+                    }
+
+                case 9:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        List<packet.WaveForceUnit> units = gold.units;
+                        if ((units == null)) {
+                            units = new List<packet.WaveForceUnit>();
+                        }
+
+                        // The tag is remembered so the loop keeps reading while the next header
+                        // repeats it. Elements of the same field that are interleaved with other
+                        // fields reach this case again.
+                        int num = reader.FieldNumber;
+                        do {
+                            List<packet.WaveForceUnit> target = units;
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            // Each element is read into a fresh instance and is never merged into
+                            // an existing one.
+                            packet.WaveForceUnit item = Read((packet.WaveForceUnit)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            target.Add(item);
+                        }
+                        while (reader.TryReadFieldHeader(num));
+                        break;
+                    }
+
+                case 10:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        List<packet.BattleRelic> relics = gold.relics;
+                        if ((relics == null)) {
+                            relics = new List<packet.BattleRelic>();
+                        }
+
+                        int num = reader.FieldNumber;
+                        do {
+                            List<packet.BattleRelic> target = relics;
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            packet.BattleRelic item = Read((packet.BattleRelic)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            target.Add(item);
+                        }
+                        while (reader.TryReadFieldHeader(num));
+                        break;
+                    }
+
+                case 11:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        // This is the same zigzag hint as field 5, matching how Write encodes
+                        // field 11.
+                        reader.Hint(ProtoBuf.WireType.SignedVariant);
+                        int startRemainSeconds = reader.ReadInt32();
+                        gold.startRemainSeconds = startRemainSeconds;
+                        break;
+                    }
+
+                case 99:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        List<packet.GameEvent> events = gold.events;
+                        if ((events == null)) {
+                            events = new List<packet.GameEvent>();
+                        }
+
+                        int num = reader.FieldNumber;
+                        do {
+                            List<packet.GameEvent> target = events;
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            packet.GameEvent item = Read((packet.GameEvent)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            target.Add(item);
+                        }
+                        while (reader.TryReadFieldHeader(num));
+                        break;
+                    }
+
+                default:
+                    {
+                        if ((gold == null)) {
+                            packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        // Unknown tags are kept as extension data on the object so that a later
+                        // Write can send them back.
+                        reader.AppendExtensionData(gold);
+                        break;
+                    }
+
+            }
+
+        }
+
+        if ((gold == null)) {
+            packet.GetArenaStatusResponse empty = new packet.GetArenaStatusResponse();
+            ProtoReader.NoteObject(empty, reader);
+            gold = empty;
+        }
+
+        return gold;
+    }
+
+    /// <summary>
+    /// GetChatChannelList has no fields of its own. Only extension data captured on read is
+    /// written.
+    /// </summary>
+    private static void Write(packet.GetChatChannelList gold, ProtoWriter writer) {
+        if ((gold.GetType() != typeof(packet.GetChatChannelList))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetChatChannelList), gold.GetType());
+        }
+
+        ProtoWriter.AppendExtensionData(gold, writer);
+    }
+
+    /// <summary>
+    /// Every field in the input is unknown here and goes to extension data. The instance is still
+    /// created on the first field so there is something to attach that data to.
+    /// </summary>
+    private static packet.GetChatChannelList Read(packet.GetChatChannelList gold, ProtoReader reader) {
+        int tag;
+        while (((tag = reader.ReadFieldHeader()) > 0)) {
+            if ((gold == null)) {
+                packet.GetChatChannelList created = new packet.GetChatChannelList();
+                ProtoReader.NoteObject(created, reader);
+                gold = created;
+            }
+
+            reader.AppendExtensionData(gold);
+        }
+
+        if ((gold == null)) {
+            packet.GetChatChannelList empty = new packet.GetChatChannelList();
+            ProtoReader.NoteObject(empty, reader);
+            gold = empty;
+        }
+
+        return gold;
+    }
+
+    /// <summary>
+    /// Writes the error at tag 1 and each channel at tag 2 as its own length-prefixed item.
+    /// </summary>
+    private static void Write(packet.GetChatChannelListResponse gold, ProtoWriter writer) {
+        if ((gold.GetType() != typeof(packet.GetChatChannelListResponse))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetChatChannelListResponse), gold.GetType());
+        }
+
+        packet.Error error = gold.error;
+        if ((error != null)) {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(error, writer);
+            Write(error, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+
+        List<packet.ChatChannel> channels = gold.channels;
+        if ((channels != null)) {
+            List<packet.ChatChannel> list = channels;
+            List<packet.ChatChannel>.Enumerator enumerator = list.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                packet.ChatChannel item = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+
+        }
+
+        ProtoWriter.AppendExtensionData(gold, writer);
+    }
+
+    /// <summary>
+    /// Same pattern as the arena reader: a lazy instance, a merge into the existing error, and a
+    /// run of tag 2 headers read as channel items.
+    /// </summary>
+    private static packet.GetChatChannelListResponse Read(packet.GetChatChannelListResponse gold, ProtoReader reader) {
+        int tag;
+        while (((tag = reader.ReadFieldHeader()) > 0)) {
+            switch (tag) {
+                case 1:
+                    {
+                        if ((gold == null)) {
+                            packet.GetChatChannelListResponse created = new packet.GetChatChannelListResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        packet.Error error = gold.error;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        packet.Error read = Read(error, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        packet.Error field = read;
+                        if ((field != null)) {
+                            gold.error = field;
+                        }
+
+                        break;
+                    }
+
+                case 2:
+                    {
+                        if ((gold == null)) {
+                            packet.GetChatChannelListResponse created = new packet.GetChatChannelListResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        List<packet.ChatChannel> channels = gold.channels;
+                        if ((channels == null)) {
+                            channels = new List<packet.ChatChannel>();
+                        }
+
+                        int num = reader.FieldNumber;
+                        do {
+                            List<packet.ChatChannel> target = channels;
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            packet.ChatChannel item = Read((packet.ChatChannel)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            target.Add(item);
+                        }
+                        while (reader.TryReadFieldHeader(num));
+                        break;
+                    }
+
+                default:
+                    {
+                        if ((gold == null)) {
+                            packet.GetChatChannelListResponse created = new packet.GetChatChannelListResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        reader.AppendExtensionData(gold);
+                        break;
+                    }
+
+            }
+
+        }
+
+        if ((gold == null)) {
+            packet.GetChatChannelListResponse empty = new packet.GetChatChannelListResponse();
+            ProtoReader.NoteObject(empty, reader);
+            gold = empty;
+        }
+
+        return gold;
+    }
+
+    /// <summary>
+    /// A request with a single string field, accountID, at tag 1.
+    /// </summary>
+    private static void Write(packet.GetFriendlyBattleForce gold, ProtoWriter writer) {
+        if ((gold.GetType() != typeof(packet.GetFriendlyBattleForce))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetFriendlyBattleForce), gold.GetType());
+        }
+
+        string accountID = gold.accountID;
+        // Only null is skipped. An empty accountID is still sent as a zero-length string, unlike
+        // season and battle in GetGuildBattleField.
+        if ((accountID != null)) {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(accountID, writer);
+        }
+
+        ProtoWriter.AppendExtensionData(gold, writer);
+    }
+
+    private static packet.GetFriendlyBattleForce Read(packet.GetFriendlyBattleForce gold, ProtoReader reader) {
+        int tag;
+        while (((tag = reader.ReadFieldHeader()) > 0)) {
+            switch (tag) {
+                case 1:
+                    {
+                        if ((gold == null)) {
+                            packet.GetFriendlyBattleForce created = new packet.GetFriendlyBattleForce();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        string accountID = reader.ReadString();
+                        if ((accountID != null)) {
+                            gold.accountID = accountID;
+                        }
+
+                        break;
+                    }
+
+                default:
+                    {
+                        if ((gold == null)) {
+                            packet.GetFriendlyBattleForce created = new packet.GetFriendlyBattleForce();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        reader.AppendExtensionData(gold);
+                        break;
+                    }
+
+            }
+
+        }
+
+        if ((gold == null)) {
+            packet.GetFriendlyBattleForce empty = new packet.GetFriendlyBattleForce();
+            ProtoReader.NoteObject(empty, reader);
+            gold = empty;
+        }
+
+        return gold;
+    }
+
+    /// <summary>
+    /// Writes the error at tag 1, the force at tag 2, events at tag 99, and then extension data.
+    /// </summary>
+    private static void Write(packet.GetFriendlyBattleForceResponse gold, ProtoWriter writer) {
+        if ((gold.GetType() != typeof(packet.GetFriendlyBattleForceResponse))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetFriendlyBattleForceResponse), gold.GetType());
+        }
+
+        packet.Error error = gold.error;
+        if ((error != null)) {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(error, writer);
+            Write(error, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+
+        packet.MatchForce force = gold.force;
+        if ((force != null)) {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(force, writer);
+            Write(force, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+
+        List<packet.GameEvent> events = gold.events;
+        if ((events != null)) {
+            List<packet.GameEvent> list = events;
+            List<packet.GameEvent>.Enumerator enumerator = list.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                packet.GameEvent item = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+
+        }
+
+        ProtoWriter.AppendExtensionData(gold, writer);
+    }
+
+    private static packet.GetFriendlyBattleForceResponse Read(packet.GetFriendlyBattleForceResponse gold, ProtoReader reader) {
+        int tag;
+        while (((tag = reader.ReadFieldHeader()) > 0)) {
+            switch (tag) {
+                case 1:
+                    {
+                        if ((gold == null)) {
+                            packet.GetFriendlyBattleForceResponse created = new packet.GetFriendlyBattleForceResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        packet.Error error = gold.error;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        packet.Error read = Read(error, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        packet.Error field = read;
+                        if ((field != null)) {
+                            gold.error = field;
+                        }
+
+                        break;
+                    }
+
+                case 2:
+                    {
+                        if ((gold == null)) {
+                            packet.GetFriendlyBattleForceResponse created = new packet.GetFriendlyBattleForceResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        packet.MatchForce force = gold.force;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        // The existing force is passed in, so a repeated field 2 merges into it. A
+                        // null result keeps the current value.
+                        packet.MatchForce read = Read(force, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        packet.MatchForce field = read;
+                        if ((field != null)) {
+                            gold.force = field;
+                        }
+
+                        break;
+                    }
+
+                case 99:
+                    {
+                        if ((gold == null)) {
+                            packet.GetFriendlyBattleForceResponse created = new packet.GetFriendlyBattleForceResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        List<packet.GameEvent> events = gold.events;
+                        if ((events == null)) {
+                            events = new List<packet.GameEvent>();
+                        }
+
+                        int num = reader.FieldNumber;
+                        do {
+                            List<packet.GameEvent> target = events;
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            packet.GameEvent item = Read((packet.GameEvent)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            target.Add(item);
+                        }
+                        while (reader.TryReadFieldHeader(num));
+                        break;
+                    }
+
+                default:
+                    {
+                        if ((gold == null)) {
+                            packet.GetFriendlyBattleForceResponse created = new packet.GetFriendlyBattleForceResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        reader.AppendExtensionData(gold);
+                        break;
+                    }
+
+            }
+
+        }
+
+        if ((gold == null)) {
+            packet.GetFriendlyBattleForceResponse empty = new packet.GetFriendlyBattleForceResponse();
+            ProtoReader.NoteObject(empty, reader);
+            gold = empty;
+        }
+
+        return gold;
+    }
+
+    /// <summary>
+    /// guildID and accountID are sent whenever they are not null, even when empty. season and
+    /// battle are sent only when they are not empty.
+    /// </summary>
+    private static void Write(packet.GetGuildBattleField gold, ProtoWriter writer) {
+        if ((gold.GetType() != typeof(packet.GetGuildBattleField))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetGuildBattleField), gold.GetType());
+        }
+
+        string guildID = gold.guildID;
+        if ((guildID != null)) {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(guildID, writer);
+        }
+
+        string accountID = gold.accountID;
+        if ((accountID != null)) {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(accountID, writer);
+        }
+
+        string season = gold.season;
+        if ((!(season == null) && !(season == ""))) {
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(season, writer);
+        }
+
+        string battle = gold.battle;
+        if ((!(battle == null) && !(battle == ""))) {
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(battle, writer);
+        }
+
+        ProtoWriter.AppendExtensionData(gold, writer);
+    }
+
+    /// <summary>
+    /// Each string is assigned only when the read value is not null. Unknown tags go to extension
+    /// data.
+    /// </summary>
+    private static packet.GetGuildBattleField Read(packet.GetGuildBattleField gold, ProtoReader reader) {
+        int tag;
+        while (((tag = reader.ReadFieldHeader()) > 0)) {
+            switch (tag) {
+                case 1:
+                    {
+                        if ((gold == null)) {
+                            packet.GetGuildBattleField created = new packet.GetGuildBattleField();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        string guildID = reader.ReadString();
+                        if ((guildID != null)) {
+                            gold.guildID = guildID;
+                        }
+
+                        break;
+                    }
+
+                case 2:
+                    {
+                        if ((gold == null)) {
+                            packet.GetGuildBattleField created = new packet.GetGuildBattleField();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        string accountID = reader.ReadString();
+                        if ((accountID != null)) {
+                            gold.accountID = accountID;
+                        }
+
+                        break;
+                    }
+
+                case 3:
+                    {
+                        if ((gold == null)) {
+                            packet.GetGuildBattleField created = new packet.GetGuildBattleField();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        string season = reader.ReadString();
+                        if ((season != null)) {
+                            gold.season = season;
+                        }
+
+                        break;
+                    }
+
+                case 4:
+                    {
+                        if ((gold == null)) {
+                            packet.GetGuildBattleField created = new packet.GetGuildBattleField();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        string battle = reader.ReadString();
+                        if ((battle != null)) {
+                            gold.battle = battle;
+                        }
+
+                        break;
+                    }
+
+                default:
+                    {
+                        if ((gold == null)) {
+                            packet.GetGuildBattleField created = new packet.GetGuildBattleField();
+                            ProtoReader.NoteObject(created, reader);
+                            gold = created;
+                        }
+
+                        reader.AppendExtensionData(gold);
+                        break;
+                    }
+
+            }
+
+        }
+
+        if ((gold == null)) {
+            packet.GetGuildBattleField empty = new packet.GetGuildBattleField();
+            ProtoReader.NoteObject(empty, reader);
+            gold = empty;
+        }
+
+        return gold;
+    }
+
+    /// <summary>
+    /// Writes the error, state, units, relics, buff and events, then extension data.
+    /// </summary>
+    private static void Write(packet.GetGuildBattleFieldResponse gold, ProtoWriter writer) {
+        if ((gold.GetType() != typeof(packet.GetGuildBattleFieldResponse))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetGuildBattleFieldResponse), gold.GetType());
+        }
+
+        packet.Error error = gold.error;
+        if ((error != null)) {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(error, writer);
+            Write(error, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+
+        packet.GuildState state = gold.state;
+        // GuildState_IDLE is never written, so it reaches the wire only as an absent field 2.
+        if ((state != packet.GuildState.GuildState_IDLE)) {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            // Named members are written as their integer values.
+            switch (state) {
+                case packet.GuildState.GuildState_IDLE:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_IDLE)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_PREPARING:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_PREPARING)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_IN_BATTLE:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_IN_BATTLE)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_BALANCING:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_BALANCING)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_RESTING:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_RESTING)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_DEFEATED:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_DEFEATED)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_VICTORY:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_VICTORY)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_STOPPED:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_STOPPED)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_UNLOCK:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_UNLOCK)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_APPLY:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_APPLY)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_PRE_OPEN:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_PRE_OPEN)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_OPEN:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_OPEN)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_PRE_CLOSE:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_PRE_CLOSE)), writer);
+                        break;
+                    }
+
+                case packet.GuildState.GuildState_CLOSE:
+                    {
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_CLOSE)), writer);
+                        break;
+                    }
+
+                default:
+                    {
+                        // Values that are not named members pass only if they lie in 100 to 105
+                        // inclusive. For example, 103 is written as 103, while 106 or -1 makes the
+                        // writer throw instead of sending an undeclared value.
+                        int stateValue = ((int)(state));
+                        if (((stateValue >= 100) && (stateValue <= 105))) {
+                            ProtoWriter.WriteInt32(stateValue, writer);
+                        }
+                        else {
+                            ProtoWriter.ThrowEnumException(writer, state);
+                        }
+
+                        break;
+                    }
+
+            }
+
+        }
+
+        // In this message units and relics use tags 3 and 4, not the 9 and 10 used by
+        // GetArenaStatusResponse, so the two layouts are not interchangeable.
+        List<packet.WaveForceUnit> units = gold.units;
+        if ((units != null)) {
+            List<packet.WaveForceUnit> list = units;
+            List<packet.WaveForceUnit>.Enumerator enumerator = list.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                packet.WaveForceUnit item = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+
+        }
+
+        List<packet.BattleRelic> relics = gold.relics;
+        if ((relics != null)) {
+            List<packet.BattleRelic> list = relics;
+            List<packet.BattleRelic>.Enumerator enumerator = list.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                packet.BattleRelic item = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+
+        }
+
+        // Like season, buff is skipped when it is empty as well as when it is null.
+        string buff = gold.buff;
+        if ((!(buff == null) && !(buff == ""))) {
+            ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(buff, writer);
+        }
+
+        List<packet.GameEvent> events = gold.events;
+        if ((events != null)) {
+            List<packet.GameEvent> list = events;
+            List<packet.GameEvent>.Enumerator enumerator = list.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                packet.GameEvent item = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+
+        }
+
+        ProtoWriter.AppendExtensionData(gold, writer);
+    }
+}

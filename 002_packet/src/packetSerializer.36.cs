@@ -1,0 +1,862 @@
+public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
+	/// <summary>
+	/// Reads a GradeUpHeroEvent (1 id, 2 hero, 3 star, 4 reward) into object_, which may be null.
+	/// The instance is created on the first field seen. Fields may come in any order, and a
+	/// repeated scalar field overwrites the earlier value.
+	/// </summary>
+	private static packet.GradeUpHeroEventInfo.GradeUpHeroEvent Read(packet.GradeUpHeroEventInfo.GradeUpHeroEvent object_, ProtoBuf.ProtoReader reader) {
+			int num;
+			// ReadFieldHeader returns 0 at the end of the current message or sub-item, and that
+			// ends the loop.
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							if (num != 4)
+							{
+								// An unknown field number is kept as extension data, so that Write
+								// can emit it again unchanged.
+								if (object_ == null)
+								{
+									object_ = new packet.GradeUpHeroEventInfo.GradeUpHeroEvent();
+									// Every branch registers a newly created instance with the
+									// reader through NoteObject before storing any field into it.
+									ProtoBuf.ProtoReader.NoteObject(object_, reader);
+								}
+								reader.AppendExtensionData(object_);
+							}
+							else
+							{
+								if (object_ == null)
+								{
+									object_ = new packet.GradeUpHeroEventInfo.GradeUpHeroEvent();
+									ProtoBuf.ProtoReader.NoteObject(object_, reader);
+								}
+								// The existing reward is passed in, so a second field-4 entry
+								// merges into the object already read instead of replacing it.
+								packet.Reward reward = object_.reward;
+								// StartSubItem and EndSubItem bound the nested read to its length
+								// prefix. They must stay paired, or the outer loop would go on
+								// reading inside the sub-message.
+								ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+								packet.Reward reward2 = Read(reward, reader);
+								ProtoBuf.ProtoReader.EndSubItem(token, reader);
+								packet.Reward reward3 = reward2;
+								// Only a non-null result replaces the current reward.
+								if (reward3 != null)
+								{
+									object_.reward = reward3;
+								}
+							}
+						}
+						else
+						{
+							if (object_ == null)
+							{
+								object_ = new packet.GradeUpHeroEventInfo.GradeUpHeroEvent();
+								ProtoBuf.ProtoReader.NoteObject(object_, reader);
+							}
+							uint num2 = reader.ReadUInt32();
+							object_.star = num2;
+						}
+					}
+					else
+					{
+						if (object_ == null)
+						{
+							object_ = new packet.GradeUpHeroEventInfo.GradeUpHeroEvent();
+							ProtoBuf.ProtoReader.NoteObject(object_, reader);
+						}
+						string value = reader.ReadString();
+						// A null string leaves the earlier hero value in place.
+						if (value != null)
+						{
+							object_.hero = value;
+						}
+					}
+				}
+				else
+				{
+					if (object_ == null)
+					{
+						object_ = new packet.GradeUpHeroEventInfo.GradeUpHeroEvent();
+						ProtoBuf.ProtoReader.NoteObject(object_, reader);
+					}
+					string value2 = reader.ReadString();
+					if (value2 != null)
+					{
+						object_.id = value2;
+					}
+				}
+			}
+			// Input with no fields at all still yields a fresh instance, so this method never
+			// returns null.
+			if (object_ == null)
+			{
+				object_ = new packet.GradeUpHeroEventInfo.GradeUpHeroEvent();
+				ProtoBuf.ProtoReader.NoteObject(object_, reader);
+			}
+			return object_;
+	}
+
+	/// <summary>
+	/// Writes known fields in ascending number (1 to 5, then 99), followed by any extension data.
+	/// Readers accept any order, but keeping this order keeps the output stable.
+	/// </summary>
+	private static void Write(packet.GradeUpHeroResponse object_, ProtoBuf.ProtoWriter writer) {
+			// Only the exact type is accepted. A subtype could carry fields this writer does not
+			// know, so it throws rather than silently dropping them.
+			if (object_.GetType() != typeof(packet.GradeUpHeroResponse))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GradeUpHeroResponse), object_.GetType());
+			}
+			packet.Error error = object_.error;
+			if (error != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(error, writer);
+				Write(error, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+			}
+			packet.Kingdom kingdom = object_.kingdom;
+			if (kingdom != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(kingdom, writer);
+				Write(kingdom, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+			}
+			bool isOK = object_.isOK;
+			// isOK goes on the wire only when true. When it is false the field is absent, and Read
+			// leaves isOK as it was.
+			if (isOK)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteBoolean(isOK, writer);
+			}
+			packet.Hero hero = object_.hero;
+			if (hero != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(hero, writer);
+				Write(hero, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+			}
+			System.Collections.Generic.List<packet.Item> items = object_.items;
+			if (items != null)
+			{
+				System.Collections.Generic.List<packet.Item> list = items;
+				// Each item becomes its own field-5 entry with its own length prefix. An empty
+				// list writes nothing, exactly like a null list.
+				foreach (packet.Item current in list)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token4, writer);
+				}
+			}
+			System.Collections.Generic.List<packet.GameEvent> events = object_.events;
+			if (events != null)
+			{
+				System.Collections.Generic.List<packet.GameEvent> list2 = events;
+				foreach (packet.GameEvent current2 in list2)
+				{
+					// The header for field 99 is (99 << 3) | 2 = 794, which encodes as the two
+					// bytes 0x9A 0x06. Fields 1 to 15 need only one header byte.
+					ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(current2, writer);
+					Write(current2, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
+				}
+			}
+			// Extension data goes last, after the known fields, so unknown fields captured by Read
+			// survive a read/write round trip.
+			ProtoBuf.ProtoWriter.AppendExtensionData(object_, writer);
+	}
+
+	/// <summary>
+	/// Reads a GradeUpHeroResponse using the same pattern: lazy creation, merging of sub-messages,
+	/// and unknown fields kept as extension data.
+	/// </summary>
+	private static packet.GradeUpHeroResponse Read(packet.GradeUpHeroResponse object_, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							if (num != 4)
+							{
+								if (num != 5)
+								{
+									if (num != 99)
+									{
+										if (object_ == null)
+										{
+											object_ = new packet.GradeUpHeroResponse();
+											ProtoBuf.ProtoReader.NoteObject(object_, reader);
+										}
+										reader.AppendExtensionData(object_);
+									}
+									else
+									{
+										if (object_ == null)
+										{
+											object_ = new packet.GradeUpHeroResponse();
+											ProtoBuf.ProtoReader.NoteObject(object_, reader);
+										}
+										System.Collections.Generic.List<packet.GameEvent> list = object_.events;
+										if (list == null)
+										{
+											list = new System.Collections.Generic.List<packet.GameEvent>();
+										}
+										// The field number is remembered so the loop below
+										// consumes consecutive entries with the same number in one
+										// pass. An entry with another number ends the loop and
+										// returns to the outer switch.
+										int fieldNumber = reader.FieldNumber;
+										do
+										{
+											System.Collections.Generic.List<packet.GameEvent> eventTarget = list;
+											ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+											// Each element is read into a new instance (null
+											// target) and is never merged with an element already
+											// in the list.
+											packet.GameEvent item = Read((packet.GameEvent)null, reader);
+											ProtoBuf.ProtoReader.EndSubItem(token, reader);
+											eventTarget.Add(item);
+										}
+										while (reader.TryReadFieldHeader(fieldNumber));
+									}
+								}
+								else
+								{
+									if (object_ == null)
+									{
+										object_ = new packet.GradeUpHeroResponse();
+										ProtoBuf.ProtoReader.NoteObject(object_, reader);
+									}
+									System.Collections.Generic.List<packet.Item> list2 = object_.items;
+									if (list2 == null)
+									{
+										list2 = new System.Collections.Generic.List<packet.Item>();
+									}
+									int fieldNumber2 = reader.FieldNumber;
+									do
+									{
+										System.Collections.Generic.List<packet.Item> itemTarget = list2;
+										ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+										packet.Item item2 = Read((packet.Item)null, reader);
+										ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+										itemTarget.Add(item2);
+									}
+									while (reader.TryReadFieldHeader(fieldNumber2));
+								}
+							}
+							else
+							{
+								if (object_ == null)
+								{
+									object_ = new packet.GradeUpHeroResponse();
+									ProtoBuf.ProtoReader.NoteObject(object_, reader);
+								}
+								packet.Hero hero = object_.hero;
+								ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+								packet.Hero hero2 = Read(hero, reader);
+								ProtoBuf.ProtoReader.EndSubItem(token3, reader);
+								packet.Hero hero3 = hero2;
+								if (hero3 != null)
+								{
+									object_.hero = hero3;
+								}
+							}
+						}
+						else
+						{
+							if (object_ == null)
+							{
+								object_ = new packet.GradeUpHeroResponse();
+								ProtoBuf.ProtoReader.NoteObject(object_, reader);
+							}
+							// isOK is set on every field-3 entry, including false, even though
+							// Write only sends true.
+							bool flag = reader.ReadBoolean();
+							object_.isOK = flag;
+						}
+					}
+					else
+					{
+						if (object_ == null)
+						{
+							object_ = new packet.GradeUpHeroResponse();
+							ProtoBuf.ProtoReader.NoteObject(object_, reader);
+						}
+						packet.Kingdom kingdom = object_.kingdom;
+						ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
+						packet.Kingdom kingdom2 = Read(kingdom, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token4, reader);
+						packet.Kingdom kingdom3 = kingdom2;
+						if (kingdom3 != null)
+						{
+							object_.kingdom = kingdom3;
+						}
+					}
+				}
+				else
+				{
+					if (object_ == null)
+					{
+						object_ = new packet.GradeUpHeroResponse();
+						ProtoBuf.ProtoReader.NoteObject(object_, reader);
+					}
+					packet.Error error = object_.error;
+					ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					packet.Error error2 = Read(error, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token5, reader);
+					packet.Error error3 = error2;
+					if (error3 != null)
+					{
+						object_.error = error3;
+					}
+				}
+			}
+			if (object_ == null)
+			{
+				object_ = new packet.GradeUpHeroResponse();
+				ProtoBuf.ProtoReader.NoteObject(object_, reader);
+			}
+			return object_;
+	}
+
+	/// <summary>
+	/// Writes a Guild. Strings are skipped only when null, except role, which is also skipped when
+	/// empty.
+	/// </summary>
+	private static void Write(packet.Guild object_, ProtoBuf.ProtoWriter writer) {
+			if (object_.GetType() != typeof(packet.Guild))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.Guild), object_.GetType());
+			}
+			string id = object_.id;
+			if (id != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(id, writer);
+			}
+			string name = object_.name;
+			if (name != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(name, writer);
+			}
+			string description = object_.description;
+			if (description != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(description, writer);
+			}
+			uint level = object_.level;
+			// level, exp, expMax and memberCount are always written, even when zero. For example,
+			// level 300 becomes the header byte 0x20 followed by the varint 0xAC 0x02.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
+			uint exp = object_.exp;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(exp, writer);
+			uint expMax = object_.expMax;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(expMax, writer);
+			uint memberCount = object_.memberCount;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(memberCount, writer);
+			packet.GuildOption options = object_.options;
+			if (options != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(options, writer);
+				Write(options, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+			}
+			string role = object_.role;
+			if (role != null)
+			{
+				// An empty role is omitted, so on the wire it looks the same as a null role. Name
+				// and description, by contrast, send empty strings.
+				if (!(role == ""))
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(role, writer);
+				}
+			}
+			System.Collections.Generic.List<string> excludeMembers = object_.excludeMembers;
+			if (excludeMembers != null)
+			{
+				System.Collections.Generic.List<string> list = excludeMembers;
+				// Each excluded member is written as a separate field-10 string entry. Strings
+				// cannot be packed, so one header is written per element.
+				foreach (string current in list)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(current, writer);
+				}
+			}
+			// rankingScore and countryChangeRemainSeconds are written even when zero, like the
+			// other numeric fields here.
+			uint rankingScore = object_.rankingScore;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(rankingScore, writer);
+			string country = object_.country;
+			if (country != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(country, writer);
+			}
+			uint countryChangeRemainSeconds = object_.countryChangeRemainSeconds;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(countryChangeRemainSeconds, writer);
+			// Extension data comes last, so unknown fields read earlier are emitted again.
+			ProtoBuf.ProtoWriter.AppendExtensionData(object_, writer);
+	}
+
+	/// <summary>
+	/// Reads a Guild with fields 1 to 13. Numeric fields overwrite the current value on every
+	/// entry. String and sub-message fields change the object only when the read result is
+	/// non-null.
+	/// </summary>
+	private static packet.Guild Read(packet.Guild object_, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							if (num != 4)
+							{
+								if (num != 5)
+								{
+									if (num != 6)
+									{
+										if (num != 7)
+										{
+											if (num != 8)
+											{
+												if (num != 9)
+												{
+													if (num != 10)
+													{
+														if (num != 11)
+														{
+															if (num != 12)
+															{
+																if (num != 13)
+																{
+																	if (object_ == null)
+																	{
+																		object_ = new packet.Guild();
+																		ProtoBuf.ProtoReader.NoteObject(object_, reader);
+																	}
+																	reader.AppendExtensionData(object_);
+																}
+																else
+																{
+																	if (object_ == null)
+																	{
+																		object_ = new packet.Guild();
+																		ProtoBuf.ProtoReader.NoteObject(object_, reader);
+																	}
+																	uint num2 = reader.ReadUInt32();
+																	object_.countryChangeRemainSeconds = num2;
+																}
+															}
+															else
+															{
+																if (object_ == null)
+																{
+																	object_ = new packet.Guild();
+																	ProtoBuf.ProtoReader.NoteObject(object_, reader);
+																}
+																string value = reader.ReadString();
+																if (value != null)
+																{
+																	object_.country = value;
+																}
+															}
+														}
+														else
+														{
+															if (object_ == null)
+															{
+																object_ = new packet.Guild();
+																ProtoBuf.ProtoReader.NoteObject(object_, reader);
+															}
+															uint num3 = reader.ReadUInt32();
+															object_.rankingScore = num3;
+														}
+													}
+													else
+													{
+														if (object_ == null)
+														{
+															object_ = new packet.Guild();
+															ProtoBuf.ProtoReader.NoteObject(object_, reader);
+														}
+														System.Collections.Generic.List<string> list = object_.excludeMembers;
+														if (list == null)
+														{
+															list = new System.Collections.Generic.List<string>();
+														}
+														// Consecutive field-10 entries are consumed here in
+														// one pass. Entries that come later, after another
+														// field, re-enter this branch.
+														int fieldNumber = reader.FieldNumber;
+														do
+														{
+															// Names are appended in arrival order, and
+															// duplicates are kept.
+															list.Add(reader.ReadString());
+														}
+														while (reader.TryReadFieldHeader(fieldNumber));
+													}
+												}
+												else
+												{
+													if (object_ == null)
+													{
+														object_ = new packet.Guild();
+														ProtoBuf.ProtoReader.NoteObject(object_, reader);
+													}
+													string value2 = reader.ReadString();
+													if (value2 != null)
+													{
+														object_.role = value2;
+													}
+												}
+											}
+											else
+											{
+												if (object_ == null)
+												{
+													object_ = new packet.Guild();
+													ProtoBuf.ProtoReader.NoteObject(object_, reader);
+												}
+												// The existing options object is passed in, so
+												// repeated field-8 entries merge into it.
+												packet.GuildOption options = object_.options;
+												ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+												packet.GuildOption guildOption = Read(options, reader);
+												ProtoBuf.ProtoReader.EndSubItem(token, reader);
+												packet.GuildOption guildOption2 = guildOption;
+												if (guildOption2 != null)
+												{
+													object_.options = guildOption2;
+												}
+											}
+										}
+										else
+										{
+											if (object_ == null)
+											{
+												object_ = new packet.Guild();
+												ProtoBuf.ProtoReader.NoteObject(object_, reader);
+											}
+											uint num4 = reader.ReadUInt32();
+											object_.memberCount = num4;
+										}
+									}
+									else
+									{
+										if (object_ == null)
+										{
+											object_ = new packet.Guild();
+											ProtoBuf.ProtoReader.NoteObject(object_, reader);
+										}
+										uint num5 = reader.ReadUInt32();
+										object_.expMax = num5;
+									}
+								}
+								else
+								{
+									if (object_ == null)
+									{
+										object_ = new packet.Guild();
+										ProtoBuf.ProtoReader.NoteObject(object_, reader);
+									}
+									uint num6 = reader.ReadUInt32();
+									object_.exp = num6;
+								}
+							}
+							else
+							{
+								if (object_ == null)
+								{
+									object_ = new packet.Guild();
+									ProtoBuf.ProtoReader.NoteObject(object_, reader);
+								}
+								uint num7 = reader.ReadUInt32();
+								object_.level = num7;
+							}
+						}
+						else
+						{
+							if (object_ == null)
+							{
+								object_ = new packet.Guild();
+								ProtoBuf.ProtoReader.NoteObject(object_, reader);
+							}
+							string value3 = reader.ReadString();
+							if (value3 != null)
+							{
+								object_.description = value3;
+							}
+						}
+					}
+					else
+					{
+						if (object_ == null)
+						{
+							object_ = new packet.Guild();
+							ProtoBuf.ProtoReader.NoteObject(object_, reader);
+						}
+						string value4 = reader.ReadString();
+						if (value4 != null)
+						{
+							object_.name = value4;
+						}
+					}
+				}
+				else
+				{
+					if (object_ == null)
+					{
+						object_ = new packet.Guild();
+						ProtoBuf.ProtoReader.NoteObject(object_, reader);
+					}
+					string value5 = reader.ReadString();
+					if (value5 != null)
+					{
+						object_.id = value5;
+					}
+				}
+			}
+			if (object_ == null)
+			{
+				object_ = new packet.Guild();
+				ProtoBuf.ProtoReader.NoteObject(object_, reader);
+			}
+			return object_;
+	}
+
+	/// <summary>
+	/// Writes a GuildBattleBanInfo. Here an empty id, ban or debuff is still written, unlike ban
+	/// and debuff in GuildBattleInfo.
+	/// </summary>
+	private static void Write(packet.GuildBattleBanInfo object_, ProtoBuf.ProtoWriter writer) {
+			if (object_.GetType() != typeof(packet.GuildBattleBanInfo))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GuildBattleBanInfo), object_.GetType());
+			}
+			string id = object_.id;
+			if (id != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(id, writer);
+			}
+			string ban = object_.ban;
+			if (ban != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(ban, writer);
+			}
+			string debuff = object_.debuff;
+			if (debuff != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(debuff, writer);
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData(object_, writer);
+	}
+
+	/// <summary>
+	/// Reads a GuildBattleBanInfo (1 id, 2 ban, 3 debuff). A message with no fields returns an
+	/// empty instance.
+	/// </summary>
+	private static packet.GuildBattleBanInfo Read(packet.GuildBattleBanInfo object_, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							if (object_ == null)
+							{
+								object_ = new packet.GuildBattleBanInfo();
+								ProtoBuf.ProtoReader.NoteObject(object_, reader);
+							}
+							reader.AppendExtensionData(object_);
+						}
+						else
+						{
+							if (object_ == null)
+							{
+								object_ = new packet.GuildBattleBanInfo();
+								ProtoBuf.ProtoReader.NoteObject(object_, reader);
+							}
+							string value = reader.ReadString();
+							if (value != null)
+							{
+								object_.debuff = value;
+							}
+						}
+					}
+					else
+					{
+						if (object_ == null)
+						{
+							object_ = new packet.GuildBattleBanInfo();
+							ProtoBuf.ProtoReader.NoteObject(object_, reader);
+						}
+						string value2 = reader.ReadString();
+						if (value2 != null)
+						{
+							object_.ban = value2;
+						}
+					}
+				}
+				else
+				{
+					if (object_ == null)
+					{
+						object_ = new packet.GuildBattleBanInfo();
+						ProtoBuf.ProtoReader.NoteObject(object_, reader);
+					}
+					string value3 = reader.ReadString();
+					if (value3 != null)
+					{
+						object_.id = value3;
+					}
+				}
+			}
+			if (object_ == null)
+			{
+				object_ = new packet.GuildBattleBanInfo();
+				ProtoBuf.ProtoReader.NoteObject(object_, reader);
+			}
+			return object_;
+	}
+
+	/// <summary>
+	/// Writes a GuildBattleInfo. Fields 4 to 9 are always written. Fields 11 to 13 are written only
+	/// when non-zero, and fields 14 and 15 only when non-empty.
+	/// </summary>
+	private static void Write(packet.GuildBattleInfo object_, ProtoBuf.ProtoWriter writer) {
+			if (object_.GetType() != typeof(packet.GuildBattleInfo))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GuildBattleInfo), object_.GetType());
+			}
+			string id = object_.id;
+			if (id != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(id, writer);
+			}
+			string name = object_.name;
+			if (name != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(name, writer);
+			}
+			string mark = object_.mark;
+			if (mark != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(mark, writer);
+			}
+			uint level = object_.level;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
+			uint ranking = object_.ranking;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(ranking, writer);
+			uint score = object_.score;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(score, writer);
+			uint winCount = object_.winCount;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(winCount, writer);
+			uint drawCount = object_.drawCount;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(drawCount, writer);
+			uint loseCount = object_.loseCount;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteUInt32(loseCount, writer);
+			System.Collections.Generic.List<packet.GuildMemberBattleInfo> members = object_.members;
+			if (members != null)
+			{
+				System.Collections.Generic.List<packet.GuildMemberBattleInfo> list = members;
+				// Each member record is its own length-prefixed field-10 entry. A null list and an
+				// empty list both write nothing.
+				foreach (packet.GuildMemberBattleInfo current in list)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+					Write(current, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			uint memberCount = object_.memberCount;
+			// A zero count is omitted, so a reader that never sees field 11 leaves memberCount as
+			// it was.
+			if (memberCount != 0u)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(memberCount, writer);
+			}
+			uint noFieldCount = object_.noFieldCount;
+			if (noFieldCount != 0u)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(noFieldCount, writer);
+			}
+			uint timeLimitCount = object_.timeLimitCount;
+			if (timeLimitCount != 0u)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(timeLimitCount, writer);
+			}
+			string ban = object_.ban;
+			if (ban != null)
+			{
+				// ban and debuff are omitted when null or empty, so those two cases cannot be told
+				// apart after a round trip.
+				if (!(ban == ""))
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(ban, writer);
+				}
+			}
+			string debuff = object_.debuff;
+			if (debuff != null)
+			{
+				if (!(debuff == ""))
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(debuff, writer);
+				}
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData(object_, writer);
+	}
+}

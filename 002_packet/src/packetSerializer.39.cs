@@ -1,0 +1,1089 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class packetSerializer : TypeModel
+{
+	/// <summary>
+	/// Merges field 1 (itemType) and field 2 (count) into value, creating the object only when the
+	/// first field arrives. A message with no fields still yields a new empty BuffInfo, so the
+	/// result is never null.
+	/// </summary>
+	private static packet.Hero.BuffInfo Read(packet.Hero.BuffInfo value, ProtoReader source)
+	{
+		int num2;
+		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+		// loop.
+		while ((num2 = source.ReadFieldHeader()) > 0)
+		{
+			if (num2 != 1)
+			{
+				if (num2 != 2)
+				{
+					if (value == null)
+					{
+						packet.Hero.BuffInfo obj = new packet.Hero.BuffInfo();
+						// NoteObject registers the new instance with the reader before its fields
+						// are read, as every lazy creation in these readers does. Reference
+						// tracking then sees the same object that gets filled.
+						ProtoReader.NoteObject(obj, source);
+						value = obj;
+					}
+					// Unrecognised field numbers go into the object's extension data instead of
+					// being skipped, so Write can emit them again unchanged.
+					source.AppendExtensionData(value);
+					continue;
+				}
+				if (value == null)
+				{
+					packet.Hero.BuffInfo obj2 = new packet.Hero.BuffInfo();
+					ProtoReader.NoteObject(obj2, source);
+					value = obj2;
+				}
+				uint count = source.ReadUInt32();
+				value.count = count;
+			}
+			else
+			{
+				if (value == null)
+				{
+					packet.Hero.BuffInfo obj3 = new packet.Hero.BuffInfo();
+					ProtoReader.NoteObject(obj3, source);
+					value = obj3;
+				}
+				string itemType = source.ReadString();
+				// A null string leaves any existing itemType in place instead of clearing it.
+				if (itemType != null)
+				{
+					value.itemType = itemType;
+				}
+			}
+		}
+		if (value == null)
+		{
+			packet.Hero.BuffInfo obj4 = new packet.Hero.BuffInfo();
+			ProtoReader.NoteObject(obj4, source);
+			return obj4;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Fields 1 to 8 are written in ascending number order. Null strings are left out entirely,
+	/// while level, like and minutes are always written, even when zero.
+	/// </summary>
+	private static void Write(packet.HeroComment value, ProtoWriter source)
+	{
+		// Only the exact type is accepted. A subclass could carry members this writer does not
+		// know, so it throws instead of writing a partial message.
+		if (value.GetType() != typeof(packet.HeroComment))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(packet.HeroComment), value.GetType());
+		}
+		string id = value.id;
+		if (id != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
+			ProtoWriter.WriteString(id, source);
+		}
+		string heroType = value.heroType;
+		if (heroType != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
+			ProtoWriter.WriteString(heroType, source);
+		}
+		string nickname = value.nickname;
+		if (nickname != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, source);
+			ProtoWriter.WriteString(nickname, source);
+		}
+		uint level = value.level;
+		// Because level is written unconditionally, a zero level still costs two bytes: one header
+		// byte and one varint byte.
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
+		ProtoWriter.WriteUInt32(level, source);
+		string comment = value.comment;
+		if (comment != null)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.String, source);
+			ProtoWriter.WriteString(comment, source);
+		}
+		uint like = value.like;
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, source);
+		ProtoWriter.WriteUInt32(like, source);
+		uint minutes = value.minutes;
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, source);
+		ProtoWriter.WriteUInt32(minutes, source);
+		string language = value.language;
+		if (language != null)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.String, source);
+			ProtoWriter.WriteString(language, source);
+		}
+		// Fields kept from an earlier read are re-emitted after the known ones. This lets messages
+		// from newer senders pass through without loss.
+		ProtoWriter.AppendExtensionData(value, source);
+	}
+
+	/// <summary>
+	/// Same lazy-create-and-merge pattern as the other readers. If a field number repeats, the last
+	/// occurrence wins, except that a null string never overwrites.
+	/// </summary>
+	private static packet.HeroComment Read(packet.HeroComment value, ProtoReader source)
+	{
+		while (true)
+		{
+			int num = source.ReadFieldHeader();
+			if (num <= 0)
+			{
+				break;
+			}
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								if (num != 6)
+								{
+									if (num != 7)
+									{
+										if (num != 8)
+										{
+											if (value == null)
+											{
+												packet.HeroComment obj = new packet.HeroComment();
+												ProtoReader.NoteObject(obj, source);
+												value = obj;
+											}
+											source.AppendExtensionData(value);
+											continue;
+										}
+										if (value == null)
+										{
+											packet.HeroComment obj2 = new packet.HeroComment();
+											ProtoReader.NoteObject(obj2, source);
+											value = obj2;
+										}
+										string language = source.ReadString();
+										if (language != null)
+										{
+											value.language = language;
+										}
+										continue;
+									}
+									if (value == null)
+									{
+										packet.HeroComment obj3 = new packet.HeroComment();
+										ProtoReader.NoteObject(obj3, source);
+										value = obj3;
+									}
+									uint minutes = source.ReadUInt32();
+									value.minutes = minutes;
+									continue;
+								}
+								if (value == null)
+								{
+									packet.HeroComment obj4 = new packet.HeroComment();
+									ProtoReader.NoteObject(obj4, source);
+									value = obj4;
+								}
+								uint like = source.ReadUInt32();
+								value.like = like;
+								continue;
+							}
+							if (value == null)
+							{
+								packet.HeroComment obj5 = new packet.HeroComment();
+								ProtoReader.NoteObject(obj5, source);
+								value = obj5;
+							}
+							string comment = source.ReadString();
+							if (comment != null)
+							{
+								value.comment = comment;
+							}
+							continue;
+						}
+						if (value == null)
+						{
+							packet.HeroComment obj6 = new packet.HeroComment();
+							ProtoReader.NoteObject(obj6, source);
+							value = obj6;
+						}
+						uint level = source.ReadUInt32();
+						value.level = level;
+						continue;
+					}
+					if (value == null)
+					{
+						packet.HeroComment obj7 = new packet.HeroComment();
+						ProtoReader.NoteObject(obj7, source);
+						value = obj7;
+					}
+					string nickname = source.ReadString();
+					if (nickname != null)
+					{
+						value.nickname = nickname;
+					}
+					continue;
+				}
+				if (value == null)
+				{
+					packet.HeroComment obj8 = new packet.HeroComment();
+					ProtoReader.NoteObject(obj8, source);
+					value = obj8;
+				}
+				string heroType = source.ReadString();
+				if (heroType != null)
+				{
+					value.heroType = heroType;
+				}
+			}
+			else
+			{
+				if (value == null)
+				{
+					packet.HeroComment obj9 = new packet.HeroComment();
+					ProtoReader.NoteObject(obj9, source);
+					value = obj9;
+				}
+				string id = source.ReadString();
+				if (id != null)
+				{
+					value.id = id;
+				}
+			}
+		}
+		if (value == null)
+		{
+			packet.HeroComment obj10 = new packet.HeroComment();
+			ProtoReader.NoteObject(obj10, source);
+			return obj10;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// grade is always written, even when zero; id and heroType only when not null.
+	/// </summary>
+	private static void Write(packet.HeroLetter value, ProtoWriter source)
+	{
+		if (value.GetType() != typeof(packet.HeroLetter))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(packet.HeroLetter), value.GetType());
+		}
+		string id = value.id;
+		if (id != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
+			ProtoWriter.WriteString(id, source);
+		}
+		string heroType = value.heroType;
+		if (heroType != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
+			ProtoWriter.WriteString(heroType, source);
+		}
+		uint grade = value.grade;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
+		ProtoWriter.WriteUInt32(grade, source);
+		ProtoWriter.AppendExtensionData(value, source);
+	}
+
+	private static packet.HeroLetter Read(packet.HeroLetter value, ProtoReader source)
+	{
+		while (true)
+		{
+			int num = source.ReadFieldHeader();
+			if (num <= 0)
+			{
+				break;
+			}
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (value == null)
+						{
+							packet.HeroLetter obj = new packet.HeroLetter();
+							ProtoReader.NoteObject(obj, source);
+							value = obj;
+						}
+						source.AppendExtensionData(value);
+						continue;
+					}
+					if (value == null)
+					{
+						packet.HeroLetter obj2 = new packet.HeroLetter();
+						ProtoReader.NoteObject(obj2, source);
+						value = obj2;
+					}
+					uint grade = source.ReadUInt32();
+					value.grade = grade;
+					continue;
+				}
+				if (value == null)
+				{
+					packet.HeroLetter obj3 = new packet.HeroLetter();
+					ProtoReader.NoteObject(obj3, source);
+					value = obj3;
+				}
+				string heroType = source.ReadString();
+				if (heroType != null)
+				{
+					value.heroType = heroType;
+				}
+			}
+			else
+			{
+				if (value == null)
+				{
+					packet.HeroLetter obj4 = new packet.HeroLetter();
+					ProtoReader.NoteObject(obj4, source);
+					value = obj4;
+				}
+				string id = source.ReadString();
+				if (id != null)
+				{
+					value.id = id;
+				}
+			}
+		}
+		if (value == null)
+		{
+			packet.HeroLetter obj5 = new packet.HeroLetter();
+			ProtoReader.NoteObject(obj5, source);
+			return obj5;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// itemID and heroType are each written only when not null, so a HeroSelect with both null
+	/// produces only its extension data.
+	/// </summary>
+	private static void Write(packet.HeroSelect value, ProtoWriter source)
+	{
+		if (value.GetType() != typeof(packet.HeroSelect))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(packet.HeroSelect), value.GetType());
+		}
+		string itemID = value.itemID;
+		if (itemID != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
+			ProtoWriter.WriteString(itemID, source);
+		}
+		string heroType = value.heroType;
+		if (heroType != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
+			ProtoWriter.WriteString(heroType, source);
+		}
+		ProtoWriter.AppendExtensionData(value, source);
+	}
+
+	private static packet.HeroSelect Read(packet.HeroSelect value, ProtoReader source)
+	{
+		while (true)
+		{
+			int num = source.ReadFieldHeader();
+			if (num <= 0)
+			{
+				break;
+			}
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (value == null)
+					{
+						packet.HeroSelect obj = new packet.HeroSelect();
+						ProtoReader.NoteObject(obj, source);
+						value = obj;
+					}
+					source.AppendExtensionData(value);
+					continue;
+				}
+				if (value == null)
+				{
+					packet.HeroSelect obj2 = new packet.HeroSelect();
+					ProtoReader.NoteObject(obj2, source);
+					value = obj2;
+				}
+				string heroType = source.ReadString();
+				if (heroType != null)
+				{
+					value.heroType = heroType;
+				}
+			}
+			else
+			{
+				if (value == null)
+				{
+					packet.HeroSelect obj3 = new packet.HeroSelect();
+					ProtoReader.NoteObject(obj3, source);
+					value = obj3;
+				}
+				string itemID = source.ReadString();
+				if (itemID != null)
+				{
+					value.itemID = itemID;
+				}
+			}
+		}
+		if (value == null)
+		{
+			packet.HeroSelect obj4 = new packet.HeroSelect();
+			ProtoReader.NoteObject(obj4, source);
+			return obj4;
+		}
+		return value;
+	}
+
+	private static void Write(packet.HeroSelectResponse value, ProtoWriter source)
+	{
+		if (value.GetType() != typeof(packet.HeroSelectResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(packet.HeroSelectResponse), value.GetType());
+		}
+		// Nested messages use the length-delimited wire type (WireType.String). StartSubItem and
+		// EndSubItem bracket the nested write so its length prefix covers exactly what the inner
+		// Write produced. Each token must reach its own EndSubItem.
+		packet.Error error = value.error;
+		if (error != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
+			SubItemToken token = ProtoWriter.StartSubItem(error, source);
+			Write(error, source);
+			ProtoWriter.EndSubItem(token, source);
+		}
+		packet.Kingdom kingdom = value.kingdom;
+		if (kingdom != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
+			SubItemToken token2 = ProtoWriter.StartSubItem(kingdom, source);
+			Write(kingdom, source);
+			ProtoWriter.EndSubItem(token2, source);
+		}
+		packet.HeroLetter letter = value.letter;
+		if (letter != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, source);
+			SubItemToken token3 = ProtoWriter.StartSubItem(letter, source);
+			Write(letter, source);
+			ProtoWriter.EndSubItem(token3, source);
+		}
+		packet.Item item = value.item;
+		if (item != null)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, source);
+			SubItemToken token4 = ProtoWriter.StartSubItem(item, source);
+			Write(item, source);
+			ProtoWriter.EndSubItem(token4, source);
+		}
+		// A null list and an empty list both write nothing, so the reader cannot tell them apart.
+		System.Collections.Generic.List<packet.GameEvent> list = value.events;
+		if (list != null)
+		{
+			System.Collections.Generic.List<packet.GameEvent>.Enumerator enumerator = list.GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					packet.GameEvent current = enumerator.Current;
+					// Repeated field 99 is not packed: every event gets its own header and length
+					// prefix, in list order.
+					ProtoWriter.WriteFieldHeader(99, WireType.String, source);
+					SubItemToken token5 = ProtoWriter.StartSubItem(current, source);
+					Write(current, source);
+					ProtoWriter.EndSubItem(token5, source);
+				}
+			}
+			finally
+			{
+				enumerator.Dispose();
+			}
+		}
+		ProtoWriter.AppendExtensionData(value, source);
+	}
+
+	/// <summary>
+	/// Each nested field passes its current value to the inner Read. A repeated occurrence then
+	/// merges into the existing sub-object instead of replacing it.
+	/// </summary>
+	private static packet.HeroSelectResponse Read(packet.HeroSelectResponse value, ProtoReader source)
+	{
+		while (true)
+		{
+			int num = source.ReadFieldHeader();
+			if (num <= 0)
+			{
+				break;
+			}
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 99)
+							{
+								if (value == null)
+								{
+									packet.HeroSelectResponse obj = new packet.HeroSelectResponse();
+									ProtoReader.NoteObject(obj, source);
+									value = obj;
+								}
+								source.AppendExtensionData(value);
+								continue;
+							}
+							if (value == null)
+							{
+								packet.HeroSelectResponse obj2 = new packet.HeroSelectResponse();
+								ProtoReader.NoteObject(obj2, source);
+								value = obj2;
+							}
+							System.Collections.Generic.List<packet.GameEvent> list = value.events;
+							if (list == null)
+							{
+								list = new System.Collections.Generic.List<packet.GameEvent>();
+							}
+							// TryReadFieldHeader consumes the next header only when it has the
+							// same field number. A run of consecutive events is therefore read in
+							// one pass, and any other field ends the run and goes back to the
+							// outer loop.
+							int tag = source.FieldNumber;
+							do
+							{
+								// Each element starts from null, so every event on the wire
+								// becomes a new object instead of merging into the previous one.
+								packet.GameEvent value2 = null;
+								SubItemToken token = ProtoReader.StartSubItem(source);
+								packet.GameEvent item = Read(value2, source);
+								ProtoReader.EndSubItem(token, source);
+								list.Add(item);
+							}
+							while (source.TryReadFieldHeader(tag));
+							continue;
+						}
+						if (value == null)
+						{
+							packet.HeroSelectResponse obj3 = new packet.HeroSelectResponse();
+							ProtoReader.NoteObject(obj3, source);
+							value = obj3;
+						}
+						packet.Item item2 = value.item;
+						SubItemToken token2 = ProtoReader.StartSubItem(source);
+						packet.Item value3 = Read(item2, source);
+						ProtoReader.EndSubItem(token2, source);
+						packet.Item item3 = value3;
+						// A null result from the inner Read keeps the item already held.
+						if (item3 != null)
+						{
+							value.item = item3;
+						}
+						continue;
+					}
+					if (value == null)
+					{
+						packet.HeroSelectResponse obj4 = new packet.HeroSelectResponse();
+						ProtoReader.NoteObject(obj4, source);
+						value = obj4;
+					}
+					packet.HeroLetter letter = value.letter;
+					SubItemToken token3 = ProtoReader.StartSubItem(source);
+					packet.HeroLetter value4 = Read(letter, source);
+					ProtoReader.EndSubItem(token3, source);
+					packet.HeroLetter heroLetter = value4;
+					if (heroLetter != null)
+					{
+						value.letter = heroLetter;
+					}
+					continue;
+				}
+				if (value == null)
+				{
+					packet.HeroSelectResponse obj5 = new packet.HeroSelectResponse();
+					ProtoReader.NoteObject(obj5, source);
+					value = obj5;
+				}
+				packet.Kingdom kingdom = value.kingdom;
+				SubItemToken token4 = ProtoReader.StartSubItem(source);
+				packet.Kingdom value5 = Read(kingdom, source);
+				ProtoReader.EndSubItem(token4, source);
+				packet.Kingdom kingdom2 = value5;
+				if (kingdom2 != null)
+				{
+					value.kingdom = kingdom2;
+				}
+			}
+			else
+			{
+				if (value == null)
+				{
+					packet.HeroSelectResponse obj6 = new packet.HeroSelectResponse();
+					ProtoReader.NoteObject(obj6, source);
+					value = obj6;
+				}
+				packet.Error error = value.error;
+				SubItemToken token5 = ProtoReader.StartSubItem(source);
+				packet.Error value6 = Read(error, source);
+				ProtoReader.EndSubItem(token5, source);
+				packet.Error error2 = value6;
+				if (error2 != null)
+				{
+					value.error = error2;
+				}
+			}
+		}
+		if (value == null)
+		{
+			packet.HeroSelectResponse obj7 = new packet.HeroSelectResponse();
+			ProtoReader.NoteObject(obj7, source);
+			return obj7;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// The enum goes out as field 1 with a fixed wire number per member: Main=1, Sub1..Sub5=2..6,
+	/// Alt1..Alt5=7..11. The wire numbers come from this mapping, not from the enum's underlying
+	/// values. Adding or renaming a member needs both this method and the matching Read updated.
+	/// </summary>
+	private static void Write(packet.HeroSlot value, ProtoWriter source)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+		if (value != packet.HeroSlot.Main)
+		{
+			if (value != packet.HeroSlot.Sub1)
+			{
+				if (value != packet.HeroSlot.Sub2)
+				{
+					if (value != packet.HeroSlot.Sub3)
+					{
+						if (value != packet.HeroSlot.Sub4)
+						{
+							if (value != packet.HeroSlot.Sub5)
+							{
+								if (value != packet.HeroSlot.Alt1)
+								{
+									if (value != packet.HeroSlot.Alt2)
+									{
+										if (value != packet.HeroSlot.Alt3)
+										{
+											if (value != packet.HeroSlot.Alt4)
+											{
+												if (value != packet.HeroSlot.Alt5)
+												{
+													// Any value outside the eleven members throws
+													// instead of writing an unmapped number.
+													ProtoWriter.ThrowEnumException(source, value);
+													return;
+												}
+												ProtoWriter.WriteInt32(11, source);
+												return;
+											}
+											ProtoWriter.WriteInt32(10, source);
+											return;
+										}
+										ProtoWriter.WriteInt32(9, source);
+										return;
+									}
+									ProtoWriter.WriteInt32(8, source);
+									return;
+								}
+								ProtoWriter.WriteInt32(7, source);
+								return;
+							}
+							ProtoWriter.WriteInt32(6, source);
+							return;
+						}
+						ProtoWriter.WriteInt32(5, source);
+						return;
+					}
+					ProtoWriter.WriteInt32(4, source);
+					return;
+				}
+				ProtoWriter.WriteInt32(3, source);
+				return;
+			}
+			ProtoWriter.WriteInt32(2, source);
+			return;
+		}
+		ProtoWriter.WriteInt32(1, source);
+	}
+
+	/// <summary>
+	/// This is the inverse of the mapping in Write; for example, wire 7 reads back as Alt1. The
+	/// value argument is unused because an enum has nothing to merge into.
+	/// </summary>
+	private static packet.HeroSlot Read(packet.HeroSlot value, ProtoReader source)
+	{
+		packet.HeroSlot result;
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 1:
+			result = packet.HeroSlot.Main;
+			break;
+		case 2:
+			result = packet.HeroSlot.Sub1;
+			break;
+		case 3:
+			result = packet.HeroSlot.Sub2;
+			break;
+		case 4:
+			result = packet.HeroSlot.Sub3;
+			break;
+		case 5:
+			result = packet.HeroSlot.Sub4;
+			break;
+		case 6:
+			result = packet.HeroSlot.Sub5;
+			break;
+		case 7:
+			result = packet.HeroSlot.Alt1;
+			break;
+		case 8:
+			result = packet.HeroSlot.Alt2;
+			break;
+		case 9:
+			result = packet.HeroSlot.Alt3;
+			break;
+		case 10:
+			result = packet.HeroSlot.Alt4;
+			break;
+		case 11:
+			result = packet.HeroSlot.Alt5;
+			break;
+		default:
+			// An unknown wire number throws instead of producing an undefined enum value.
+			source.ThrowEnumException(typeof(packet.HeroSlot), num);
+			return default(packet.HeroSlot);
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// k and v are both strings, each written only when not null, so an empty HeroStat round-trips
+	/// with both left unset.
+	/// </summary>
+	private static void Write(packet.HeroStat value, ProtoWriter source)
+	{
+		if (value.GetType() != typeof(packet.HeroStat))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(packet.HeroStat), value.GetType());
+		}
+		string k = value.k;
+		if (k != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
+			ProtoWriter.WriteString(k, source);
+		}
+		string v = value.v;
+		if (v != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
+			ProtoWriter.WriteString(v, source);
+		}
+		ProtoWriter.AppendExtensionData(value, source);
+	}
+
+	private static packet.HeroStat Read(packet.HeroStat value, ProtoReader source)
+	{
+		while (true)
+		{
+			int num = source.ReadFieldHeader();
+			if (num <= 0)
+			{
+				break;
+			}
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (value == null)
+					{
+						packet.HeroStat obj = new packet.HeroStat();
+						ProtoReader.NoteObject(obj, source);
+						value = obj;
+					}
+					source.AppendExtensionData(value);
+					continue;
+				}
+				if (value == null)
+				{
+					packet.HeroStat obj2 = new packet.HeroStat();
+					ProtoReader.NoteObject(obj2, source);
+					value = obj2;
+				}
+				string v = source.ReadString();
+				if (v != null)
+				{
+					value.v = v;
+				}
+			}
+			else
+			{
+				if (value == null)
+				{
+					packet.HeroStat obj3 = new packet.HeroStat();
+					ProtoReader.NoteObject(obj3, source);
+					value = obj3;
+				}
+				string k = source.ReadString();
+				if (k != null)
+				{
+					value.k = k;
+				}
+			}
+		}
+		if (value == null)
+		{
+			packet.HeroStat obj4 = new packet.HeroStat();
+			ProtoReader.NoteObject(obj4, source);
+			return obj4;
+		}
+		return value;
+	}
+
+	private static void Write(packet.HeroStatus value, ProtoWriter source)
+	{
+		if (value.GetType() != typeof(packet.HeroStatus))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(packet.HeroStatus), value.GetType());
+		}
+		string id = value.id;
+		if (id != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
+			ProtoWriter.WriteString(id, source);
+		}
+		uint hp = value.hp;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
+		ProtoWriter.WriteUInt32(hp, source);
+		uint mp = value.mp;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
+		ProtoWriter.WriteUInt32(mp, source);
+		// Unlike hp and mp, day is written only when nonzero. A zero day travels as absence, and
+		// the reader then leaves day untouched on the target.
+		uint num = value.day;
+		if (num != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
+			ProtoWriter.WriteUInt32(num, source);
+		}
+		ProtoWriter.AppendExtensionData(value, source);
+	}
+
+	private static packet.HeroStatus Read(packet.HeroStatus value, ProtoReader source)
+	{
+		while (true)
+		{
+			int num = source.ReadFieldHeader();
+			if (num <= 0)
+			{
+				break;
+			}
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (value == null)
+							{
+								packet.HeroStatus obj = new packet.HeroStatus();
+								ProtoReader.NoteObject(obj, source);
+								value = obj;
+							}
+							source.AppendExtensionData(value);
+							continue;
+						}
+						if (value == null)
+						{
+							packet.HeroStatus obj2 = new packet.HeroStatus();
+							ProtoReader.NoteObject(obj2, source);
+							value = obj2;
+						}
+						uint day = source.ReadUInt32();
+						value.day = day;
+						continue;
+					}
+					if (value == null)
+					{
+						packet.HeroStatus obj3 = new packet.HeroStatus();
+						ProtoReader.NoteObject(obj3, source);
+						value = obj3;
+					}
+					uint mp = source.ReadUInt32();
+					value.mp = mp;
+					continue;
+				}
+				if (value == null)
+				{
+					packet.HeroStatus obj4 = new packet.HeroStatus();
+					ProtoReader.NoteObject(obj4, source);
+					value = obj4;
+				}
+				uint hp = source.ReadUInt32();
+				value.hp = hp;
+				continue;
+			}
+			if (value == null)
+			{
+				packet.HeroStatus obj5 = new packet.HeroStatus();
+				ProtoReader.NoteObject(obj5, source);
+				value = obj5;
+			}
+			string id = source.ReadString();
+			if (id != null)
+			{
+				value.id = id;
+			}
+		}
+		if (value == null)
+		{
+			packet.HeroStatus obj6 = new packet.HeroStatus();
+			ProtoReader.NoteObject(obj6, source);
+			return obj6;
+		}
+		return value;
+	}
+
+	private static void Write(packet.HeroToken value, ProtoWriter source)
+	{
+		if (value.GetType() != typeof(packet.HeroToken))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(packet.HeroToken), value.GetType());
+		}
+		string tier = value.tier;
+		if (tier != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
+			ProtoWriter.WriteString(tier, source);
+		}
+		// min and max are always written, even when zero. Two zero values still cost four bytes on
+		// the wire.
+		uint min = value.min;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
+		ProtoWriter.WriteUInt32(min, source);
+		uint max = value.max;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
+		ProtoWriter.WriteUInt32(max, source);
+		ProtoWriter.AppendExtensionData(value, source);
+	}
+
+	private static packet.HeroToken Read(packet.HeroToken value, ProtoReader source)
+	{
+		while (true)
+		{
+			int num = source.ReadFieldHeader();
+			if (num <= 0)
+			{
+				break;
+			}
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (value == null)
+						{
+							packet.HeroToken obj = new packet.HeroToken();
+							ProtoReader.NoteObject(obj, source);
+							value = obj;
+						}
+						source.AppendExtensionData(value);
+						continue;
+					}
+					if (value == null)
+					{
+						packet.HeroToken obj2 = new packet.HeroToken();
+						ProtoReader.NoteObject(obj2, source);
+						value = obj2;
+					}
+					uint max = source.ReadUInt32();
+					value.max = max;
+					continue;
+				}
+				if (value == null)
+				{
+					packet.HeroToken obj3 = new packet.HeroToken();
+					ProtoReader.NoteObject(obj3, source);
+					value = obj3;
+				}
+				uint min = source.ReadUInt32();
+				value.min = min;
+				continue;
+			}
+			if (value == null)
+			{
+				packet.HeroToken obj4 = new packet.HeroToken();
+				ProtoReader.NoteObject(obj4, source);
+				value = obj4;
+			}
+			string tier = source.ReadString();
+			if (tier != null)
+			{
+				value.tier = tier;
+			}
+		}
+		if (value == null)
+		{
+			packet.HeroToken obj5 = new packet.HeroToken();
+			ProtoReader.NoteObject(obj5, source);
+			return obj5;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Each of fields 1 to 3 is skipped at its own default: null itemID, count 1, and null or empty
+	/// selectKingdom.
+	/// </summary>
+	private static void Write(packet.Herottery value, ProtoWriter source)
+	{
+		if (value.GetType() != typeof(packet.Herottery))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(packet.Herottery), value.GetType());
+		}
+		string itemID = value.itemID;
+		if (itemID != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
+			ProtoWriter.WriteString(itemID, source);
+		}
+		uint num = value.count;
+		// A count of 1 is never written, so a missing field 2 is what encodes 1. The reading side
+		// has to treat an absent count as 1, not 0.
+		if (num != 1)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
+			ProtoWriter.WriteUInt32(num, source);
+		}
+		string text = value.selectKingdom;
+		// Null and empty selectKingdom are both left out, so the two cannot be told apart after a
+		// round trip.
+		if (text != null && !(text == ""))
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, source);
+			ProtoWriter.WriteString(text, source);
+		}
+		ProtoWriter.AppendExtensionData(value, source);
+	}
+}

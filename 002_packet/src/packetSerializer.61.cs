@@ -1,0 +1,946 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using packet;
+
+public sealed partial class packetSerializer : TypeModel
+{
+	/// <summary>
+	/// Merges fields from the reader into value. A new instance is created on the first field seen.
+	/// Field 1 is error, 2 is defenseField and 99 is events. Any other field number is kept as
+	/// extension data. A message with no fields still yields a new empty instance, never null.
+	/// </summary>
+	private static SetFriendlyBattleFieldResponse Read(SetFriendlyBattleFieldResponse value, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					SetFriendlyBattleFieldResponse o = new SetFriendlyBattleFieldResponse();
+					// Registers the new object with the reader as soon as it exists, so
+					// protobuf-net's object tracking knows about it before its fields are filled.
+					ProtoReader.NoteObject(o, reader);
+					value = o;
+				}
+				// The current error is passed in so that a repeated field 1 merges into the
+				// existing object instead of replacing it. A null result leaves the field
+				// unchanged.
+				Error error = value.error;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				Error error2 = Read(error, reader);
+				ProtoReader.EndSubItem(token, reader);
+				Error error3 = error2;
+				if (error3 != null)
+				{
+					value.error = error3;
+				}
+				continue;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					SetFriendlyBattleFieldResponse o2 = new SetFriendlyBattleFieldResponse();
+					ProtoReader.NoteObject(o2, reader);
+					value = o2;
+				}
+				// Same merge rule as error: a second occurrence of field 2 updates the existing
+				// defenseField in place.
+				DefenseField defenseField = value.defenseField;
+				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				DefenseField defenseField2 = Read(defenseField, reader);
+				ProtoReader.EndSubItem(token2, reader);
+				DefenseField defenseField3 = defenseField2;
+				if (defenseField3 != null)
+				{
+					value.defenseField = defenseField3;
+				}
+				continue;
+			}
+			case 99:
+			{
+				if (value == null)
+				{
+					SetFriendlyBattleFieldResponse o3 = new SetFriendlyBattleFieldResponse();
+					ProtoReader.NoteObject(o3, reader);
+					value = o3;
+				}
+				List<GameEvent> list = value.events;
+				if (list == null)
+				{
+					list = new List<GameEvent>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				// The header of the first element is already consumed. TryReadFieldHeader consumes
+				// the next header only when it carries the same field number, so consecutive
+				// entries are read in one pass. Entries separated by other fields re-enter this
+				// case.
+				do
+				{
+					List<GameEvent> target = list;
+					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					// Null is passed so that every list element is a fresh object and never a
+					// merge into a previous one.
+					GameEvent item = Read((GameEvent)null, reader);
+					ProtoReader.EndSubItem(token3, reader);
+					target.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				continue;
+			}
+			}
+			// For an unknown field number the raw field is stored on the instance, so that Write
+			// can emit it again through AppendExtensionData.
+			if (value == null)
+			{
+				SetFriendlyBattleFieldResponse o4 = new SetFriendlyBattleFieldResponse();
+				ProtoReader.NoteObject(o4, reader);
+				value = o4;
+			}
+			reader.AppendExtensionData(value);
+		}
+		if (value == null)
+		{
+			SetFriendlyBattleFieldResponse o5 = new SetFriendlyBattleFieldResponse();
+			ProtoReader.NoteObject(o5, reader);
+			value = o5;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Field 1 holds each unit as its own length-delimited sub-message and field 2 holds each relic
+	/// ID as a string, both in list order. A null or empty list writes nothing.
+	/// </summary>
+	private static void Write(SetGuildBattleField value, ProtoWriter writer)
+	{
+		// Only the exact type is accepted. A subclass instance throws, because this writer knows
+		// only these fields and would silently drop the others.
+		if (value.GetType() != typeof(SetGuildBattleField))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(SetGuildBattleField), value.GetType());
+		}
+		List<DefenseForceUnit> list = value.units;
+		if (list != null)
+		{
+			List<DefenseForceUnit>.Enumerator enumerator = list.GetEnumerator();
+			while (enumerator.MoveNext())
+			{
+				DefenseForceUnit current = enumerator.Current;
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		List<string> list2 = value.relicIDs;
+		if (list2 != null)
+		{
+			List<string>.Enumerator enumerator2 = list2.GetEnumerator();
+			while (enumerator2.MoveNext())
+			{
+				string current2 = enumerator2.Current;
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				ProtoWriter.WriteString(current2, writer);
+			}
+		}
+		// Unknown fields captured on read are written after the known ones, so data this code does
+		// not understand passes through a read/write round trip.
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+	/// <summary>
+	/// Field 1 is read into units and field 2 into relicIDs, with the same lazy creation and
+	/// extension-data handling as the other readers.
+	/// </summary>
+	private static SetGuildBattleField Read(SetGuildBattleField value, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					SetGuildBattleField o = new SetGuildBattleField();
+					ProtoReader.NoteObject(o, reader);
+					value = o;
+				}
+				List<DefenseForceUnit> list = value.units;
+				if (list == null)
+				{
+					list = new List<DefenseForceUnit>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					List<DefenseForceUnit> target = list;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					DefenseForceUnit item = Read((DefenseForceUnit)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					target.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				continue;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					SetGuildBattleField o2 = new SetGuildBattleField();
+					ProtoReader.NoteObject(o2, reader);
+					value = o2;
+				}
+				List<string> list2 = value.relicIDs;
+				if (list2 == null)
+				{
+					list2 = new List<string>();
+				}
+				int fieldNumber2 = reader.FieldNumber;
+				do
+				{
+					// Strings are appended in wire order. Consecutive field 2 entries are consumed
+					// by the loop below.
+					list2.Add(reader.ReadString());
+				}
+				while (reader.TryReadFieldHeader(fieldNumber2));
+				continue;
+			}
+			}
+			if (value == null)
+			{
+				SetGuildBattleField o3 = new SetGuildBattleField();
+				ProtoReader.NoteObject(o3, reader);
+				value = o3;
+			}
+			reader.AppendExtensionData(value);
+		}
+		if (value == null)
+		{
+			SetGuildBattleField o4 = new SetGuildBattleField();
+			ProtoReader.NoteObject(o4, reader);
+			value = o4;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Writes error (1), member (2), state (3) and events (99). Null sub-messages and lists are
+	/// omitted entirely.
+	/// </summary>
+	private static void Write(SetGuildBattleFieldResponse value, ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(SetGuildBattleFieldResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(SetGuildBattleFieldResponse), value.GetType());
+		}
+		Error error = value.error;
+		if (error != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(error, writer);
+			Write(error, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		GuildMember member = value.member;
+		if (member != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			SubItemToken token2 = ProtoWriter.StartSubItem(member, writer);
+			Write(member, writer);
+			ProtoWriter.EndSubItem(token2, writer);
+		}
+		GuildState state = value.state;
+		// Normal (0) is the default and is never written, so the Normal case below cannot run. On
+		// read an absent field 3 leaves state unchanged, and that is how Normal comes back.
+		if (state != GuildState.Normal)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			// These numbers are the wire contract shared with the other side. They run 0–13 and
+			// then jump to 100–105. Renumbering any of them breaks peers. A value not listed here
+			// throws rather than writing an arbitrary number.
+			switch (state)
+			{
+			case GuildState.Normal:
+				ProtoWriter.WriteInt32(0, writer);
+				break;
+			case GuildState.Block01:
+				ProtoWriter.WriteInt32(1, writer);
+				break;
+			case GuildState.Block02:
+				ProtoWriter.WriteInt32(2, writer);
+				break;
+			case GuildState.NoPowerMind:
+				ProtoWriter.WriteInt32(3, writer);
+				break;
+			case GuildState.NoSuitableMind:
+				ProtoWriter.WriteInt32(4, writer);
+				break;
+			case GuildState.NoEntryApprove:
+				ProtoWriter.WriteInt32(5, writer);
+				break;
+			case GuildState.NoEntryCondition:
+				ProtoWriter.WriteInt32(6, writer);
+				break;
+			case GuildState.NoGuildExists:
+				ProtoWriter.WriteInt32(7, writer);
+				break;
+			case GuildState.NoMember:
+				ProtoWriter.WriteInt32(8, writer);
+				break;
+			case GuildState.MemberFull:
+				ProtoWriter.WriteInt32(9, writer);
+				break;
+			case GuildState.NoPower:
+				ProtoWriter.WriteInt32(10, writer);
+				break;
+			case GuildState.NoDeclaration:
+				ProtoWriter.WriteInt32(11, writer);
+				break;
+			case GuildState.MoreImpossibleDrawing:
+				ProtoWriter.WriteInt32(12, writer);
+				break;
+			case GuildState.NoMemberDailyContribution:
+				ProtoWriter.WriteInt32(13, writer);
+				break;
+			case GuildState.NoDistruction:
+				ProtoWriter.WriteInt32(100, writer);
+				break;
+			case GuildState.NoGuildBattle:
+				ProtoWriter.WriteInt32(101, writer);
+				break;
+			case GuildState.NoDefenseField:
+				ProtoWriter.WriteInt32(102, writer);
+				break;
+			case GuildState.NoDefenseForce:
+				ProtoWriter.WriteInt32(103, writer);
+				break;
+			case GuildState.BadDefenseSection:
+				ProtoWriter.WriteInt32(104, writer);
+				break;
+			case GuildState.BadShiptype:
+				ProtoWriter.WriteInt32(105, writer);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(writer, state);
+				break;
+			}
+		}
+		List<GameEvent> list = value.events;
+		if (list != null)
+		{
+			List<GameEvent>.Enumerator enumerator = list.GetEnumerator();
+			while (enumerator.MoveNext())
+			{
+				GameEvent current = enumerator.Current;
+				// Each event goes out as a separate field 99 entry, which the reader collects with
+				// its consecutive-field loop.
+				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
+				SubItemToken token3 = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
+				ProtoWriter.EndSubItem(token3, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	private static SetGuildBattleFieldResponse Read(SetGuildBattleFieldResponse value, ProtoReader reader)
+	{
+		// Declared outside the loop, so when field 3 appears more than once the last value wins.
+		GuildState guildState = default(GuildState);
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					SetGuildBattleFieldResponse o = new SetGuildBattleFieldResponse();
+					ProtoReader.NoteObject(o, reader);
+					value = o;
+				}
+				Error error = value.error;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				Error error2 = Read(error, reader);
+				ProtoReader.EndSubItem(token, reader);
+				Error error3 = error2;
+				if (error3 != null)
+				{
+					value.error = error3;
+				}
+				continue;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					SetGuildBattleFieldResponse o2 = new SetGuildBattleFieldResponse();
+					ProtoReader.NoteObject(o2, reader);
+					value = o2;
+				}
+				GuildMember member = value.member;
+				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				GuildMember guildMember = Read(member, reader);
+				ProtoReader.EndSubItem(token2, reader);
+				GuildMember guildMember2 = guildMember;
+				if (guildMember2 != null)
+				{
+					value.member = guildMember2;
+				}
+				continue;
+			}
+			case 3:
+			{
+				if (value == null)
+				{
+					SetGuildBattleFieldResponse o3 = new SetGuildBattleFieldResponse();
+					ProtoReader.NoteObject(o3, reader);
+					value = o3;
+				}
+				// Each wire number is mapped back one by one. The readers and writers here must be
+				// changed together if a code is added.
+				int num2 = reader.ReadInt32();
+				switch (num2)
+				{
+				case 0:
+					guildState = GuildState.Normal;
+					break;
+				case 1:
+					guildState = GuildState.Block01;
+					break;
+				case 2:
+					guildState = GuildState.Block02;
+					break;
+				case 3:
+					guildState = GuildState.NoPowerMind;
+					break;
+				case 4:
+					guildState = GuildState.NoSuitableMind;
+					break;
+				case 5:
+					guildState = GuildState.NoEntryApprove;
+					break;
+				case 6:
+					guildState = GuildState.NoEntryCondition;
+					break;
+				case 7:
+					guildState = GuildState.NoGuildExists;
+					break;
+				case 8:
+					guildState = GuildState.NoMember;
+					break;
+				case 9:
+					guildState = GuildState.MemberFull;
+					break;
+				case 10:
+					guildState = GuildState.NoPower;
+					break;
+				case 11:
+					guildState = GuildState.NoDeclaration;
+					break;
+				case 12:
+					guildState = GuildState.MoreImpossibleDrawing;
+					break;
+				case 13:
+					guildState = GuildState.NoMemberDailyContribution;
+					break;
+				case 100:
+					guildState = GuildState.NoDistruction;
+					break;
+				case 101:
+					guildState = GuildState.NoGuildBattle;
+					break;
+				case 102:
+					guildState = GuildState.NoDefenseField;
+					break;
+				case 103:
+					guildState = GuildState.NoDefenseForce;
+					break;
+				case 104:
+					guildState = GuildState.BadDefenseSection;
+					break;
+				case 105:
+					guildState = GuildState.BadShiptype;
+					break;
+				default:
+					// An unrecognised state number throws instead of being kept as extension data.
+					// A peer that sends a newer code therefore makes the whole message fail to
+					// parse.
+					reader.ThrowEnumException(typeof(GuildState), num2);
+					break;
+				}
+				value.state = guildState;
+				continue;
+			}
+			case 99:
+			{
+				if (value == null)
+				{
+					SetGuildBattleFieldResponse o4 = new SetGuildBattleFieldResponse();
+					ProtoReader.NoteObject(o4, reader);
+					value = o4;
+				}
+				List<GameEvent> list = value.events;
+				if (list == null)
+				{
+					list = new List<GameEvent>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					List<GameEvent> target = list;
+					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					GameEvent item = Read((GameEvent)null, reader);
+					ProtoReader.EndSubItem(token3, reader);
+					target.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				continue;
+			}
+			}
+			if (value == null)
+			{
+				SetGuildBattleFieldResponse o5 = new SetGuildBattleFieldResponse();
+				ProtoReader.NoteObject(o5, reader);
+				value = o5;
+			}
+			reader.AppendExtensionData(value);
+		}
+		if (value == null)
+		{
+			SetGuildBattleFieldResponse o6 = new SetGuildBattleFieldResponse();
+			ProtoReader.NoteObject(o6, reader);
+			value = o6;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Writes name (1), description (2) and the nested option (3).
+	/// </summary>
+	private static void Write(SetGuildOption value, ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(SetGuildOption))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(SetGuildOption), value.GetType());
+		}
+		string name = value.name;
+		// Null and "" are both omitted. On read an absent field leaves the property untouched, so
+		// after a round trip the two cannot be told apart.
+		if (name != null && name != "")
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(name, writer);
+		}
+		string description = value.description;
+		if (description != null && description != "")
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(description, writer);
+		}
+		// A null option writes nothing. The reader then keeps whatever option the target instance
+		// already has.
+		GuildOption option = value.option;
+		if (option != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(option, writer);
+			Write(option, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	/// <summary>
+	/// Strings replace the current value. Option merges into the existing GuildOption, following
+	/// the same rules as the other sub-messages.
+	/// </summary>
+	private static SetGuildOption Read(SetGuildOption value, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					SetGuildOption o = new SetGuildOption();
+					ProtoReader.NoteObject(o, reader);
+					value = o;
+				}
+				string text = reader.ReadString();
+				// A null string never overwrites a value that is already set.
+				if (text != null)
+				{
+					value.name = text;
+				}
+				continue;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					SetGuildOption o2 = new SetGuildOption();
+					ProtoReader.NoteObject(o2, reader);
+					value = o2;
+				}
+				string text2 = reader.ReadString();
+				if (text2 != null)
+				{
+					value.description = text2;
+				}
+				continue;
+			}
+			case 3:
+			{
+				if (value == null)
+				{
+					SetGuildOption o3 = new SetGuildOption();
+					ProtoReader.NoteObject(o3, reader);
+					value = o3;
+				}
+				GuildOption option = value.option;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				GuildOption guildOption = Read(option, reader);
+				ProtoReader.EndSubItem(token, reader);
+				GuildOption guildOption2 = guildOption;
+				if (guildOption2 != null)
+				{
+					value.option = guildOption2;
+				}
+				continue;
+			}
+			}
+			if (value == null)
+			{
+				SetGuildOption o4 = new SetGuildOption();
+				ProtoReader.NoteObject(o4, reader);
+				value = o4;
+			}
+			reader.AppendExtensionData(value);
+		}
+		if (value == null)
+		{
+			SetGuildOption o5 = new SetGuildOption();
+			ProtoReader.NoteObject(o5, reader);
+			value = o5;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Writes error (1), guild (2), isDuplicated (3), state (4) and events (99). State uses field 4
+	/// here, not 3 as in SetGuildBattleFieldResponse.
+	/// </summary>
+	private static void Write(SetGuildOptionResponse value, ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(SetGuildOptionResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(SetGuildOptionResponse), value.GetType());
+		}
+		Error error = value.error;
+		if (error != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(error, writer);
+			Write(error, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		Guild guild = value.guild;
+		if (guild != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			SubItemToken token2 = ProtoWriter.StartSubItem(guild, writer);
+			Write(guild, writer);
+			ProtoWriter.EndSubItem(token2, writer);
+		}
+		bool isDuplicated = value.isDuplicated;
+		// False is the default and is omitted. Only true is put on the wire.
+		if (isDuplicated)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteBoolean(isDuplicated, writer);
+		}
+		GuildState state = value.state;
+		// As in SetGuildBattleFieldResponse, Normal is omitted, and every other listed code maps
+		// to the same numbers.
+		if (state != GuildState.Normal)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			switch (state)
+			{
+			case GuildState.Normal:
+				ProtoWriter.WriteInt32(0, writer);
+				break;
+			case GuildState.Block01:
+				ProtoWriter.WriteInt32(1, writer);
+				break;
+			case GuildState.Block02:
+				ProtoWriter.WriteInt32(2, writer);
+				break;
+			case GuildState.NoPowerMind:
+				ProtoWriter.WriteInt32(3, writer);
+				break;
+			case GuildState.NoSuitableMind:
+				ProtoWriter.WriteInt32(4, writer);
+				break;
+			case GuildState.NoEntryApprove:
+				ProtoWriter.WriteInt32(5, writer);
+				break;
+			case GuildState.NoEntryCondition:
+				ProtoWriter.WriteInt32(6, writer);
+				break;
+			case GuildState.NoGuildExists:
+				ProtoWriter.WriteInt32(7, writer);
+				break;
+			case GuildState.NoMember:
+				ProtoWriter.WriteInt32(8, writer);
+				break;
+			case GuildState.MemberFull:
+				ProtoWriter.WriteInt32(9, writer);
+				break;
+			case GuildState.NoPower:
+				ProtoWriter.WriteInt32(10, writer);
+				break;
+			case GuildState.NoDeclaration:
+				ProtoWriter.WriteInt32(11, writer);
+				break;
+			case GuildState.MoreImpossibleDrawing:
+				ProtoWriter.WriteInt32(12, writer);
+				break;
+			case GuildState.NoMemberDailyContribution:
+				ProtoWriter.WriteInt32(13, writer);
+				break;
+			case GuildState.NoDistruction:
+				ProtoWriter.WriteInt32(100, writer);
+				break;
+			case GuildState.NoGuildBattle:
+				ProtoWriter.WriteInt32(101, writer);
+				break;
+			case GuildState.NoDefenseField:
+				ProtoWriter.WriteInt32(102, writer);
+				break;
+			case GuildState.NoDefenseForce:
+				ProtoWriter.WriteInt32(103, writer);
+				break;
+			case GuildState.BadDefenseSection:
+				ProtoWriter.WriteInt32(104, writer);
+				break;
+			case GuildState.BadShiptype:
+				ProtoWriter.WriteInt32(105, writer);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(writer, state);
+				break;
+			}
+		}
+		List<GameEvent> list = value.events;
+		if (list != null)
+		{
+			List<GameEvent>.Enumerator enumerator = list.GetEnumerator();
+			while (enumerator.MoveNext())
+			{
+				GameEvent current = enumerator.Current;
+				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
+				SubItemToken token3 = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
+				ProtoWriter.EndSubItem(token3, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(value, writer);
+	}
+
+	private static SetGuildOptionResponse Read(SetGuildOptionResponse value, ProtoReader reader)
+	{
+		// As in SetGuildBattleFieldResponse, the last field 4 on the wire decides the state.
+		GuildState guildState = default(GuildState);
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					SetGuildOptionResponse o = new SetGuildOptionResponse();
+					ProtoReader.NoteObject(o, reader);
+					value = o;
+				}
+				Error error = value.error;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				Error error2 = Read(error, reader);
+				ProtoReader.EndSubItem(token, reader);
+				Error error3 = error2;
+				if (error3 != null)
+				{
+					value.error = error3;
+				}
+				continue;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					SetGuildOptionResponse o2 = new SetGuildOptionResponse();
+					ProtoReader.NoteObject(o2, reader);
+					value = o2;
+				}
+				Guild guild = value.guild;
+				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				Guild guild2 = Read(guild, reader);
+				ProtoReader.EndSubItem(token2, reader);
+				Guild guild3 = guild2;
+				if (guild3 != null)
+				{
+					value.guild = guild3;
+				}
+				continue;
+			}
+			case 3:
+			{
+				if (value == null)
+				{
+					SetGuildOptionResponse o3 = new SetGuildOptionResponse();
+					ProtoReader.NoteObject(o3, reader);
+					value = o3;
+				}
+				// Assigned directly, so a later field 3 overwrites an earlier one.
+				bool isDuplicated = reader.ReadBoolean();
+				value.isDuplicated = isDuplicated;
+				continue;
+			}
+			case 4:
+			{
+				if (value == null)
+				{
+					SetGuildOptionResponse o4 = new SetGuildOptionResponse();
+					ProtoReader.NoteObject(o4, reader);
+					value = o4;
+				}
+				// Uses the same number-to-state table as the field 3 reader of
+				// SetGuildBattleFieldResponse. Unknown numbers throw here too.
+				int num2 = reader.ReadInt32();
+				switch (num2)
+				{
+				case 0:
+					guildState = GuildState.Normal;
+					break;
+				case 1:
+					guildState = GuildState.Block01;
+					break;
+				case 2:
+					guildState = GuildState.Block02;
+					break;
+				case 3:
+					guildState = GuildState.NoPowerMind;
+					break;
+				case 4:
+					guildState = GuildState.NoSuitableMind;
+					break;
+				case 5:
+					guildState = GuildState.NoEntryApprove;
+					break;
+				case 6:
+					guildState = GuildState.NoEntryCondition;
+					break;
+				case 7:
+					guildState = GuildState.NoGuildExists;
+					break;
+				case 8:
+					guildState = GuildState.NoMember;
+					break;
+				case 9:
+					guildState = GuildState.MemberFull;
+					break;
+				case 10:
+					guildState = GuildState.NoPower;
+					break;
+				case 11:
+					guildState = GuildState.NoDeclaration;
+					break;
+				case 12:
+					guildState = GuildState.MoreImpossibleDrawing;
+					break;
+				case 13:
+					guildState = GuildState.NoMemberDailyContribution;
+					break;
+				case 100:
+					guildState = GuildState.NoDistruction;
+					break;
+				case 101:
+					guildState = GuildState.NoGuildBattle;
+					break;
+				case 102:
+					guildState = GuildState.NoDefenseField;
+					break;
+				case 103:
+					guildState = GuildState.NoDefenseForce;
+					break;
+				case 104:
+					guildState = GuildState.BadDefenseSection;
+					break;
+				case 105:
+					guildState = GuildState.BadShiptype;
+					break;
+				default:
+					reader.ThrowEnumException(typeof(GuildState), num2);
+					break;
+				}
+				value.state = guildState;
+				continue;
+			}
+			case 99:
+			{
+				if (value == null)
+				{
+					SetGuildOptionResponse o5 = new SetGuildOptionResponse();
+					ProtoReader.NoteObject(o5, reader);
+					value = o5;
+				}
+				List<GameEvent> list = value.events;
+				if (list == null)
+				{
+					list = new List<GameEvent>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					List<GameEvent> target = list;
+					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					GameEvent item = Read((GameEvent)null, reader);
+					ProtoReader.EndSubItem(token3, reader);
+					target.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				continue;
+			}
+			}
+			if (value == null)
+			{
+				SetGuildOptionResponse o6 = new SetGuildOptionResponse();
+				ProtoReader.NoteObject(o6, reader);
+				value = o6;
+			}
+			reader.AppendExtensionData(value);
+		}
+		if (value == null)
+		{
+			SetGuildOptionResponse o7 = new SetGuildOptionResponse();
+			ProtoReader.NoteObject(o7, reader);
+			value = o7;
+		}
+		return value;
+	}
+}

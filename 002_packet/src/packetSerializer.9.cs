@@ -1,0 +1,914 @@
+using packet;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class packetSerializer : TypeModel
+{
+	/// <summary>
+	/// Reads a BuyTheme and creates it on the first field if the caller passed null. Field 1 is id;
+	/// every other number is kept as extension data.
+	/// </summary>
+	private static BuyTheme Read(BuyTheme obj, ProtoReader reader)
+	{
+		// The loop ends when ReadFieldHeader returns 0, at the end of the message or of the
+		// enclosing sub-item.
+		while (reader.ReadFieldHeader() > 0)
+		{
+			switch (reader.FieldNumber)
+			{
+			// Unknown field numbers are stored as extension data so that Write can emit them
+			// again. The object is created first because the data must be attached to an instance.
+			default:
+				if (obj == null)
+				{
+					object o3 = new BuyTheme();
+					// The new instance is registered with the reader before any field is read into
+					// it, as protobuf-net expects for objects created during a read.
+					ProtoReader.NoteObject(o3, reader);
+					obj = (BuyTheme)o3;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			case 1:
+				if (obj == null)
+				{
+					object o = new BuyTheme();
+					ProtoReader.NoteObject(o, reader);
+					obj = (BuyTheme)o;
+				}
+				string text = reader.ReadString();
+				// A null string leaves the existing id untouched.
+				if (text != null)
+				{
+					obj.id = text;
+				}
+				break;
+			}
+		}
+		// A message with no field headers still yields a new instance, so this method never
+		// returns null.
+		if (obj == null)
+		{
+			object o4 = new BuyTheme();
+			ProtoReader.NoteObject(o4, reader);
+			obj = (BuyTheme)o4;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes a BuyThemeResponse. error, kingdom and unlock go out as nested messages under fields
+	/// 1 to 3, each only when non-null, followed by every event under field 99.
+	/// </summary>
+	private static void Write(BuyThemeResponse obj, ProtoWriter writer)
+	{
+		// Only the exact type is accepted. A subclass would carry members this layout cannot
+		// write, so it throws instead.
+		if (((object)obj).GetType() != typeof(BuyThemeResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(BuyThemeResponse), ((object)obj).GetType());
+		}
+		Error error = obj.error;
+		SubItemToken token;
+		if (error != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			// StartSubItem and EndSubItem bracket the nested message so its length prefix is
+			// written. Every start must be matched by its end before the next field header.
+			token = ProtoWriter.StartSubItem(error, writer);
+			Write(error, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		Kingdom kingdom = obj.kingdom;
+		if (kingdom != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			token = ProtoWriter.StartSubItem(kingdom, writer);
+			Write(kingdom, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		Unlock unlock = obj.unlock;
+		if (unlock != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			token = ProtoWriter.StartSubItem(unlock, writer);
+			Write(unlock, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		List<GameEvent> events = obj.events;
+		if (events != null)
+		{
+			foreach (GameEvent item in events)
+			{
+				// Each event gets its own header and length prefix, because nested messages cannot
+				// be packed. A null or empty list writes nothing.
+				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		// Kept unknown fields are appended after the known ones, so a message passes through with
+		// fields this code does not model.
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	private static BuyThemeResponse Read(BuyThemeResponse obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			switch (reader.FieldNumber)
+			{
+			default:
+			{
+				if (obj == null)
+				{
+					object o3 = new BuyThemeResponse();
+					ProtoReader.NoteObject(o3, reader);
+					obj = (BuyThemeResponse)o3;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			case 1:
+			{
+				if (obj == null)
+				{
+					object o = new BuyThemeResponse();
+					ProtoReader.NoteObject(o, reader);
+					obj = (BuyThemeResponse)o;
+				}
+				// The current value is passed in, so a repeated field 1 merges into the same Error
+				// rather than replacing it. The result is assigned only when it is non-null.
+				Error theError = obj.error;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				Error error = Read(theError, reader);
+				ProtoReader.EndSubItem(token, reader);
+				Error error2 = error;
+				if (error2 != null)
+				{
+					obj.error = error2;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					object o2 = new BuyThemeResponse();
+					ProtoReader.NoteObject(o2, reader);
+					obj = (BuyThemeResponse)o2;
+				}
+				Kingdom theKingdom = obj.kingdom;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				Kingdom kingdom = Read(theKingdom, reader);
+				ProtoReader.EndSubItem(token, reader);
+				Kingdom kingdom2 = kingdom;
+				if (kingdom2 != null)
+				{
+					obj.kingdom = kingdom2;
+				}
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					object o5 = new BuyThemeResponse();
+					ProtoReader.NoteObject(o5, reader);
+					obj = (BuyThemeResponse)o5;
+				}
+				Unlock theUnlock = obj.unlock;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				Unlock unlock = Read(theUnlock, reader);
+				ProtoReader.EndSubItem(token, reader);
+				Unlock unlock2 = unlock;
+				if (unlock2 != null)
+				{
+					obj.unlock = unlock2;
+				}
+				break;
+			}
+			case 99:
+			{
+				if (obj == null)
+				{
+					object o4 = new BuyThemeResponse();
+					ProtoReader.NoteObject(o4, reader);
+					obj = (BuyThemeResponse)o4;
+				}
+				List<GameEvent> events = obj.events;
+				if (events == null)
+				{
+					events = new List<GameEvent>();
+				}
+				// Entries for field 99 that arrive back to back are read in this one pass.
+				// TryReadFieldHeader consumes the next header only when it carries the same
+				// number; otherwise it leaves it for the outer loop. Entries separated by other
+				// fields come through here again on a later pass.
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					List<GameEvent> list = events;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					// Each element starts from null, so it is built fresh rather than merged into
+					// an earlier one.
+					GameEvent value = Read(null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(value);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			object o6 = new BuyThemeResponse();
+			ProtoReader.NoteObject(o6, reader);
+			obj = (BuyThemeResponse)o6;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes a Campaign. id and campaignType go out under fields 1 and 2 when non-null, then each
+	/// battle status as a nested message.
+	/// </summary>
+	private static void Write(Campaign obj, ProtoWriter writer)
+	{
+		if (((object)obj).GetType() != typeof(Campaign))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Campaign), ((object)obj).GetType());
+		}
+		string id = obj.id;
+		if (id != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(id, writer);
+		}
+		string campaignType = obj.campaignType;
+		if (campaignType != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(campaignType, writer);
+		}
+		List<Campaign.BattleStatus> battles = obj.battles;
+		if (battles != null)
+		{
+			foreach (Campaign.BattleStatus current in battles)
+			{
+				// battles go out under field 4 and eliteBattles under field 6. The reader tells
+				// the two lists apart only by these numbers.
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		List<Campaign.BattleStatus> eliteBattles = obj.eliteBattles;
+		if (eliteBattles != null)
+		{
+			foreach (Campaign.BattleStatus current2 in eliteBattles)
+			{
+				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(current2, writer);
+				Write(current2, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	private static Campaign Read(Campaign obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			// Field numbers 3 and 5 have no case here. They fall to default and are kept as
+			// extension data rather than dropped.
+			switch (reader.FieldNumber)
+			{
+			default:
+			{
+				if (obj == null)
+				{
+					object o3 = new Campaign();
+					ProtoReader.NoteObject(o3, reader);
+					obj = (Campaign)o3;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			case 1:
+			{
+				if (obj == null)
+				{
+					object o = new Campaign();
+					ProtoReader.NoteObject(o, reader);
+					obj = (Campaign)o;
+				}
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					obj.id = text;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					object o2 = new Campaign();
+					ProtoReader.NoteObject(o2, reader);
+					obj = (Campaign)o2;
+				}
+				string text2 = reader.ReadString();
+				if (text2 != null)
+				{
+					obj.campaignType = text2;
+				}
+				break;
+			}
+			case 4:
+			{
+				if (obj == null)
+				{
+					object o5 = new Campaign();
+					ProtoReader.NoteObject(o5, reader);
+					obj = (Campaign)o5;
+				}
+				List<Campaign.BattleStatus> battles = obj.battles;
+				if (battles == null)
+				{
+					battles = new List<Campaign.BattleStatus>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					List<Campaign.BattleStatus> list = battles;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					Campaign.BattleStatus value = Read(null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(value);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			case 6:
+			{
+				if (obj == null)
+				{
+					object o4 = new Campaign();
+					ProtoReader.NoteObject(o4, reader);
+					obj = (Campaign)o4;
+				}
+				List<Campaign.BattleStatus> eliteBattles = obj.eliteBattles;
+				if (eliteBattles == null)
+				{
+					eliteBattles = new List<Campaign.BattleStatus>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					List<Campaign.BattleStatus> list = eliteBattles;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					Campaign.BattleStatus value = Read(null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(value);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			object o6 = new Campaign();
+			ProtoReader.NoteObject(o6, reader);
+			obj = (Campaign)o6;
+		}
+		return obj;
+	}
+
+	private static void Write(Campaign.BattleStatus obj, ProtoWriter writer)
+	{
+		if (((object)obj).GetType() != typeof(Campaign.BattleStatus))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Campaign.BattleStatus), ((object)obj).GetType());
+		}
+		// Star is written even when it is 0, so field 1 is always on the wire. remainCount below
+		// is skipped when 0, so a reader that sees no field 2 leaves remainCount as the
+		// constructor set it.
+		uint star = obj.star;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteUInt32(star, writer);
+		uint remainCount = obj.remainCount;
+		if (remainCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteUInt32(remainCount, writer);
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads one battle status. star is field 1 and remainCount is field 2, both as unsigned
+	/// varints.
+	/// </summary>
+	private static Campaign.BattleStatus Read(Campaign.BattleStatus obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			switch (reader.FieldNumber)
+			{
+			default:
+				if (obj == null)
+				{
+					object o3 = new Campaign.BattleStatus();
+					ProtoReader.NoteObject(o3, reader);
+					obj = (Campaign.BattleStatus)o3;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			case 1:
+				if (obj == null)
+				{
+					object o = new Campaign.BattleStatus();
+					ProtoReader.NoteObject(o, reader);
+					obj = (Campaign.BattleStatus)o;
+				}
+				obj.star = reader.ReadUInt32();
+				break;
+			case 2:
+				if (obj == null)
+				{
+					object o2 = new Campaign.BattleStatus();
+					ProtoReader.NoteObject(o2, reader);
+					obj = (Campaign.BattleStatus)o2;
+				}
+				obj.remainCount = reader.ReadUInt32();
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			object o4 = new Campaign.BattleStatus();
+			ProtoReader.NoteObject(o4, reader);
+			obj = (Campaign.BattleStatus)o4;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes only guildID under field 1, and only when it is non-null. An empty request still
+	/// carries any kept extension data.
+	/// </summary>
+	private static void Write(CancelJoinGuild obj, ProtoWriter writer)
+	{
+		if (((object)obj).GetType() != typeof(CancelJoinGuild))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(CancelJoinGuild), ((object)obj).GetType());
+		}
+		string guildID = obj.guildID;
+		if (guildID != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(guildID, writer);
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	private static CancelJoinGuild Read(CancelJoinGuild obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			switch (reader.FieldNumber)
+			{
+			default:
+				if (obj == null)
+				{
+					object o3 = new CancelJoinGuild();
+					ProtoReader.NoteObject(o3, reader);
+					obj = (CancelJoinGuild)o3;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			case 1:
+				if (obj == null)
+				{
+					object o = new CancelJoinGuild();
+					ProtoReader.NoteObject(o, reader);
+					obj = (CancelJoinGuild)o;
+				}
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					obj.guildID = text;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			object o4 = new CancelJoinGuild();
+			ProtoReader.NoteObject(o4, reader);
+			obj = (CancelJoinGuild)o4;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes error and kingdom as nested messages under fields 1 and 2. state is a varint under
+	/// field 3, and events go under field 99.
+	/// </summary>
+	private static void Write(CancelJoinGuildResponse obj, ProtoWriter writer)
+	{
+		if (((object)obj).GetType() != typeof(CancelJoinGuildResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(CancelJoinGuildResponse), ((object)obj).GetType());
+		}
+		Error error = obj.error;
+		SubItemToken token;
+		if (error != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			token = ProtoWriter.StartSubItem(error, writer);
+			Write(error, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		Kingdom kingdom = obj.kingdom;
+		if (kingdom != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			token = ProtoWriter.StartSubItem(kingdom, writer);
+			Write(kingdom, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		GuildState state = obj.state;
+		// A state whose underlying enum value is 0 is not written at all. The reader then sees no
+		// field 3 and leaves state as constructed.
+		if (state != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			// Wire numbers are mapped one by one rather than cast, so they do not depend on the C#
+			// enum's underlying values. The known set is 0 to 13 and 100 to 105. Anything else
+			// throws here rather than sending a number the reader would reject.
+			switch (state)
+			{
+			case GuildState.MINION:
+				ProtoWriter.WriteInt32(0, writer);
+				break;
+			case GuildState.CHAMBERLAIN:
+				ProtoWriter.WriteInt32(1, writer);
+				break;
+			case GuildState.ROYAL_KNIGHT:
+				ProtoWriter.WriteInt32(2, writer);
+				break;
+			case GuildState.ELITE_KNIGHT:
+				ProtoWriter.WriteInt32(3, writer);
+				break;
+			case GuildState.KING_GUARD:
+				ProtoWriter.WriteInt32(4, writer);
+				break;
+			case GuildState.SENATOR:
+				ProtoWriter.WriteInt32(5, writer);
+				break;
+			case GuildState.PREFECT:
+				ProtoWriter.WriteInt32(6, writer);
+				break;
+			case GuildState.VICE_CHANCELLOR:
+				ProtoWriter.WriteInt32(7, writer);
+				break;
+			case GuildState.CHANCELLOR:
+				ProtoWriter.WriteInt32(8, writer);
+				break;
+			case GuildState.GRAND_CHANCELLOR:
+				ProtoWriter.WriteInt32(9, writer);
+				break;
+			case GuildState.KNIGHT_OF_THE_ROUND_TABLE:
+				ProtoWriter.WriteInt32(10, writer);
+				break;
+			case GuildState.ROUND_TABLE_COMMANDER:
+				ProtoWriter.WriteInt32(11, writer);
+				break;
+			case GuildState.HOLY_KNIGHT:
+				ProtoWriter.WriteInt32(12, writer);
+				break;
+			case GuildState.LEGEND_HOLY_KNIGHT:
+				ProtoWriter.WriteInt32(13, writer);
+				break;
+			case GuildState.BLACK_KNIGHT:
+				ProtoWriter.WriteInt32(100, writer);
+				break;
+			case GuildState.CRIMSON_DRAGON_KNIGHT:
+				ProtoWriter.WriteInt32(101, writer);
+				break;
+			case GuildState.ORDER_VICE_CAPTAIN:
+				ProtoWriter.WriteInt32(102, writer);
+				break;
+			case GuildState.ORDER_CAPTAIN:
+				ProtoWriter.WriteInt32(103, writer);
+				break;
+			case GuildState.HONORABLE_ORDER_CAPTAIN:
+				ProtoWriter.WriteInt32(104, writer);
+				break;
+			case GuildState.GRAND_ORDER_CAPTAIN:
+				ProtoWriter.WriteInt32(105, writer);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(writer, state);
+				break;
+			}
+		}
+		List<GameEvent> events = obj.events;
+		if (events != null)
+		{
+			foreach (GameEvent item in events)
+			{
+				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	private static CancelJoinGuildResponse Read(CancelJoinGuildResponse obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			switch (reader.FieldNumber)
+			{
+			default:
+			{
+				if (obj == null)
+				{
+					object o4 = new CancelJoinGuildResponse();
+					ProtoReader.NoteObject(o4, reader);
+					obj = (CancelJoinGuildResponse)o4;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			case 1:
+			{
+				if (obj == null)
+				{
+					object o = new CancelJoinGuildResponse();
+					ProtoReader.NoteObject(o, reader);
+					obj = (CancelJoinGuildResponse)o;
+				}
+				Error theError = obj.error;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				Error error = Read(theError, reader);
+				ProtoReader.EndSubItem(token, reader);
+				Error error2 = error;
+				if (error2 != null)
+				{
+					obj.error = error2;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (obj == null)
+				{
+					object o2 = new CancelJoinGuildResponse();
+					ProtoReader.NoteObject(o2, reader);
+					obj = (CancelJoinGuildResponse)o2;
+				}
+				Kingdom theKingdom = obj.kingdom;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				Kingdom kingdom = Read(theKingdom, reader);
+				ProtoReader.EndSubItem(token, reader);
+				Kingdom kingdom2 = kingdom;
+				if (kingdom2 != null)
+				{
+					obj.kingdom = kingdom2;
+				}
+				break;
+			}
+			case 3:
+			{
+				if (obj == null)
+				{
+					object o5 = new CancelJoinGuildResponse();
+					ProtoReader.NoteObject(o5, reader);
+					obj = (CancelJoinGuildResponse)o5;
+				}
+				int stateValue = reader.ReadInt32();
+				// This mirrors the writer's table. Only 0 to 13 and 100 to 105 are accepted. Any
+				// other number, e.g. 14 or 99, throws and aborts reading the whole message.
+				switch (stateValue)
+				{
+				case 0:
+					obj.state = GuildState.MINION;
+					break;
+				case 1:
+					obj.state = GuildState.CHAMBERLAIN;
+					break;
+				case 2:
+					obj.state = GuildState.ROYAL_KNIGHT;
+					break;
+				case 3:
+					obj.state = GuildState.ELITE_KNIGHT;
+					break;
+				case 4:
+					obj.state = GuildState.KING_GUARD;
+					break;
+				case 5:
+					obj.state = GuildState.SENATOR;
+					break;
+				case 6:
+					obj.state = GuildState.PREFECT;
+					break;
+				case 7:
+					obj.state = GuildState.VICE_CHANCELLOR;
+					break;
+				case 8:
+					obj.state = GuildState.CHANCELLOR;
+					break;
+				case 9:
+					obj.state = GuildState.GRAND_CHANCELLOR;
+					break;
+				case 10:
+					obj.state = GuildState.KNIGHT_OF_THE_ROUND_TABLE;
+					break;
+				case 11:
+					obj.state = GuildState.ROUND_TABLE_COMMANDER;
+					break;
+				case 12:
+					obj.state = GuildState.HOLY_KNIGHT;
+					break;
+				case 13:
+					obj.state = GuildState.LEGEND_HOLY_KNIGHT;
+					break;
+				case 100:
+					obj.state = GuildState.BLACK_KNIGHT;
+					break;
+				case 101:
+					obj.state = GuildState.CRIMSON_DRAGON_KNIGHT;
+					break;
+				case 102:
+					obj.state = GuildState.ORDER_VICE_CAPTAIN;
+					break;
+				case 103:
+					obj.state = GuildState.ORDER_CAPTAIN;
+					break;
+				case 104:
+					obj.state = GuildState.HONORABLE_ORDER_CAPTAIN;
+					break;
+				case 105:
+					obj.state = GuildState.GRAND_ORDER_CAPTAIN;
+					break;
+				default:
+					reader.ThrowEnumException(typeof(GuildState), stateValue);
+					break;
+				}
+				break;
+			}
+			case 99:
+			{
+				if (obj == null)
+				{
+					object o3 = new CancelJoinGuildResponse();
+					ProtoReader.NoteObject(o3, reader);
+					obj = (CancelJoinGuildResponse)o3;
+				}
+				List<GameEvent> events = obj.events;
+				if (events == null)
+				{
+					events = new List<GameEvent>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					List<GameEvent> list = events;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					GameEvent value = Read(null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(value);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			}
+		}
+		if (obj == null)
+		{
+			object o6 = new CancelJoinGuildResponse();
+			ProtoReader.NoteObject(o6, reader);
+			obj = (CancelJoinGuildResponse)o6;
+		}
+		return obj;
+	}
+
+	private static void Write(CancelRegionEvent obj, ProtoWriter writer)
+	{
+		if (((object)obj).GetType() != typeof(CancelRegionEvent))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(CancelRegionEvent), ((object)obj).GetType());
+		}
+		string id = obj.id;
+		if (id != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(id, writer);
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads a CancelRegionEvent. Only field 1, id, is known; every other number is kept as
+	/// extension data.
+	/// </summary>
+	private static CancelRegionEvent Read(CancelRegionEvent obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			switch (reader.FieldNumber)
+			{
+			default:
+				if (obj == null)
+				{
+					object o3 = new CancelRegionEvent();
+					ProtoReader.NoteObject(o3, reader);
+					obj = (CancelRegionEvent)o3;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			case 1:
+				if (obj == null)
+				{
+					object o = new CancelRegionEvent();
+					ProtoReader.NoteObject(o, reader);
+					obj = (CancelRegionEvent)o;
+				}
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					obj.id = text;
+				}
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			object o4 = new CancelRegionEvent();
+			ProtoReader.NoteObject(o4, reader);
+			obj = (CancelRegionEvent)o4;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Same layout as the other responses, except that field 3 carries the nested spot message.
+	/// </summary>
+	private static void Write(CancelRegionEventResponse obj, ProtoWriter writer)
+	{
+		if (((object)obj).GetType() != typeof(CancelRegionEventResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(CancelRegionEventResponse), ((object)obj).GetType());
+		}
+		Error error = obj.error;
+		SubItemToken token;
+		if (error != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			token = ProtoWriter.StartSubItem(error, writer);
+			Write(error, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		Kingdom kingdom = obj.kingdom;
+		if (kingdom != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			token = ProtoWriter.StartSubItem(kingdom, writer);
+			Write(kingdom, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		Spot spot = obj.spot;
+		if (spot != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			token = ProtoWriter.StartSubItem(spot, writer);
+			Write(spot, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		List<GameEvent> events = obj.events;
+		if (events != null)
+		{
+			foreach (GameEvent item in events)
+			{
+				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+}
