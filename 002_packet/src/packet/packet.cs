@@ -59,6 +59,7 @@ namespace packet
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
+#if false // DungeonCode is kept in 001_packet/src/packet.3.cs
     /// <summary>
     /// IgnoreListHandling only affects types that implement IEnumerable, so on an enum it has no
     /// effect; members are written as their integer values.
@@ -74,6 +75,7 @@ namespace packet
         CANCEL = 2,
         NG = 3
     }
+#endif
     [ProtoBuf.ProtoContract]
     public class StartDungeonResponse : ProtoBuf.IExtensible
     {
@@ -83,7 +85,7 @@ namespace packet
 
         /// <summary>結果コード</summary>
         [ProtoBuf.ProtoMember(2)]
-        [System.ComponentModel.DefaultValueAttribute(DungeonCode.OK)]
+        [System.ComponentModel.DefaultValueAttribute(DungeonCode.DUNGEON_OK)]
         public DungeonCode code { get; set; }
 
         /// <summary>ダンジョンキー</summary>
