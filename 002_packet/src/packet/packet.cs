@@ -282,16 +282,23 @@ namespace packet
     [ProtoBuf.ProtoContract]
     public class StartCampaign : ProtoBuf.IExtensible
     {
-        /// <summary>
-        /// Field 1 has no default attribute, so zero is still written under protobuf-net's
-        /// implicit-zero rules for uint.
-        /// </summary>
         [ProtoBuf.ProtoMember(1)]
-        public uint count { get; set; }
+        public string battleID { get; set; }
+
+        [ProtoBuf.ProtoMember(2)]
+        public uint cash { get; set; }
 
         /// <summary>戦力</summary>
-        [ProtoBuf.ProtoMember(2)]
+        [ProtoBuf.ProtoMember(3)]
         public List<BattleForce> battleForce { get; set; }
+
+        [ProtoBuf.ProtoMember(4)]
+        public string difficulty { get; set; }
+
+        private readonly List<string> _relicIDs = new List<string>();
+
+        [ProtoBuf.ProtoMember(5)]
+        public List<string> relicIDs { get { return _relicIDs; } }
 
         private ProtoBuf.IExtension extensionObject;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

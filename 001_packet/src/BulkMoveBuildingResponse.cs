@@ -1,0 +1,33 @@
+namespace packet {
+	using System;
+	using System.Collections.Generic;
+	using ProtoBuf;
+
+	[Serializable, ProtoContract(Name=@"BulkMoveBuildingResponse")]
+	public class BulkMoveBuildingResponse : IExtensible {
+
+		private packet.Error _error;
+		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Error error {
+			get { return _error; }
+			set { _error = value; }
+		}
+
+		private readonly List<packet.Building> _buildings = new List<packet.Building>();
+		[ProtoMember(2, Name=@"buildings", DataFormat = DataFormat.Default)]
+		public List<packet.Building> buildings {
+			get { return _buildings; }
+		}
+
+		private readonly List<packet.GameEvent> _events = new List<packet.GameEvent>();
+		[ProtoMember(99, Name=@"events", DataFormat = DataFormat.Default)]
+		public List<packet.GameEvent> events {
+			get { return _events; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,85 @@
+namespace packet {
+	using System;
+	using System.Collections.Generic;
+	using ProtoBuf;
+
+	[Serializable, ProtoContract(Name=@"ClaimChargeEventRewardResponse")]
+	public class ClaimChargeEventRewardResponse : IExtensible {
+
+		[ProtoContract(Name=@"ChargeEventCode")]
+		public enum ChargeEventCode {
+			[ProtoEnum(Name=@"tryToClaim", Value=1)]
+			tryToClaim = 1,
+			[ProtoEnum(Name=@"failToClaim", Value=2)]
+			failToClaim = 2,
+		}
+
+		private packet.Error _error;
+		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Error error {
+			get { return _error; }
+			set { _error = value; }
+		}
+
+		private packet.Kingdom _kingdom;
+		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Kingdom kingdom {
+			get { return _kingdom; }
+			set { _kingdom = value; }
+		}
+
+		private packet.Reward _reward;
+		[ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Reward reward {
+			get { return _reward; }
+			set { _reward = value; }
+		}
+
+		private readonly List<packet.HeroLetter> _letters = new List<packet.HeroLetter>();
+		[ProtoMember(4, Name=@"letters", DataFormat = DataFormat.Default)]
+		public List<packet.HeroLetter> letters {
+			get { return _letters; }
+		}
+
+		private readonly List<packet.Item> _items = new List<packet.Item>();
+		[ProtoMember(5, Name=@"items", DataFormat = DataFormat.Default)]
+		public List<packet.Item> items {
+			get { return _items; }
+		}
+
+		private packet.ChargeEventData _data;
+		[ProtoMember(6, IsRequired = false, Name=@"data", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.ChargeEventData data {
+			get { return _data; }
+			set { _data = value; }
+		}
+
+		private packet.ClaimChargeEventRewardResponse.ChargeEventCode _code = packet.ClaimChargeEventRewardResponse.ChargeEventCode.tryToClaim;
+		[ProtoMember(7, IsRequired = false, Name=@"code", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(packet.ClaimChargeEventRewardResponse.ChargeEventCode.tryToClaim)]
+		public packet.ClaimChargeEventRewardResponse.ChargeEventCode code {
+			get { return _code; }
+			set { _code = value; }
+		}
+
+		private readonly List<packet.Relic> _relics = new List<packet.Relic>();
+		[ProtoMember(8, Name=@"relics", DataFormat = DataFormat.Default)]
+		public List<packet.Relic> relics {
+			get { return _relics; }
+		}
+
+		private readonly List<packet.GameEvent> _events = new List<packet.GameEvent>();
+		[ProtoMember(99, Name=@"events", DataFormat = DataFormat.Default)]
+		public List<packet.GameEvent> events {
+			get { return _events; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,49 @@
+namespace packet {
+	using System;
+	using System.Collections.Generic;
+	using ProtoBuf;
+
+	[Serializable, ProtoContract(Name=@"FacebookInviteResponse")]
+	public class FacebookInviteResponse : IExtensible {
+
+		private packet.Error _error;
+		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Error error {
+			get { return _error; }
+			set { _error = value; }
+		}
+
+		private packet.Kingdom _kingdom;
+		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Kingdom kingdom {
+			get { return _kingdom; }
+			set { _kingdom = value; }
+		}
+
+		private packet.Reward _reward;
+		[ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Reward reward {
+			get { return _reward; }
+			set { _reward = value; }
+		}
+
+		private readonly List<string> _ignored = new List<string>();
+		[ProtoMember(4, Name=@"ignored", DataFormat = DataFormat.Default)]
+		public List<string> ignored {
+			get { return _ignored; }
+		}
+
+		private readonly List<packet.GameEvent> _events = new List<packet.GameEvent>();
+		[ProtoMember(99, Name=@"events", DataFormat = DataFormat.Default)]
+		public List<packet.GameEvent> events {
+			get { return _events; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

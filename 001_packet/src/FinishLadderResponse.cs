@@ -1,0 +1,76 @@
+namespace packet {
+	using System;
+	using System.Collections.Generic;
+	using ProtoBuf;
+
+	[Serializable, ProtoContract(Name=@"FinishLadderResponse")]
+	public class FinishLadderResponse : IExtensible {
+
+		private packet.Error _error;
+		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Error error {
+			get { return _error; }
+			set { _error = value; }
+		}
+
+		private packet.Kingdom _kingdom;
+		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Kingdom kingdom {
+			get { return _kingdom; }
+			set { _kingdom = value; }
+		}
+
+		private packet.Reward _reward;
+		[ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Reward reward {
+			get { return _reward; }
+			set { _reward = value; }
+		}
+
+		private readonly List<packet.Hero> _heroes = new List<packet.Hero>();
+		[ProtoMember(4, Name=@"heroes", DataFormat = DataFormat.Default)]
+		public List<packet.Hero> heroes {
+			get { return _heroes; }
+		}
+
+		private readonly List<packet.Item> _items = new List<packet.Item>();
+		[ProtoMember(5, Name=@"items", DataFormat = DataFormat.Default)]
+		public List<packet.Item> items {
+			get { return _items; }
+		}
+
+		private uint _beforeRanking;
+		[ProtoMember(6, IsRequired = true, Name=@"beforeRanking", DataFormat = DataFormat.TwosComplement)]
+		public uint beforeRanking {
+			get { return _beforeRanking; }
+			set { _beforeRanking = value; }
+		}
+
+		private uint _afterRanking;
+		[ProtoMember(7, IsRequired = true, Name=@"afterRanking", DataFormat = DataFormat.TwosComplement)]
+		public uint afterRanking {
+			get { return _afterRanking; }
+			set { _afterRanking = value; }
+		}
+
+		private string _historyID;
+		[ProtoMember(8, IsRequired = true, Name=@"historyID", DataFormat = DataFormat.Default)]
+		public string historyID {
+			get { return _historyID; }
+			set { _historyID = value; }
+		}
+
+		private readonly List<packet.GameEvent> _events = new List<packet.GameEvent>();
+		[ProtoMember(99, Name=@"events", DataFormat = DataFormat.Default)]
+		public List<packet.GameEvent> events {
+			get { return _events; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,41 @@
+namespace packet {
+	using System;
+	using System.Collections.Generic;
+	using ProtoBuf;
+
+	[Serializable, ProtoContract(Name=@"GetKingdomInfoResponse")]
+	public class GetKingdomInfoResponse : IExtensible {
+
+		private packet.Error _error;
+		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Error error {
+			get { return _error; }
+			set { _error = value; }
+		}
+
+		private bool _isFound;
+		[ProtoMember(2, IsRequired = false, Name=@"isFound", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(default(bool))]
+		public bool isFound {
+			get { return _isFound; }
+			set { _isFound = value; }
+		}
+
+		private readonly List<packet.User> _users = new List<packet.User>();
+		[ProtoMember(8, Name=@"users", DataFormat = DataFormat.Default)]
+		public List<packet.User> users {
+			get { return _users; }
+		}
+
+		private readonly List<packet.GameEvent> _events = new List<packet.GameEvent>();
+		[ProtoMember(99, Name=@"events", DataFormat = DataFormat.Default)]
+		public List<packet.GameEvent> events {
+			get { return _events; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

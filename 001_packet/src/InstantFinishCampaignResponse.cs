@@ -1,0 +1,71 @@
+namespace packet {
+	using System;
+	using System.Collections.Generic;
+	using ProtoBuf;
+
+	[Serializable, ProtoContract(Name=@"InstantFinishCampaignResponse")]
+	public class InstantFinishCampaignResponse : IExtensible {
+
+		private packet.InstantFinishCampaignResponse _error;
+		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.InstantFinishCampaignResponse error {
+			get { return _error; }
+			set { _error = value; }
+		}
+
+		private packet.InstantFinishCampaignResponse _kingdom;
+		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.InstantFinishCampaignResponse kingdom {
+			get { return _kingdom; }
+			set { _kingdom = value; }
+		}
+
+		private packet.InstantFinishCampaignResponse _reward;
+		[ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.InstantFinishCampaignResponse reward {
+			get { return _reward; }
+			set { _reward = value; }
+		}
+
+		private packet.InstantFinishCampaignResponse _extraReward;
+		[ProtoMember(4, IsRequired = false, Name=@"extraReward", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.InstantFinishCampaignResponse extraReward {
+			get { return _extraReward; }
+			set { _extraReward = value; }
+		}
+
+		private readonly List<packet.HeroLetter> _letters = new List<packet.HeroLetter>();
+		[ProtoMember(5, Name=@"letters", DataFormat = DataFormat.Default)]
+		public List<packet.HeroLetter> letters {
+			get { return _letters; }
+		}
+
+		private readonly List<packet.Item> _items = new List<packet.Item>();
+		[ProtoMember(6, Name=@"items", DataFormat = DataFormat.Default)]
+		public List<packet.Item> items {
+			get { return _items; }
+		}
+
+		private packet.InstantFinishCampaignResponse _campaign;
+		[ProtoMember(7, IsRequired = false, Name=@"campaign", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.InstantFinishCampaignResponse campaign {
+			get { return _campaign; }
+			set { _campaign = value; }
+		}
+
+		private readonly List<packet.GameEvent> _events = new List<packet.GameEvent>();
+		[ProtoMember(99, Name=@"events", DataFormat = DataFormat.Default)]
+		public List<packet.GameEvent> events {
+			get { return _events; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

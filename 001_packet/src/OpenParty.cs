@@ -1,0 +1,16 @@
+namespace packet {
+	using System;
+	using ProtoBuf;
+
+	[Serializable, ProtoContract(Name=@"OpenParty")]
+	public class OpenParty : IExtensible {
+
+		[ProtoContract(Name=@"Kind")]
+		public enum Kind {
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

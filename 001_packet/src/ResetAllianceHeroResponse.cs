@@ -1,0 +1,50 @@
+namespace packet {
+	using System;
+	using System.Collections.Generic;
+	using ProtoBuf;
+
+	[Serializable, ProtoContract(Name=@"ResetAllianceHeroResponse")]
+	public class ResetAllianceHeroResponse : IExtensible {
+
+		private packet.Error _error;
+		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Error error {
+			get { return _error; }
+			set { _error = value; }
+		}
+
+		private packet.AllianceCode _code;
+		[ProtoMember(2, IsRequired = true, Name=@"code", DataFormat = DataFormat.TwosComplement)]
+		public packet.AllianceCode code {
+			get { return _code; }
+			set { _code = value; }
+		}
+
+		private packet.Item _item;
+		[ProtoMember(3, IsRequired = false, Name=@"item", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Item item {
+			get { return _item; }
+			set { _item = value; }
+		}
+
+		private packet.AllianceBattle _battle;
+		[ProtoMember(4, IsRequired = false, Name=@"battle", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.AllianceBattle battle {
+			get { return _battle; }
+			set { _battle = value; }
+		}
+
+		private readonly List<packet.GameEvent> _events = new List<packet.GameEvent>();
+		[ProtoMember(99, Name=@"events", DataFormat = DataFormat.Default)]
+		public List<packet.GameEvent> events {
+			get { return _events; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

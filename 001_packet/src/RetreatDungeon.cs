@@ -1,0 +1,59 @@
+namespace packet {
+	using System;
+	using System.Collections.Generic;
+	using ProtoBuf;
+
+	[Serializable, ProtoContract(Name=@"RetreatDungeon")]
+	public class RetreatDungeon : IExtensible {
+
+		private string _dungeonKey;
+		[ProtoMember(1, IsRequired = true, Name=@"dungeonKey", DataFormat = DataFormat.Default)]
+		public string dungeonKey {
+			get { return _dungeonKey; }
+			set { _dungeonKey = value; }
+		}
+
+		private readonly List<packet.BattleForce> _battleForce = new List<packet.BattleForce>();
+		[ProtoMember(2, Name=@"battleForce", DataFormat = DataFormat.Default)]
+		public List<packet.BattleForce> battleForce {
+			get { return _battleForce; }
+		}
+
+		private readonly List<packet.HeroStatus> _enemyForce = new List<packet.HeroStatus>();
+		[ProtoMember(3, Name=@"enemyForce", DataFormat = DataFormat.Default)]
+		public List<packet.HeroStatus> enemyForce {
+			get { return _enemyForce; }
+		}
+
+		private uint _playSeconds;
+		[ProtoMember(4, IsRequired = true, Name=@"playSeconds", DataFormat = DataFormat.TwosComplement)]
+		public uint playSeconds {
+			get { return _playSeconds; }
+			set { _playSeconds = value; }
+		}
+
+		private uint _realSeconds;
+		[ProtoMember(5, IsRequired = true, Name=@"realSeconds", DataFormat = DataFormat.TwosComplement)]
+		public uint realSeconds {
+			get { return _realSeconds; }
+			set { _realSeconds = value; }
+		}
+
+		private uint _battleSeconds;
+		[ProtoMember(6, IsRequired = true, Name=@"battleSeconds", DataFormat = DataFormat.TwosComplement)]
+		public uint battleSeconds {
+			get { return _battleSeconds; }
+			set { _battleSeconds = value; }
+		}
+
+		private readonly List<string> _relicIDs = new List<string>();
+		[ProtoMember(7, Name=@"relicIDs", DataFormat = DataFormat.Default)]
+		public List<string> relicIDs {
+			get { return _relicIDs; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

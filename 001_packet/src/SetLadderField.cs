@@ -1,0 +1,32 @@
+namespace packet {
+	using System;
+	using System.Collections.Generic;
+	using ProtoBuf;
+
+	[Serializable, ProtoContract(Name=@"SetLadderField")]
+	public class SetLadderField : IExtensible {
+
+		private readonly List<packet.DefenseForceUnit> _units = new List<packet.DefenseForceUnit>();
+		[ProtoMember(1, Name=@"units", DataFormat = DataFormat.Default)]
+		public List<packet.DefenseForceUnit> units {
+			get { return _units; }
+		}
+
+		private readonly List<string> _relicIDs = new List<string>();
+		[ProtoMember(2, Name=@"relicIDs", DataFormat = DataFormat.Default)]
+		public List<string> relicIDs {
+			get { return _relicIDs; }
+		}
+
+		private string _mode;
+		[ProtoMember(3, IsRequired = true, Name=@"mode", DataFormat = DataFormat.Default)]
+		public string mode {
+			get { return _mode; }
+			set { _mode = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
