@@ -27,9 +27,9 @@ namespace packet {
 			set { _tryCount = value; }
 		}
 
-		private readonly List<packet.Boss> _clears = new List<packet.Boss>();
-		[ProtoMember(4, Name=@"clears", DataFormat = DataFormat.Default)]
-		public List<packet.Boss> clears {
+		private readonly List<uint> _clears = new List<uint>();
+		[ProtoMember(4, Name=@"clears", DataFormat = DataFormat.TwosComplement)]
+		public List<uint> clears {
 			get { return _clears; }
 		}
 

@@ -23,7 +23,8 @@ namespace packet {
 		}
 
 		private bool _isDuplicated;
-		[ProtoMember(3, IsRequired = true, Name=@"isDuplicated", DataFormat = DataFormat.Default)]
+		[ProtoMember(3, IsRequired = false, Name=@"isDuplicated", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool isDuplicated {
 			get { return _isDuplicated; }
 			set { _isDuplicated = value; }

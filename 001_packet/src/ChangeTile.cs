@@ -13,7 +13,8 @@ namespace packet {
 		}
 
 		private uint _cash;
-		[ProtoMember(2, IsRequired = true, Name=@"cash", DataFormat = DataFormat.TwosComplement)]
+		[ProtoMember(2, IsRequired = false, Name=@"cash", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint cash {
 			get { return _cash; }
 			set { _cash = value; }

@@ -6,6 +6,22 @@ namespace packet {
 	[Serializable, ProtoContract(Name=@"ChangeTileResponse")]
 	public class ChangeTileResponse : IExtensible {
 
+		private packet.Error _error;
+		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Error error {
+			get { return _error; }
+			set { _error = value; }
+		}
+
+		private packet.Kingdom _kingdom;
+		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Kingdom kingdom {
+			get { return _kingdom; }
+			set { _kingdom = value; }
+		}
+
 		private readonly List<packet.GameEvent> _events = new List<packet.GameEvent>();
 		[ProtoMember(99, Name=@"events", DataFormat = DataFormat.Default)]
 		public List<packet.GameEvent> events {

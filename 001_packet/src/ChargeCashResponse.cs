@@ -6,6 +6,64 @@ namespace packet {
 	[Serializable, ProtoContract(Name=@"ChargeCashResponse")]
 	public class ChargeCashResponse : IExtensible {
 
+		private packet.Error _error;
+		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Error error {
+			get { return _error; }
+			set { _error = value; }
+		}
+
+		private packet.Kingdom _kingdom;
+		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Kingdom kingdom {
+			get { return _kingdom; }
+			set { _kingdom = value; }
+		}
+
+		private packet.Reward _reward;
+		[ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Reward reward {
+			get { return _reward; }
+			set { _reward = value; }
+		}
+
+		private int _code;
+		[ProtoMember(4, IsRequired = false, Name=@"code", DataFormat = DataFormat.ZigZag)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int code {
+			get { return _code; }
+			set { _code = value; }
+		}
+
+		private string _result = "";
+		[ProtoMember(5, IsRequired = false, Name=@"result", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string result {
+			get { return _result; }
+			set { _result = value; }
+		}
+
+		private readonly List<string> _product = new List<string>();
+		[ProtoMember(6, Name=@"product", DataFormat = DataFormat.Default)]
+		public List<string> product {
+			get { return _product; }
+		}
+
+		private readonly List<packet.Item> _items = new List<packet.Item>();
+		[ProtoMember(7, Name=@"items", DataFormat = DataFormat.Default)]
+		public List<packet.Item> items {
+			get { return _items; }
+		}
+
+		private readonly List<packet.HeroLetter> _letters = new List<packet.HeroLetter>();
+		[ProtoMember(8, Name=@"letters", DataFormat = DataFormat.Default)]
+		public List<packet.HeroLetter> letters {
+			get { return _letters; }
+		}
+
 		private readonly List<packet.GameEvent> _events = new List<packet.GameEvent>();
 		[ProtoMember(99, Name=@"events", DataFormat = DataFormat.Default)]
 		public List<packet.GameEvent> events {

@@ -1,5 +1,6 @@
 namespace packet {
 	using System;
+	using System.Collections.Generic;
 	using ProtoBuf;
 
 	[Serializable, ProtoContract(Name=@"ChargeEventInfo")]
@@ -8,9 +9,72 @@ namespace packet {
 		[Serializable, ProtoContract(Name=@"ChargeShopItem")]
 		public class ChargeShopItem : IExtensible {
 
+			private string _id;
+			[ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = DataFormat.Default)]
+			public string id {
+				get { return _id; }
+				set { _id = value; }
+			}
+
+			private uint _cash;
+			[ProtoMember(2, IsRequired = true, Name=@"cash", DataFormat = DataFormat.TwosComplement)]
+			public uint cash {
+				get { return _cash; }
+				set { _cash = value; }
+			}
+
+			private packet.Reward _reward;
+			[ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = DataFormat.Default)]
+			[global::System.ComponentModel.DefaultValue(null)]
+			public packet.Reward reward {
+				get { return _reward; }
+				set { _reward = value; }
+			}
+
 			private IExtension extensionObject;
 			IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 				{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		}
+
+		private string _id;
+		[ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = DataFormat.Default)]
+		public string id {
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private string _name;
+		[ProtoMember(2, IsRequired = true, Name=@"name", DataFormat = DataFormat.Default)]
+		public string name {
+			get { return _name; }
+			set { _name = value; }
+		}
+
+		private string _description;
+		[ProtoMember(3, IsRequired = true, Name=@"description", DataFormat = DataFormat.Default)]
+		public string description {
+			get { return _description; }
+			set { _description = value; }
+		}
+
+		private int _startRemainSeconds;
+		[ProtoMember(4, IsRequired = true, Name=@"startRemainSeconds", DataFormat = DataFormat.ZigZag)]
+		public int startRemainSeconds {
+			get { return _startRemainSeconds; }
+			set { _startRemainSeconds = value; }
+		}
+
+		private int _endRemainSeconds;
+		[ProtoMember(5, IsRequired = true, Name=@"endRemainSeconds", DataFormat = DataFormat.ZigZag)]
+		public int endRemainSeconds {
+			get { return _endRemainSeconds; }
+			set { _endRemainSeconds = value; }
+		}
+
+		private readonly List<packet.ChargeEventInfo.ChargeShopItem> _shopItems = new List<packet.ChargeEventInfo.ChargeShopItem>();
+		[ProtoMember(6, Name=@"shopItems", DataFormat = DataFormat.Default)]
+		public List<packet.ChargeEventInfo.ChargeShopItem> shopItems {
+			get { return _shopItems; }
 		}
 
 		private IExtension extensionObject;

@@ -12,15 +12,17 @@ namespace packet {
 			set { _id = value; }
 		}
 
-		private string _heroIDs;
-		[ProtoMember(2, IsRequired = true, Name=@"heroIDs", DataFormat = DataFormat.Default)]
+		private string _heroIDs = "";
+		[ProtoMember(2, IsRequired = false, Name=@"heroIDs", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
 		public string heroIDs {
 			get { return _heroIDs; }
 			set { _heroIDs = value; }
 		}
 
-		private string _letterIDs;
-		[ProtoMember(3, IsRequired = true, Name=@"letterIDs", DataFormat = DataFormat.Default)]
+		private string _letterIDs = "";
+		[ProtoMember(3, IsRequired = false, Name=@"letterIDs", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
 		public string letterIDs {
 			get { return _letterIDs; }
 			set { _letterIDs = value; }

@@ -6,26 +6,26 @@ namespace packet {
 	[Serializable, ProtoContract(Name=@"ClaimHeroCollectionResponse")]
 	public class ClaimHeroCollectionResponse : IExtensible {
 
-		private packet.ClaimHeroCollectionResponse _error;
+		private packet.Error _error;
 		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.ClaimHeroCollectionResponse error {
+		public packet.Error error {
 			get { return _error; }
 			set { _error = value; }
 		}
 
-		private packet.ClaimHeroCollectionResponse _kingdom;
+		private packet.Kingdom _kingdom;
 		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.ClaimHeroCollectionResponse kingdom {
+		public packet.Kingdom kingdom {
 			get { return _kingdom; }
 			set { _kingdom = value; }
 		}
 
-		private packet.ClaimHeroCollectionResponse _reward;
+		private packet.Reward _reward;
 		[ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.ClaimHeroCollectionResponse reward {
+		public packet.Reward reward {
 			get { return _reward; }
 			set { _reward = value; }
 		}
@@ -42,10 +42,10 @@ namespace packet {
 			get { return _items; }
 		}
 
-		private packet.ClaimHeroCollectionResponse _achievement;
+		private packet.Achievement _achievement;
 		[ProtoMember(6, IsRequired = false, Name=@"achievement", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.ClaimHeroCollectionResponse achievement {
+		public packet.Achievement achievement {
 			get { return _achievement; }
 			set { _achievement = value; }
 		}

@@ -22,26 +22,26 @@ namespace packet {
 			RewardAlreadyClaimed = 6,
 		}
 
-		private packet.ClaimLevelUpEventRewardResponse _error;
+		private packet.Error _error;
 		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.ClaimLevelUpEventRewardResponse error {
+		public packet.Error error {
 			get { return _error; }
 			set { _error = value; }
 		}
 
-		private packet.ClaimLevelUpEventRewardResponse _kingdom;
+		private packet.Kingdom _kingdom;
 		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.ClaimLevelUpEventRewardResponse kingdom {
+		public packet.Kingdom kingdom {
 			get { return _kingdom; }
 			set { _kingdom = value; }
 		}
 
-		private packet.ClaimLevelUpEventRewardResponse _reward;
+		private packet.Reward _reward;
 		[ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.ClaimLevelUpEventRewardResponse reward {
+		public packet.Reward reward {
 			get { return _reward; }
 			set { _reward = value; }
 		}
@@ -64,16 +64,17 @@ namespace packet {
 			get { return _relics; }
 		}
 
-		private packet.ClaimLevelUpEventRewardResponse _data;
+		private packet.LevelUpEventData _data;
 		[ProtoMember(7, IsRequired = false, Name=@"data", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.ClaimLevelUpEventRewardResponse data {
+		public packet.LevelUpEventData data {
 			get { return _data; }
 			set { _data = value; }
 		}
 
-		private packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode _code;
-		[ProtoMember(8, IsRequired = true, Name=@"code", DataFormat = DataFormat.TwosComplement)]
+		private packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode _code = packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.Success;
+		[ProtoMember(8, IsRequired = false, Name=@"code", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.Success)]
 		public packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode code {
 			get { return _code; }
 			set { _code = value; }

@@ -40,21 +40,24 @@ namespace packet {
 		}
 
 		private uint _playSeconds;
-		[ProtoMember(6, IsRequired = true, Name=@"playSeconds", DataFormat = DataFormat.TwosComplement)]
+		[ProtoMember(6, IsRequired = false, Name=@"playSeconds", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint playSeconds {
 			get { return _playSeconds; }
 			set { _playSeconds = value; }
 		}
 
 		private uint _realSeconds;
-		[ProtoMember(7, IsRequired = true, Name=@"realSeconds", DataFormat = DataFormat.TwosComplement)]
+		[ProtoMember(7, IsRequired = false, Name=@"realSeconds", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint realSeconds {
 			get { return _realSeconds; }
 			set { _realSeconds = value; }
 		}
 
 		private uint _battleSeconds;
-		[ProtoMember(8, IsRequired = true, Name=@"battleSeconds", DataFormat = DataFormat.TwosComplement)]
+		[ProtoMember(8, IsRequired = false, Name=@"battleSeconds", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint battleSeconds {
 			get { return _battleSeconds; }
 			set { _battleSeconds = value; }

@@ -43,21 +43,24 @@ namespace packet {
 		}
 
 		private uint _beforeRanking;
-		[ProtoMember(6, IsRequired = true, Name=@"beforeRanking", DataFormat = DataFormat.TwosComplement)]
+		[ProtoMember(6, IsRequired = false, Name=@"beforeRanking", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint beforeRanking {
 			get { return _beforeRanking; }
 			set { _beforeRanking = value; }
 		}
 
 		private uint _afterRanking;
-		[ProtoMember(7, IsRequired = true, Name=@"afterRanking", DataFormat = DataFormat.TwosComplement)]
+		[ProtoMember(7, IsRequired = false, Name=@"afterRanking", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint afterRanking {
 			get { return _afterRanking; }
 			set { _afterRanking = value; }
 		}
 
-		private string _historyID;
-		[ProtoMember(8, IsRequired = true, Name=@"historyID", DataFormat = DataFormat.Default)]
+		private string _historyID = "";
+		[ProtoMember(8, IsRequired = false, Name=@"historyID", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
 		public string historyID {
 			get { return _historyID; }
 			set { _historyID = value; }

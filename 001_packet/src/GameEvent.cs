@@ -12,8 +12,9 @@ namespace packet {
 			set { _category = value; }
 		}
 
-		private string _value;
-		[ProtoMember(2, IsRequired = true, Name=@"value", DataFormat = DataFormat.Default)]
+		private string _value = "";
+		[ProtoMember(2, IsRequired = false, Name=@"value", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
 		public string value {
 			get { return _value; }
 			set { _value = value; }

@@ -36,8 +36,9 @@ namespace packet {
 			set { _error = value; }
 		}
 
-		private packet.GuildState _state;
-		[ProtoMember(2, IsRequired = true, Name=@"state", DataFormat = DataFormat.TwosComplement)]
+		private packet.GuildState _state = packet.GuildState.GUILD_UNKNOWN;
+		[ProtoMember(2, IsRequired = false, Name=@"state", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(packet.GuildState.GUILD_UNKNOWN)]
 		public packet.GuildState state {
 			get { return _state; }
 			set { _state = value; }

@@ -114,8 +114,9 @@ namespace packet {
 			get { return _battles; }
 		}
 
-		private packet.GuildState _state;
-		[ProtoMember(3, IsRequired = true, Name=@"state", DataFormat = DataFormat.TwosComplement)]
+		private packet.GuildState _state = packet.GuildState.GUILD_UNKNOWN;
+		[ProtoMember(3, IsRequired = false, Name=@"state", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(packet.GuildState.GUILD_UNKNOWN)]
 		public packet.GuildState state {
 			get { return _state; }
 			set { _state = value; }

@@ -6,34 +6,34 @@ namespace packet {
 	[Serializable, ProtoContract(Name=@"InstantFinishCampaignResponse")]
 	public class InstantFinishCampaignResponse : IExtensible {
 
-		private packet.InstantFinishCampaignResponse _error;
+		private packet.Error _error;
 		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.InstantFinishCampaignResponse error {
+		public packet.Error error {
 			get { return _error; }
 			set { _error = value; }
 		}
 
-		private packet.InstantFinishCampaignResponse _kingdom;
+		private packet.Kingdom _kingdom;
 		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.InstantFinishCampaignResponse kingdom {
+		public packet.Kingdom kingdom {
 			get { return _kingdom; }
 			set { _kingdom = value; }
 		}
 
-		private packet.InstantFinishCampaignResponse _reward;
+		private packet.Reward _reward;
 		[ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.InstantFinishCampaignResponse reward {
+		public packet.Reward reward {
 			get { return _reward; }
 			set { _reward = value; }
 		}
 
-		private packet.InstantFinishCampaignResponse _extraReward;
+		private packet.Reward _extraReward;
 		[ProtoMember(4, IsRequired = false, Name=@"extraReward", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.InstantFinishCampaignResponse extraReward {
+		public packet.Reward extraReward {
 			get { return _extraReward; }
 			set { _extraReward = value; }
 		}
@@ -50,10 +50,10 @@ namespace packet {
 			get { return _items; }
 		}
 
-		private packet.InstantFinishCampaignResponse _campaign;
+		private packet.Campaign _campaign;
 		[ProtoMember(7, IsRequired = false, Name=@"campaign", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.InstantFinishCampaignResponse campaign {
+		public packet.Campaign campaign {
 			get { return _campaign; }
 			set { _campaign = value; }
 		}

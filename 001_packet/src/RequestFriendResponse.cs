@@ -14,8 +14,9 @@ namespace packet {
 			set { _error = value; }
 		}
 
-		private packet.FriendCode _code;
-		[ProtoMember(2, IsRequired = true, Name=@"code", DataFormat = DataFormat.TwosComplement)]
+		private packet.FriendCode _code = packet.FriendCode.FRIEND_UNKNOWN;
+		[ProtoMember(2, IsRequired = false, Name=@"code", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(packet.FriendCode.FRIEND_UNKNOWN)]
 		public packet.FriendCode code {
 			get { return _code; }
 			set { _code = value; }

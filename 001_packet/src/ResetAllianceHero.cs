@@ -20,9 +20,9 @@ namespace packet {
 			set { _itemID = value; }
 		}
 
-		private readonly List<packet.ResetAllianceHero> _heroServerIDs = new List<packet.ResetAllianceHero>();
-		[ProtoMember(3, Name=@"heroServerIDs", DataFormat = DataFormat.Default)]
-		public List<packet.ResetAllianceHero> heroServerIDs {
+		private readonly List<uint> _heroServerIDs = new List<uint>();
+		[ProtoMember(3, Name=@"heroServerIDs", DataFormat = DataFormat.TwosComplement)]
+		public List<uint> heroServerIDs {
 			get { return _heroServerIDs; }
 		}
 

@@ -14,8 +14,9 @@ namespace packet {
 			set { _error = value; }
 		}
 
-		private packet.AllianceCode _code;
-		[ProtoMember(2, IsRequired = true, Name=@"code", DataFormat = DataFormat.TwosComplement)]
+		private packet.AllianceCode _code = packet.AllianceCode.ALLIANCE_OK;
+		[ProtoMember(2, IsRequired = false, Name=@"code", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(packet.AllianceCode.ALLIANCE_OK)]
 		public packet.AllianceCode code {
 			get { return _code; }
 			set { _code = value; }

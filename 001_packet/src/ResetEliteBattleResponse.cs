@@ -1,9 +1,48 @@
 namespace packet {
 	using System;
+	using System.Collections.Generic;
 	using ProtoBuf;
 
 	[Serializable, ProtoContract(Name=@"ResetEliteBattleResponse")]
 	public class ResetEliteBattleResponse : IExtensible {
+
+		private packet.Error _error;
+		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Error error {
+			get { return _error; }
+			set { _error = value; }
+		}
+
+		private packet.Kingdom _kingdom;
+		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Kingdom kingdom {
+			get { return _kingdom; }
+			set { _kingdom = value; }
+		}
+
+		private packet.Spot _spot;
+		[ProtoMember(3, IsRequired = false, Name=@"spot", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Spot spot {
+			get { return _spot; }
+			set { _spot = value; }
+		}
+
+		private packet.Campaign _campaign;
+		[ProtoMember(4, IsRequired = false, Name=@"campaign", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public packet.Campaign campaign {
+			get { return _campaign; }
+			set { _campaign = value; }
+		}
+
+		private readonly List<packet.GameEvent> _events = new List<packet.GameEvent>();
+		[ProtoMember(99, Name=@"events", DataFormat = DataFormat.Default)]
+		public List<packet.GameEvent> events {
+			get { return _events; }
+		}
 
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

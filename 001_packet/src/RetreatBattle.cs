@@ -19,6 +19,13 @@ namespace packet {
 			set { _battleID = value; }
 		}
 
+		private string _battleKey;
+		[ProtoMember(3, IsRequired = true, Name=@"battleKey", DataFormat = DataFormat.Default)]
+		public string battleKey {
+			get { return _battleKey; }
+			set { _battleKey = value; }
+		}
+
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

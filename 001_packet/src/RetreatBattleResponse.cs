@@ -6,26 +6,26 @@ namespace packet {
 	[Serializable, ProtoContract(Name=@"RetreatBattleResponse")]
 	public class RetreatBattleResponse : IExtensible {
 
-		private packet.Kingdom _error;
+		private packet.Error _error;
 		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.Kingdom error {
+		public packet.Error error {
 			get { return _error; }
 			set { _error = value; }
 		}
 
-		private packet.Spot _kingdom;
+		private packet.Kingdom _kingdom;
 		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.Spot kingdom {
+		public packet.Kingdom kingdom {
 			get { return _kingdom; }
 			set { _kingdom = value; }
 		}
 
-		private packet.GameEvent _spot;
+		private packet.Spot _spot;
 		[ProtoMember(3, IsRequired = false, Name=@"spot", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.GameEvent spot {
+		public packet.Spot spot {
 			get { return _spot; }
 			set { _spot = value; }
 		}

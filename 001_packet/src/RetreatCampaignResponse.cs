@@ -6,26 +6,26 @@ namespace packet {
 	[Serializable, ProtoContract(Name=@"RetreatCampaignResponse")]
 	public class RetreatCampaignResponse : IExtensible {
 
-		private packet.Kingdom _error;
+		private packet.Error _error;
 		[ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.Kingdom error {
+		public packet.Error error {
 			get { return _error; }
 			set { _error = value; }
 		}
 
-		private packet.Campaign _kingdom;
+		private packet.Kingdom _kingdom;
 		[ProtoMember(2, IsRequired = false, Name=@"kingdom", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.Campaign kingdom {
+		public packet.Kingdom kingdom {
 			get { return _kingdom; }
 			set { _kingdom = value; }
 		}
 
-		private packet.GameEvent _campaign;
+		private packet.Campaign _campaign;
 		[ProtoMember(3, IsRequired = false, Name=@"campaign", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public packet.GameEvent campaign {
+		public packet.Campaign campaign {
 			get { return _campaign; }
 			set { _campaign = value; }
 		}

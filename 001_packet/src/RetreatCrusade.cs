@@ -6,6 +6,13 @@ namespace packet {
 	[Serializable, ProtoContract(Name=@"RetreatCrusade")]
 	public class RetreatCrusade : IExtensible {
 
+		private string _crusadeKey;
+		[ProtoMember(1, IsRequired = true, Name=@"crusadeKey", DataFormat = DataFormat.Default)]
+		public string crusadeKey {
+			get { return _crusadeKey; }
+			set { _crusadeKey = value; }
+		}
+
 		private uint _order;
 		[ProtoMember(2, IsRequired = true, Name=@"order", DataFormat = DataFormat.TwosComplement)]
 		public uint order {
@@ -23,13 +30,6 @@ namespace packet {
 		[ProtoMember(4, Name=@"relicIDs", DataFormat = DataFormat.Default)]
 		public List<string> relicIDs {
 			get { return _relicIDs; }
-		}
-
-		private string _crusadeKey;
-		[ProtoMember(1, IsRequired = true, Name=@"crusadeKey", DataFormat = DataFormat.Default)]
-		public string crusadeKey {
-			get { return _crusadeKey; }
-			set { _crusadeKey = value; }
 		}
 
 		private IExtension extensionObject;

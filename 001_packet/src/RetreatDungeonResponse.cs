@@ -14,8 +14,9 @@ namespace packet {
 			set { _error = value; }
 		}
 
-		private packet.DungeonCode _code;
-		[ProtoMember(2, IsRequired = true, Name=@"code", DataFormat = DataFormat.TwosComplement)]
+		private packet.DungeonCode _code = packet.DungeonCode.DUNGEON_OK;
+		[ProtoMember(2, IsRequired = false, Name=@"code", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(packet.DungeonCode.DUNGEON_OK)]
 		public packet.DungeonCode code {
 			get { return _code; }
 			set { _code = value; }

@@ -14,15 +14,17 @@ namespace packet {
 			set { _error = value; }
 		}
 
-		private packet.GuildState _state;
-		[ProtoMember(2, IsRequired = true, Name=@"state", DataFormat = DataFormat.TwosComplement)]
+		private packet.GuildState _state = packet.GuildState.GUILD_UNKNOWN;
+		[ProtoMember(2, IsRequired = false, Name=@"state", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(packet.GuildState.GUILD_UNKNOWN)]
 		public packet.GuildState state {
 			get { return _state; }
 			set { _state = value; }
 		}
 
-		private string _key;
-		[ProtoMember(3, IsRequired = true, Name=@"key", DataFormat = DataFormat.Default)]
+		private string _key = "";
+		[ProtoMember(3, IsRequired = false, Name=@"key", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
 		public string key {
 			get { return _key; }
 			set { _key = value; }
