@@ -21,47 +21,47 @@ public sealed partial class packetSerializer : TypeModel
         }
         if (obj.exp != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.exp, writer);
         }
         if (obj.cash != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.cash, writer);
         }
         if (obj.gold != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.gold, writer);
         }
         if (obj.food != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.food, writer);
         }
         if (obj.ladderPoint != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.ladderPoint, writer);
         }
         if (obj.crusadePoint != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.crusadePoint, writer);
         }
         if (obj.bossPoint != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.bossPoint, writer);
         }
         if (obj.kingdomPoint != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.kingdomPoint, writer);
         }
         if (obj.arenaPoint != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.arenaPoint, writer);
         }
         if (obj.guildPoint != 0)
@@ -69,7 +69,7 @@ public sealed partial class packetSerializer : TypeModel
             // Field 16 is the first to need a two-byte tag: (16 << 3) | 0 = 128, encoded as 0x80
             // 0x01. Numeric fields are omitted when zero, so zero and unset look the same on the
             // wire.
-            ProtoWriter.WriteFieldHeader(0x10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(0x10, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.guildPoint, writer);
         }
         List<packet.RewardItem> itemList = obj.items;
@@ -340,20 +340,20 @@ public sealed partial class packetSerializer : TypeModel
         // always sees field 3. The local named tokenCount holds count at this point and is reused
         // for the real tokenCount below.
         tokenCount = obj.count;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tokenCount, writer);
         bool abandoned = obj.abandoned;
         // abandoned is written only when true, so false never appears on the wire.
         if (abandoned)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(abandoned, writer);
         }
         tokenCount = obj.tokenCount;
         if (tokenCount != 0)
         {
             // Field 99 needs a two-byte tag: (99 << 3) | 0 = 792, encoded as 0x98 0x06.
-            ProtoWriter.WriteFieldHeader(0x63, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(0x63, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(tokenCount, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -473,7 +473,7 @@ public sealed partial class packetSerializer : TypeModel
         uint level = obj.level;
         if (level != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(level, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -579,7 +579,7 @@ public sealed partial class packetSerializer : TypeModel
         // NONE. Each member maps to a fixed wire number, from NONE = 1 through FLASH_PACK = 10. A
         // new member needs a branch here, in the reader switch below, and in the standalone
         // Condition Write and Read, or writing it throws.
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         condition = currentCondition;
         if (condition != packet.SalesExposure.Condition.NONE)
         {
@@ -874,7 +874,7 @@ public sealed partial class packetSerializer : TypeModel
     /// </summary>
     private static void Write(packet.SalesExposure.Condition value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (value == packet.SalesExposure.Condition.NONE)
         {
             ProtoWriter.WriteInt32(1, writer);

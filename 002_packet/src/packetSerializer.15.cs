@@ -392,7 +392,7 @@ public sealed partial class packetSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(b);
 					// Each element is read into a fresh ChatMessage (null target), so entries
 					// never share state with existing list items.
-					ChatMessage item = Read(null, b);
+					ChatMessage item = Read((ChatMessage)null, b);
 					ProtoReader.EndSubItem(token, b);
 					list2.Add(item);
 				}

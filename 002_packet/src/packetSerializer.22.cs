@@ -417,7 +417,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						instance = new packet.FacebookInvite();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					source.AppendExtensionData((object)instance);
+					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
 					break;
 			}
 		}
@@ -633,7 +633,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						instance = new packet.FacebookInviteResponse();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					source.AppendExtensionData((object)instance);
+					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
 					break;
 			}
 		}
@@ -934,7 +934,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						instance = new packet.FindChatChannelResponse();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					source.AppendExtensionData((object)instance);
+					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
 					break;
 			}
 		}

@@ -130,7 +130,7 @@ public sealed partial class packetSerializer : TypeModel
         // The category is always written, even when it holds its default, because field 1 has no
         // guard like the string field has.
         global::packet.FindGuild.Category tmp1 = instance.category;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (tmp1)
         {
             case global::packet.FindGuild.Category.GuildKey:
@@ -248,7 +248,7 @@ public sealed partial class packetSerializer : TypeModel
     /// </summary>
     private static void Write(global::packet.FindGuild.Category tmp1, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (tmp1)
         {
             case global::packet.FindGuild.Category.GuildKey:
@@ -468,12 +468,12 @@ public sealed partial class packetSerializer : TypeModel
         // battlePower is always written, even when it is 0. The cast to uint keeps the varint in
         // its unsigned form, so a value of 5 goes out as the single byte 0x05.
         uint tmp6 = (uint)instance.battlePower;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(tmp6, dest);
         // battleMilliseconds is always written, even at 0, just like battlePower. A reader
         // therefore always sees field 5.
         uint tmp7 = (uint)instance.battleMilliseconds;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(tmp7, dest);
         var tmp9 = instance.relicIDs;
         if (tmp9 != null)
@@ -490,19 +490,19 @@ public sealed partial class packetSerializer : TypeModel
         // wire. This differs from fields 4 and 5, which are always written, even when they are 0.
         if (tmp11 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmp11, dest);
         }
         uint tmp12 = (uint)instance.realSeconds;
         if (tmp12 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmp12, dest);
         }
         uint tmp13 = (uint)instance.battleSeconds;
         if (tmp13 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmp13, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -691,7 +691,7 @@ public sealed partial class packetSerializer : TypeModel
         // switch below maps to 0.
         if (tmp != global::packet.AllianceCode.Lose)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             global::packet.AllianceCode tmp2 = tmp;
             switch (tmp2)
             {

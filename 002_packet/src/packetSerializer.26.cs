@@ -9,7 +9,7 @@ using System.Collections.Generic;
 /// Serializer for the crusade and dungeon result messages. Each type has a Write and a Read that
 /// must agree on field numbers and wire types, or peers will misread each other.
 /// </summary>
-public sealed class packetSerializer : TypeModel
+public sealed partial class packetSerializer : TypeModel
 {
     /// <summary>
     /// Writes a FinishCrusadeResponse: error=1, kingdom=2, crusade=3, force=4, events=99. Null

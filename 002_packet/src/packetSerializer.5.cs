@@ -272,7 +272,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
    {
     // The header is written before the value is validated. When the value is rejected, the
     // exception leaves the header already in the output.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (value)
         {
             case global::packet.BattleForceType.BF_ALLY:
@@ -373,7 +373,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
       // Zero values of s and l are omitted and read back as zero.
       if(instance.s != 0)
       {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteUInt32(instance.s, dest);
       }
       if((tmpString = instance.n) != null && tmpString != "")
@@ -383,7 +383,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
       }
       if(instance.l != 0)
       {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteUInt32(instance.l, dest);
       }
       if((tmpString = instance.p) != null && tmpString != "")
@@ -502,7 +502,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
       }
           // l is written even when zero, unlike the zero-skipping fields in BattleInfo, so field 2
           // is always present in the output.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteUInt32(instance.l, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
    }
@@ -560,7 +560,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
          global::ProtoBuf.ProtoWriter.WriteString(tmpString, dest);
       }
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteUInt32(instance.tryCount, dest);
       // clears is written unpacked: one field 4 header per value. Three clears produce three
       // separate header and varint pairs. A null or empty list writes nothing.
@@ -571,15 +571,15 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
          while (en6f3.MoveNext())
          {
             var item = en6f3.Current;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
          }
       }
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteUInt32(instance.remainSeconds, dest);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteUInt32(instance.maxClearDifficulty, dest);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteUInt32(instance.addCount, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
    }
@@ -638,7 +638,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                global::ProtoBuf.SubItemToken tmptoken6f5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                // Reads varints until the packed sub-item's length is used up. An empty packed
                // block adds nothing.
-               while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+               while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                {
                   tmplist6f5.Add(source.ReadUInt32());
                }

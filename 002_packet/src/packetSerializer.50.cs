@@ -410,7 +410,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			// case at 373 can never run from this call site.
 			if (loadLevelUpEventDataCode != packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.ALREADY_USED)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				switch (loadLevelUpEventDataCode)
 				{
 				case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.ALREADY_USED:
@@ -559,7 +559,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write(packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode value, ProtoBuf.ProtoWriter dest)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 			case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.ALREADY_USED:
@@ -619,7 +619,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			// still sent explicitly, so a receiver can tell it apart from a missing field.
 			if (loginCategory != packet.LoginCategory.SELF)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (loginCategory)
 				{
 				case packet.LoginCategory.INACCESSIBLE:
@@ -735,7 +735,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write(packet.LoginCategory value, ProtoBuf.ProtoWriter dest)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 			case packet.LoginCategory.INACCESSIBLE:

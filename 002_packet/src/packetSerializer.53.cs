@@ -141,7 +141,7 @@ private static NegotiateRebelResponse Read(NegotiateRebelResponse obj, ProtoRead
 		SubItemToken tmp3 = ProtoReader.StartSubItem(reader);
         // Each event starts from null, so every entry becomes a new GameEvent instead of merging
         // into the previous one.
-        GameEvent tmp4 = Read(null, reader);
+        GameEvent tmp4 = Read((GameEvent)null, reader);
         ProtoReader.EndSubItem(tmp3, reader); 
         GameEvent tmp5 = tmp4;
         tmp2.Add(tmp5);
@@ -329,7 +329,7 @@ private static NominateGovernorResponse Read(NominateGovernorResponse obj, Proto
 		List<GameEvent> tmp1 = obj.events ?? new List<GameEvent>();
 		int fieldNum = reader.FieldNumber; do { List<GameEvent> tmp2 = tmp1;
 		SubItemToken tmp3 = ProtoReader.StartSubItem(reader);
-        GameEvent tmp4 = Read(null, reader);
+        GameEvent tmp4 = Read((GameEvent)null, reader);
         ProtoReader.EndSubItem(tmp3, reader); 
         GameEvent tmp5 = tmp4;
         tmp2.Add(tmp5);
@@ -501,7 +501,7 @@ private static Notify Read(Notify obj, ProtoReader reader)
 		List<GameEvent> tmp1 = obj.events ?? new List<GameEvent>();
 		int fieldNum = reader.FieldNumber; do { List<GameEvent> tmp2 = tmp1;
 		SubItemToken tmp4 = ProtoReader.StartSubItem(reader);
-        GameEvent tmp7 = Read(null, reader);
+        GameEvent tmp7 = Read((GameEvent)null, reader);
         ProtoReader.EndSubItem(tmp4, reader); 
         GameEvent tmp5 = tmp7;
         tmp2.Add(tmp5);

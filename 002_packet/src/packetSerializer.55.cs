@@ -357,7 +357,7 @@ public sealed partial class packetSerializer : TypeModel
         // assigns state, so both sides must agree on what that default means.
         if(t != default(packet.GuildState))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, w);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
             // These wire numbers are the contract with the peer and must not be renumbered. There
             // is a gap between 13 and 100; for example, Ban is sent as 103.
             switch(t)
@@ -724,7 +724,7 @@ public sealed partial class packetSerializer : TypeModel
     { var t = r.category;
             // Category is written unconditionally, even when it holds the enum's default. A
             // message is never sent without field 3.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, w);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
             switch(t)
             {
                 // Only Ok is mapped, and it goes on the wire as 1000. Any other category value

@@ -262,7 +262,7 @@ public sealed partial class packetSerializer : TypeModel
 		// read an absent field 3 leaves state unchanged, and that is how Normal comes back.
 		if (state != GuildState.Normal)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			// These numbers are the wire contract shared with the other side. They run 0–13 and
 			// then jump to 100–105. Renumbering any of them breaks peers. A value not listed here
 			// throws rather than writing an arbitrary number.
@@ -669,7 +669,7 @@ public sealed partial class packetSerializer : TypeModel
 		// False is the default and is omitted. Only true is put on the wire.
 		if (isDuplicated)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isDuplicated, writer);
 		}
 		GuildState state = value.state;
@@ -677,7 +677,7 @@ public sealed partial class packetSerializer : TypeModel
 		// to the same numbers.
 		if (state != GuildState.Normal)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			switch (state)
 			{
 			case GuildState.Normal:

@@ -8,7 +8,7 @@ public sealed partial class packetSerializer : TypeModel {
   /// a key and a value that belong together, because nothing here checks the pair beyond the cast
   /// in each case.
   /// </summary>
-  protected internal override void Serialize(int key, object value, ProtoWriter dest) {
+  protected override void Serialize(int key, object value, ProtoWriter dest) {
       // There is no default branch. A negative key or one above 564 matches nothing, so the method
       // returns without writing to dest and without raising an error. Each case ends in break, so
       // exactly one Write call runs for a matching key.

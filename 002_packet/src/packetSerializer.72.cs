@@ -3,6 +3,8 @@ using System;
 using System.Collections.Generic;
 
 public sealed partial class packetSerializer : TypeModel {
+    private static readonly Dictionary<Type, int> knownTypes;
+
     /// <summary>
     /// This static constructor runs once, before the first use of packetSerializer, and fills
     /// knownTypes with a fixed index for every type in the packet namespace that this model

@@ -215,7 +215,7 @@ public sealed partial class packetSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each element starts from null, so it is built fresh rather than merged into
 					// an earlier one.
-					GameEvent value = Read(null, reader);
+					GameEvent value = Read((GameEvent)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(value);
 				}
@@ -349,7 +349,7 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					List<Campaign.BattleStatus> list = battles;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					Campaign.BattleStatus value = Read(null, reader);
+					Campaign.BattleStatus value = Read((Campaign.BattleStatus)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(value);
 				}
@@ -374,7 +374,7 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					List<Campaign.BattleStatus> list = eliteBattles;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					Campaign.BattleStatus value = Read(null, reader);
+					Campaign.BattleStatus value = Read((Campaign.BattleStatus)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(value);
 				}
@@ -788,7 +788,7 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					List<GameEvent> list = events;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					GameEvent value = Read(null, reader);
+					GameEvent value = Read((GameEvent)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(value);
 				}

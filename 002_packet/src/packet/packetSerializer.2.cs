@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace packet
-{
     public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -907,6 +905,5 @@ namespace packet
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,4 +1,4 @@
-namespace packet {
+using packet;
     public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Maps a numeric key to the reader for one message type and returns what that reader gives
@@ -6,7 +6,7 @@ namespace packet {
         /// object that agree. A non-null value of a different type makes the cast throw
         /// InvalidCastException before any bytes are read from source.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+        protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
             // Keys run from 0 to 564 with no gaps, in the alphabetical order of the type names. A
             // nested type comes right after its outer type, for example 28 ArrangeTitle and then
             // 29 ArrangeTitle.HeroTitle. Adding a type in the middle of that order moves every key
@@ -615,6 +615,5 @@ namespace packet {
             // returns null without reading anything from source. Callers must treat null as "no
             // reader for this key" and not as an empty message.
             return null;
-        } // protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+        } // protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     } // public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
-} // namespace packet

@@ -1,5 +1,3 @@
-namespace packet
-{
 	public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -34,7 +32,7 @@ namespace packet
 					// nested Read stops at its end, and EndSubItem checks that exactly that many
 					// bytes were consumed.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::packet.Error error3 = global::packet.packetSerializer.Read(error2, source);
+					global::packet.Error error3 = global::packetSerializer.Read(error2, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					global::packet.Error error4 = error3;
 					if (error4 != null)
@@ -162,7 +160,7 @@ namespace packet
 						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each element is read into a fresh object (null target), so elements
 						// never merge with each other.
-						global::packet.GameEvent gameEvent = global::packet.packetSerializer.Read((global::packet.GameEvent)null, source);
+						global::packet.GameEvent gameEvent = global::packetSerializer.Read((global::packet.GameEvent)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
 						list.Add(gameEvent);
 					}
@@ -215,7 +213,7 @@ namespace packet
 					global::packet.BattleForce battleForce2 = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(battleForce2, dest);
-					global::packet.packetSerializer.Write(battleForce2, dest);
+					global::packetSerializer.Write(battleForce2, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -248,7 +246,7 @@ namespace packet
 					global::packet.BattleForce battleForce3 = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(battleForce3, dest);
-					global::packet.packetSerializer.Write(battleForce3, dest);
+					global::packetSerializer.Write(battleForce3, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
 				}
 			}
@@ -327,7 +325,7 @@ namespace packet
 					do
 					{
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						global::packet.BattleForce battleForce = global::packet.packetSerializer.Read((global::packet.BattleForce)null, source);
+						global::packet.BattleForce battleForce = global::packetSerializer.Read((global::packet.BattleForce)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list.Add(battleForce);
 					}
@@ -394,7 +392,7 @@ namespace packet
 					do
 					{
 						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						global::packet.BattleForce enemy = global::packet.packetSerializer.Read((global::packet.BattleForce)null, source);
+						global::packet.BattleForce enemy = global::packetSerializer.Read((global::packet.BattleForce)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
 						list2.Add(enemy);
 					}
@@ -508,7 +506,7 @@ namespace packet
 				// StartSubItem reserves the length prefix. EndSubItem fills it in once the nested
 				// Write has finished, so the pairs must stay balanced in order.
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error2, dest);
-				global::packet.packetSerializer.Write(error2, dest);
+				global::packetSerializer.Write(error2, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::packet.Kingdom kingdom = instance.kingdom;
@@ -517,7 +515,7 @@ namespace packet
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom2, dest);
-				global::packet.packetSerializer.Write(kingdom2, dest);
+				global::packetSerializer.Write(kingdom2, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
 			}
 			global::packet.Reward reward = instance.reward;
@@ -526,7 +524,7 @@ namespace packet
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(reward2, dest);
-				global::packet.packetSerializer.Write(reward2, dest);
+				global::packetSerializer.Write(reward2, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
 			}
 			global::System.Collections.Generic.List<global::packet.Hero> heroes = instance.heroes;
@@ -538,7 +536,7 @@ namespace packet
 					global::packet.Hero hero = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
-					global::packet.packetSerializer.Write(hero, dest);
+					global::packetSerializer.Write(hero, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
 				}
 			}
@@ -551,7 +549,7 @@ namespace packet
 					global::packet.Item item = enumerator2.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-					global::packet.packetSerializer.Write(item, dest);
+					global::packetSerializer.Write(item, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
 				}
 			}
@@ -590,7 +588,7 @@ namespace packet
 					// order ascending.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(gameEvent, dest);
-					global::packet.packetSerializer.Write(gameEvent, dest);
+					global::packetSerializer.Write(gameEvent, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
 				}
 			}
@@ -621,7 +619,7 @@ namespace packet
 					// The nested Read receives the current error and may return the same object or
 					// a new one. It is stored only when non-null, so an existing value is never
 					// cleared.
-					global::packet.Error error3 = global::packet.packetSerializer.Read(error2, source);
+					global::packet.Error error3 = global::packetSerializer.Read(error2, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					global::packet.Error error4 = error3;
 					if (error4 != null)
@@ -642,7 +640,7 @@ namespace packet
 					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Kingdom uses the same merge-into-existing pattern as error. A repeated field
 					// 2 adds to one Kingdom instead of replacing it.
-					global::packet.Kingdom kingdom3 = global::packet.packetSerializer.Read(kingdom2, source);
+					global::packet.Kingdom kingdom3 = global::packetSerializer.Read(kingdom2, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
 					global::packet.Kingdom kingdom4 = kingdom3;
 					if (kingdom4 != null)
@@ -661,7 +659,7 @@ namespace packet
 					global::packet.Reward reward = instance.reward;
 					global::packet.Reward reward2 = reward;
 					global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::packet.Reward reward3 = global::packet.packetSerializer.Read(reward2, source);
+					global::packet.Reward reward3 = global::packetSerializer.Read(reward2, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
 					global::packet.Reward reward4 = reward3;
 					if (reward4 != null)
@@ -688,7 +686,7 @@ namespace packet
 						global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// A new Hero is created for every entry so that list elements stay
 						// independent.
-						global::packet.Hero hero = global::packet.packetSerializer.Read((global::packet.Hero)null, source);
+						global::packet.Hero hero = global::packetSerializer.Read((global::packet.Hero)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
 						list.Add(hero);
 					}
@@ -711,7 +709,7 @@ namespace packet
 					do
 					{
 						global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						global::packet.Item item = global::packet.packetSerializer.Read((global::packet.Item)null, source);
+						global::packet.Item item = global::packetSerializer.Read((global::packet.Item)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
 						list2.Add(item);
 					}
@@ -772,7 +770,7 @@ namespace packet
 					do
 					{
 						global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						global::packet.GameEvent gameEvent = global::packet.packetSerializer.Read((global::packet.GameEvent)null, source);
+						global::packet.GameEvent gameEvent = global::packetSerializer.Read((global::packet.GameEvent)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
 						list3.Add(gameEvent);
 					}
@@ -906,7 +904,7 @@ namespace packet
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error2, dest);
-				global::packet.packetSerializer.Write(error2, dest);
+				global::packetSerializer.Write(error2, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::packet.Kingdom kingdom = instance.kingdom;
@@ -915,7 +913,7 @@ namespace packet
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom2, dest);
-				global::packet.packetSerializer.Write(kingdom2, dest);
+				global::packetSerializer.Write(kingdom2, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
 			}
 			global::packet.Reward reward = instance.reward;
@@ -924,7 +922,7 @@ namespace packet
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(reward2, dest);
-				global::packet.packetSerializer.Write(reward2, dest);
+				global::packetSerializer.Write(reward2, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
 			}
 			global::System.Collections.Generic.List<global::packet.Hero> heroes = instance.heroes;
@@ -936,7 +934,7 @@ namespace packet
 					global::packet.Hero hero = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
-					global::packet.packetSerializer.Write(hero, dest);
+					global::packetSerializer.Write(hero, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
 				}
 			}
@@ -950,7 +948,7 @@ namespace packet
 					global::packet.HeroLetter heroLetter = enumerator2.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(heroLetter, dest);
-					global::packet.packetSerializer.Write(heroLetter, dest);
+					global::packetSerializer.Write(heroLetter, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
 				}
 			}
@@ -963,7 +961,7 @@ namespace packet
 					global::packet.Item item = enumerator3.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-					global::packet.packetSerializer.Write(item, dest);
+					global::packetSerializer.Write(item, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
 				}
 			}
@@ -975,7 +973,7 @@ namespace packet
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoWriter.StartSubItem(spot2, dest);
-				global::packet.packetSerializer.Write(spot2, dest);
+				global::packetSerializer.Write(spot2, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
 			}
 			global::System.Collections.Generic.List<global::packet.GameEvent> events = instance.events;
@@ -987,7 +985,7 @@ namespace packet
 					global::packet.GameEvent gameEvent = enumerator4.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem(gameEvent, dest);
-					global::packet.packetSerializer.Write(gameEvent, dest);
+					global::packetSerializer.Write(gameEvent, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
 				}
 			}
@@ -996,4 +994,3 @@ namespace packet
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
-}

@@ -1,5 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace ProtoBuf.Serializers {
   using global::System;
   using static global::ProtoBuf.Meta.RuntimeTypeModel;
   using global::ProtoBuf;
@@ -343,5 +342,4 @@ namespace ProtoBuf.Serializers {
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
   }
-}
 #pragma warning restore CS1591, CS0612, CS3021
