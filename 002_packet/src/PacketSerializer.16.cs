@@ -35,31 +35,31 @@ public sealed partial class packetSerializer : TypeModel
 			packet.AllianceCode allianceCode = obj.code;
 			switch (allianceCode)
 			{
-			case packet.AllianceCode.eError:
+			case packet.AllianceCode.ALLIANCE_OK:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case packet.AllianceCode.eOrderGroupInfo:
+			case packet.AllianceCode.NOT_FOUND:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case packet.AllianceCode.eOrderGroupInfoDAT:
+			case packet.AllianceCode.DISABLE:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case packet.AllianceCode.eOrderGroupRankingDAT:
+			case packet.AllianceCode.CAN_NOT_JOIN:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case packet.AllianceCode.eFieldRewardDAT:
+			case packet.AllianceCode.CAN_NOT_START:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case packet.AllianceCode.eMonsterDAT:
+			case packet.AllianceCode.CAN_NOT_FINISH:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case packet.AllianceCode.eHeroDAT:
+			case packet.AllianceCode.ALREADY_CLEARED:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case packet.AllianceCode.eSuccess:
+			case packet.AllianceCode.PREVIOUS_EXISTS:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case packet.AllianceCode.eInProgress:
+			case packet.AllianceCode.NOT_THIS_SEASON:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
 			default:
@@ -185,31 +185,31 @@ public sealed partial class packetSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					code = packet.AllianceCode.eError;
+					code = packet.AllianceCode.ALLIANCE_OK;
 					break;
 				case 1:
-					code = packet.AllianceCode.eOrderGroupInfo;
+					code = packet.AllianceCode.NOT_FOUND;
 					break;
 				case 2:
-					code = packet.AllianceCode.eOrderGroupInfoDAT;
+					code = packet.AllianceCode.DISABLE;
 					break;
 				case 3:
-					code = packet.AllianceCode.eOrderGroupRankingDAT;
+					code = packet.AllianceCode.CAN_NOT_JOIN;
 					break;
 				case 4:
-					code = packet.AllianceCode.eFieldRewardDAT;
+					code = packet.AllianceCode.CAN_NOT_START;
 					break;
 				case 5:
-					code = packet.AllianceCode.eMonsterDAT;
+					code = packet.AllianceCode.CAN_NOT_FINISH;
 					break;
 				case 6:
-					code = packet.AllianceCode.eHeroDAT;
+					code = packet.AllianceCode.ALREADY_CLEARED;
 					break;
 				case 7:
-					code = packet.AllianceCode.eSuccess;
+					code = packet.AllianceCode.PREVIOUS_EXISTS;
 					break;
 				case 8:
-					code = packet.AllianceCode.eInProgress;
+					code = packet.AllianceCode.NOT_THIS_SEASON;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(packet.AllianceCode), num2);

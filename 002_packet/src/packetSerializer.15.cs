@@ -23,19 +23,19 @@ public sealed partial class packetSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (category)
 		{
-		case ChatCategory.ChatAll:
+		case ChatCategory.SYSTEM:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case ChatCategory.ChatTeam:
+		case ChatCategory.PUBLIC:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case ChatCategory.ChatChannel:
+		case ChatCategory.GUILD:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case ChatCategory.ChatLeader:
+		case ChatCategory.WHISPER:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case ChatCategory.ChatSystem:
+		case ChatCategory.ALLIANCE:
 			ProtoWriter.WriteInt32(5, b);
 			break;
 		default:
@@ -97,19 +97,19 @@ public sealed partial class packetSerializer : TypeModel
 				switch (num2)
 				{
 				case 1:
-					category = ChatCategory.ChatAll;
+					category = ChatCategory.SYSTEM;
 					break;
 				case 2:
-					category = ChatCategory.ChatTeam;
+					category = ChatCategory.PUBLIC;
 					break;
 				case 3:
-					category = ChatCategory.ChatChannel;
+					category = ChatCategory.GUILD;
 					break;
 				case 4:
-					category = ChatCategory.ChatLeader;
+					category = ChatCategory.WHISPER;
 					break;
 				case 5:
-					category = ChatCategory.ChatSystem;
+					category = ChatCategory.ALLIANCE;
 					break;
 				default:
 					// Wire values outside 1..5 throw rather than being kept as unknown data. One
@@ -195,19 +195,19 @@ public sealed partial class packetSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a)
 		{
-		case ChatCategory.ChatAll:
+		case ChatCategory.SYSTEM:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case ChatCategory.ChatTeam:
+		case ChatCategory.PUBLIC:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case ChatCategory.ChatChannel:
+		case ChatCategory.GUILD:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case ChatCategory.ChatLeader:
+		case ChatCategory.WHISPER:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case ChatCategory.ChatSystem:
+		case ChatCategory.ALLIANCE:
 			ProtoWriter.WriteInt32(5, b);
 			break;
 		default:
@@ -226,19 +226,19 @@ public sealed partial class packetSerializer : TypeModel
 		switch (num)
 		{
 		case 1:
-			result = ChatCategory.ChatAll;
+			result = ChatCategory.SYSTEM;
 			break;
 		case 2:
-			result = ChatCategory.ChatTeam;
+			result = ChatCategory.PUBLIC;
 			break;
 		case 3:
-			result = ChatCategory.ChatChannel;
+			result = ChatCategory.GUILD;
 			break;
 		case 4:
-			result = ChatCategory.ChatLeader;
+			result = ChatCategory.WHISPER;
 			break;
 		case 5:
-			result = ChatCategory.ChatSystem;
+			result = ChatCategory.ALLIANCE;
 			break;
 		default:
 			b.ThrowEnumException(typeof(ChatCategory), num);
@@ -268,19 +268,19 @@ public sealed partial class packetSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		switch (category)
 		{
-		case ChatCategory.ChatAll:
+		case ChatCategory.SYSTEM:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case ChatCategory.ChatTeam:
+		case ChatCategory.PUBLIC:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case ChatCategory.ChatChannel:
+		case ChatCategory.GUILD:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case ChatCategory.ChatLeader:
+		case ChatCategory.WHISPER:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case ChatCategory.ChatSystem:
+		case ChatCategory.ALLIANCE:
 			ProtoWriter.WriteInt32(5, b);
 			break;
 		default:
@@ -351,19 +351,19 @@ public sealed partial class packetSerializer : TypeModel
 				switch (num2)
 				{
 				case 1:
-					category = ChatCategory.ChatAll;
+					category = ChatCategory.SYSTEM;
 					break;
 				case 2:
-					category = ChatCategory.ChatTeam;
+					category = ChatCategory.PUBLIC;
 					break;
 				case 3:
-					category = ChatCategory.ChatChannel;
+					category = ChatCategory.GUILD;
 					break;
 				case 4:
-					category = ChatCategory.ChatLeader;
+					category = ChatCategory.WHISPER;
 					break;
 				case 5:
-					category = ChatCategory.ChatSystem;
+					category = ChatCategory.ALLIANCE;
 					break;
 				default:
 					b.ThrowEnumException(typeof(ChatCategory), num2);
@@ -731,26 +731,26 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		ChatReportResponse.ChatReportCode code = a.code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		// Codes map to wire values 1..6 in declaration order, for example MAX_REPORTED to 4. The
+		// Codes map to wire values 1..6 in declaration order, for example LIMITED_COOLTIME_SAME to 4. The
 		// code is always written, and an unnamed enum value throws.
 		switch (code)
 		{
-		case ChatReportResponse.ChatReportCode.OK:
+		case ChatReportResponse.ChatReportCode.REPORT_OK:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case ChatReportResponse.ChatReportCode.SELF:
+		case ChatReportResponse.ChatReportCode.REPORT_ERROR:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case ChatReportResponse.ChatReportCode.ALREADY_REPORTED:
+		case ChatReportResponse.ChatReportCode.LIMITED_COOLTIME_OTHER:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case ChatReportResponse.ChatReportCode.MAX_REPORTED:
+		case ChatReportResponse.ChatReportCode.LIMITED_COOLTIME_SAME:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case ChatReportResponse.ChatReportCode.STAFF:
+		case ChatReportResponse.ChatReportCode.ALREADY_BLOCKED:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case ChatReportResponse.ChatReportCode.ERROR_FORMAT:
+		case ChatReportResponse.ChatReportCode.ALREADY_REPORT:
 			ProtoWriter.WriteInt32(6, b);
 			break;
 		default:
@@ -790,22 +790,22 @@ public sealed partial class packetSerializer : TypeModel
 				switch (num2)
 				{
 				case 1:
-					code = ChatReportResponse.ChatReportCode.OK;
+					code = ChatReportResponse.ChatReportCode.REPORT_OK;
 					break;
 				case 2:
-					code = ChatReportResponse.ChatReportCode.SELF;
+					code = ChatReportResponse.ChatReportCode.REPORT_ERROR;
 					break;
 				case 3:
-					code = ChatReportResponse.ChatReportCode.ALREADY_REPORTED;
+					code = ChatReportResponse.ChatReportCode.LIMITED_COOLTIME_OTHER;
 					break;
 				case 4:
-					code = ChatReportResponse.ChatReportCode.MAX_REPORTED;
+					code = ChatReportResponse.ChatReportCode.LIMITED_COOLTIME_SAME;
 					break;
 				case 5:
-					code = ChatReportResponse.ChatReportCode.STAFF;
+					code = ChatReportResponse.ChatReportCode.ALREADY_BLOCKED;
 					break;
 				case 6:
-					code = ChatReportResponse.ChatReportCode.ERROR_FORMAT;
+					code = ChatReportResponse.ChatReportCode.ALREADY_REPORT;
 					break;
 				default:
 					b.ThrowEnumException(typeof(ChatReportResponse.ChatReportCode), num2);
@@ -852,22 +852,22 @@ public sealed partial class packetSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a)
 		{
-		case ChatReportResponse.ChatReportCode.OK:
+		case ChatReportResponse.ChatReportCode.REPORT_OK:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case ChatReportResponse.ChatReportCode.SELF:
+		case ChatReportResponse.ChatReportCode.REPORT_ERROR:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case ChatReportResponse.ChatReportCode.ALREADY_REPORTED:
+		case ChatReportResponse.ChatReportCode.LIMITED_COOLTIME_OTHER:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case ChatReportResponse.ChatReportCode.MAX_REPORTED:
+		case ChatReportResponse.ChatReportCode.LIMITED_COOLTIME_SAME:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case ChatReportResponse.ChatReportCode.STAFF:
+		case ChatReportResponse.ChatReportCode.ALREADY_BLOCKED:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case ChatReportResponse.ChatReportCode.ERROR_FORMAT:
+		case ChatReportResponse.ChatReportCode.ALREADY_REPORT:
 			ProtoWriter.WriteInt32(6, b);
 			break;
 		default:
@@ -883,22 +883,22 @@ public sealed partial class packetSerializer : TypeModel
 		switch (num)
 		{
 		case 1:
-			result = ChatReportResponse.ChatReportCode.OK;
+			result = ChatReportResponse.ChatReportCode.REPORT_OK;
 			break;
 		case 2:
-			result = ChatReportResponse.ChatReportCode.SELF;
+			result = ChatReportResponse.ChatReportCode.REPORT_ERROR;
 			break;
 		case 3:
-			result = ChatReportResponse.ChatReportCode.ALREADY_REPORTED;
+			result = ChatReportResponse.ChatReportCode.LIMITED_COOLTIME_OTHER;
 			break;
 		case 4:
-			result = ChatReportResponse.ChatReportCode.MAX_REPORTED;
+			result = ChatReportResponse.ChatReportCode.LIMITED_COOLTIME_SAME;
 			break;
 		case 5:
-			result = ChatReportResponse.ChatReportCode.STAFF;
+			result = ChatReportResponse.ChatReportCode.ALREADY_BLOCKED;
 			break;
 		case 6:
-			result = ChatReportResponse.ChatReportCode.ERROR_FORMAT;
+			result = ChatReportResponse.ChatReportCode.ALREADY_REPORT;
 			break;
 		default:
 			b.ThrowEnumException(typeof(ChatReportResponse.ChatReportCode), num);

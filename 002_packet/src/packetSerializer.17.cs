@@ -389,36 +389,36 @@
             // Success is never written. A reader that finds no field 7 leaves code at whatever
             // value a new ClaimComeBackEventRewardResponse starts with. Every other code is
             // written as field 7.
-            if (tmpValue13 != packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ClaimComeBackEventRewardSuccess)
+            if (tmpValue13 != packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 // Wire numbers come from this switch, not from the enum's own underlying values.
-                // For example, ComeBackEventOver is sent as header byte 0x38 (field 7, varint)
+                // For example, LEVEL_IS_LOW is sent as header byte 0x38 (field 7, varint)
                 // followed by 0x03.
                 switch (tmpValue13)
                 {
-                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ClaimComeBackEventRewardSuccess:
+                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotStarted:
+                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_NOT_FOUND:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                         break;
-                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventOver:
+                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.LEVEL_IS_LOW:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                         break;
-                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotReceived:
+                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_ITEM_NOT_FOUND:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                         break;
-                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventFinished:
+                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_REWARD_ITEM_NOT_FOUND:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                         break;
-                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotLogin:
+                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_TIME_ERRROR:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                         break;
-                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNoData:
+                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_DAY_ERRROR:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                         break;
-                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventCodeUnknown:
+                    case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.NOT_EVENT_USER:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                         break;
                     default:
@@ -561,28 +561,28 @@
                                 switch (value)
                                 {
                                     case 1:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ClaimComeBackEventRewardSuccess;
+                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK;
                                         break;
                                     case 2:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotStarted;
+                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_NOT_FOUND;
                                         break;
                                     case 3:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventOver;
+                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.LEVEL_IS_LOW;
                                         break;
                                     case 4:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotReceived;
+                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_ITEM_NOT_FOUND;
                                         break;
                                     case 5:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventFinished;
+                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_REWARD_ITEM_NOT_FOUND;
                                         break;
                                     case 6:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotLogin;
+                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_TIME_ERRROR;
                                         break;
                                     case 7:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNoData;
+                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_DAY_ERRROR;
                                         break;
                                     case 8:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventCodeUnknown;
+                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.NOT_EVENT_USER;
                                         break;
                                     default:
                                         reader.ThrowEnumException(typeof(packet.ClaimComeBackEventRewardResponse.ComeBackEventCode), value);
@@ -645,28 +645,28 @@
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ClaimComeBackEventRewardSuccess:
+                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotStarted:
+                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventOver:
+                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.LEVEL_IS_LOW:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotReceived:
+                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_ITEM_NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventFinished:
+                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_REWARD_ITEM_NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotLogin:
+                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_TIME_ERRROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
-                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNoData:
+                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_DAY_ERRROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
-                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventCodeUnknown:
+                case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.NOT_EVENT_USER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
                 default:
@@ -685,28 +685,28 @@
             switch (num)
             {
                 case 1:
-                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ClaimComeBackEventRewardSuccess;
+                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK;
                     break;
                 case 2:
-                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotStarted;
+                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_NOT_FOUND;
                     break;
                 case 3:
-                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventOver;
+                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.LEVEL_IS_LOW;
                     break;
                 case 4:
-                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotReceived;
+                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_ITEM_NOT_FOUND;
                     break;
                 case 5:
-                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventFinished;
+                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_REWARD_ITEM_NOT_FOUND;
                     break;
                 case 6:
-                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNotLogin;
+                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_TIME_ERRROR;
                     break;
                 case 7:
-                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventNoData;
+                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_DAY_ERRROR;
                     break;
                 case 8:
-                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.ComeBackEventCodeUnknown;
+                    result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.NOT_EVENT_USER;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(packet.ClaimComeBackEventRewardResponse.ComeBackEventCode), num);

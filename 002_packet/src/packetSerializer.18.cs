@@ -436,21 +436,21 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode code = obj.code;
-		// CompletedAlready is treated as the default and never written, so on the wire it cannot
-		// be told apart from an absent field 7. The wire numbers are fixed here, CompletedAlready
-		// 1, ItemsMissing 2, HeroesMissing 3, InProgress 4, NotCompleted 5, and do not follow the
+		// OK is treated as the default and never written, so on the wire it cannot
+		// be told apart from an absent field 7. The wire numbers are fixed here, OK
+		// 1, NOT_FOUND 2, INPUT_ERRROR 3, EVENT_ITEM_NOT_FOUND 4, COMPLETE_ITEM_NOT_FOUND 5, and do not follow the
 		// enum's own underlying values; the read switch must keep the same table.
-		if (code != packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.CompletedAlready) {
+		if (code != packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.OK) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-			if (code == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.CompletedAlready) {
+			if (code == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.OK) {
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			} else if (code == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.ItemsMissing) {
+			} else if (code == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.NOT_FOUND) {
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			} else if (code == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.HeroesMissing) {
+			} else if (code == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.INPUT_ERRROR) {
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-			} else if (code == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.InProgress) {
+			} else if (code == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.EVENT_ITEM_NOT_FOUND) {
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
-			} else if (code == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.NotCompleted) {
+			} else if (code == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.COMPLETE_ITEM_NOT_FOUND) {
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			} else {
 				// Any value outside the five named members throws rather than writing an undefined
@@ -589,29 +589,29 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					// Example: raw 4 becomes InProgress. Anything other than 1 to 5 throws, so a
+					// Example: raw 4 becomes EVENT_ITEM_NOT_FOUND. Anything other than 1 to 5 throws, so a
 					// code this table does not list makes the whole message fail to decode rather
 					// than being kept as unknown data.
 					int raw = reader.ReadInt32();
 					switch (raw) {
 						case 1: {
-							code = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.CompletedAlready;
+							code = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.OK;
 							break;
 						}
 						case 2: {
-							code = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.ItemsMissing;
+							code = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.NOT_FOUND;
 							break;
 						}
 						case 3: {
-							code = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.HeroesMissing;
+							code = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.INPUT_ERRROR;
 							break;
 						}
 						case 4: {
-							code = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.InProgress;
+							code = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.EVENT_ITEM_NOT_FOUND;
 							break;
 						}
 						case 5: {
-							code = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.NotCompleted;
+							code = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.COMPLETE_ITEM_NOT_FOUND;
 							break;
 						}
 						default: {
@@ -680,19 +680,19 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	}
 	/// <summary>
 	/// Standalone form of the code, always written as field 1. Unlike field 7 in the response, it
-	/// also writes CompletedAlready, as 1, and uses the same 1 to 5 table.
+	/// also writes OK, as 1, and uses the same 1 to 5 table.
 	/// </summary>
 	private static void Write(packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode value, ProtoBuf.ProtoWriter writer) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if (value == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.CompletedAlready) {
+		if (value == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.OK) {
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-		} else if (value == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.ItemsMissing) {
+		} else if (value == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.NOT_FOUND) {
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-		} else if (value == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.HeroesMissing) {
+		} else if (value == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.INPUT_ERRROR) {
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-		} else if (value == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.InProgress) {
+		} else if (value == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.EVENT_ITEM_NOT_FOUND) {
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
-		} else if (value == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.NotCompleted) {
+		} else if (value == packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.COMPLETE_ITEM_NOT_FOUND) {
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 		} else {
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -705,15 +705,15 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 		packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode result = default(packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode);
 		int raw = reader.ReadInt32();
 		if (raw == 1) {
-			result = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.CompletedAlready;
+			result = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.OK;
 		} else if (raw == 2) {
-			result = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.ItemsMissing;
+			result = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.NOT_FOUND;
 		} else if (raw == 3) {
-			result = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.HeroesMissing;
+			result = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.INPUT_ERRROR;
 		} else if (raw == 4) {
-			result = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.InProgress;
+			result = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.EVENT_ITEM_NOT_FOUND;
 		} else if (raw == 5) {
-			result = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.NotCompleted;
+			result = packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode.COMPLETE_ITEM_NOT_FOUND;
 		} else {
 			reader.ThrowEnumException(typeof(packet.ClaimGradeUpHeroEventRewardResponse.GradeUpHeroEventCode), raw);
 		}

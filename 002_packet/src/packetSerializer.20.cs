@@ -492,13 +492,13 @@ public sealed partial class packetSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case packet.DungeonCode.ON_SUCCESS:
+            case packet.DungeonCode.DUNGEON_OK:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case packet.DungeonCode.ON_ERROR:
+            case packet.DungeonCode.DUNGEON_NOT_THIS_DAY:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case packet.DungeonCode.ME_ERROR:
+            case packet.DungeonCode.DUNGEON_NOT_THIS_SEASON:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -514,11 +514,11 @@ public sealed partial class packetSerializer : TypeModel
         switch (rawValue)
         {
             case 1:
-                return packet.DungeonCode.ON_SUCCESS;
+                return packet.DungeonCode.DUNGEON_OK;
             case 2:
-                return packet.DungeonCode.ON_ERROR;
+                return packet.DungeonCode.DUNGEON_NOT_THIS_DAY;
             case 3:
-                return packet.DungeonCode.ME_ERROR;
+                return packet.DungeonCode.DUNGEON_NOT_THIS_SEASON;
             default:
                 reader.ThrowEnumException(typeof (packet.DungeonCode), rawValue);
                 // ThrowEnumException throws, so this return is only reached to satisfy the
@@ -706,21 +706,21 @@ public sealed partial class packetSerializer : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         packet.DungeonCode code = instance.code;
-        // ON_SUCCESS is treated as the default and is never written. A reader that finds field 2
-        // missing leaves code at whatever the instance already held. The ON_SUCCESS branch below
+        // DUNGEON_OK is treated as the default and is never written. A reader that finds field 2
+        // missing leaves code at whatever the instance already held. The DUNGEON_OK branch below
         // is therefore never reached while this guard stays in place.
-        if (code != packet.DungeonCode.ON_SUCCESS)
+        if (code != packet.DungeonCode.DUNGEON_OK)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (code)
             {
-                case packet.DungeonCode.ON_SUCCESS:
+                case packet.DungeonCode.DUNGEON_OK:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case packet.DungeonCode.ON_ERROR:
+                case packet.DungeonCode.DUNGEON_NOT_THIS_DAY:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case packet.DungeonCode.ME_ERROR:
+                case packet.DungeonCode.DUNGEON_NOT_THIS_SEASON:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -802,13 +802,13 @@ public sealed partial class packetSerializer : TypeModel
                     switch (codeValue)
                     {
                         case 1:
-                            code = packet.DungeonCode.ON_SUCCESS;
+                            code = packet.DungeonCode.DUNGEON_OK;
                             break;
                         case 2:
-                            code = packet.DungeonCode.ON_ERROR;
+                            code = packet.DungeonCode.DUNGEON_NOT_THIS_DAY;
                             break;
                         case 3:
-                            code = packet.DungeonCode.ME_ERROR;
+                            code = packet.DungeonCode.DUNGEON_NOT_THIS_SEASON;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (packet.DungeonCode), codeValue);

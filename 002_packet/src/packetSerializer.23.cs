@@ -672,7 +672,7 @@ public sealed partial class packetSerializer : TypeModel
 
     /// <summary>
     /// This writes a FinishAllianceResponse. Optional messages and lists are omitted when they are
-    /// null, and the code is omitted when it is Lose.
+    /// null, and the code is omitted when it is ALLIANCE_OK.
     /// </summary>
     private static void Write(global::packet.FinishAllianceResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
@@ -686,40 +686,40 @@ public sealed partial class packetSerializer : TypeModel
             ProtoWriter.EndSubItem(token1, dest);
         }
         global::packet.AllianceCode tmp = instance.code;
-        // Lose is the default code, so it is left off the wire entirely; a reader that never sees
-        // field 2 keeps the default. This relies on Lose being the enum's zero value, which the
+        // ALLIANCE_OK is the default code, so it is left off the wire entirely; a reader that never sees
+        // field 2 keeps the default. This relies on ALLIANCE_OK being the enum's zero value, which the
         // switch below maps to 0.
-        if (tmp != global::packet.AllianceCode.Lose)
+        if (tmp != global::packet.AllianceCode.ALLIANCE_OK)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             global::packet.AllianceCode tmp2 = tmp;
             switch (tmp2)
             {
-                case global::packet.AllianceCode.Lose:
+                case global::packet.AllianceCode.ALLIANCE_OK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::packet.AllianceCode.Win:
+                case global::packet.AllianceCode.NOT_FOUND:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::packet.AllianceCode.Draw:
+                case global::packet.AllianceCode.DISABLE:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::packet.AllianceCode.Refuse:
+                case global::packet.AllianceCode.CAN_NOT_JOIN:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::packet.AllianceCode.CheatHive:
+                case global::packet.AllianceCode.CAN_NOT_START:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::packet.AllianceCode.AccessLock:
+                case global::packet.AllianceCode.CAN_NOT_FINISH:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::packet.AllianceCode.AccessError:
+                case global::packet.AllianceCode.ALREADY_CLEARED:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::packet.AllianceCode.AccessBan:
+                case global::packet.AllianceCode.PREVIOUS_EXISTS:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::packet.AllianceCode.OverRate:
+                case global::packet.AllianceCode.NOT_THIS_SEASON:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
                 // Any code outside the nine mapped members throws rather than being written as a

@@ -238,7 +238,7 @@ public sealed partial class packetSerializer : TypeModel
 						ProtoReader.NoteObject(finishAllianceResponse, reader);
 					}
 					// The code is sent as a plain varint, and only the values 0 to 8 are mapped.
-					// For example, 4 becomes CannotFinish and 8 becomes TimeOver, while 9 or any
+					// For example, 4 becomes CAN_NOT_START and 8 becomes NOT_THIS_SEASON, while 9 or any
 					// negative value throws through ThrowEnumException.
 					int value = reader.ReadInt32();
 					if (value != 0)
@@ -263,47 +263,47 @@ public sealed partial class packetSerializer : TypeModel
 													}
 													else
 													{
-														enumeration = AllianceCode.TimeOver;
+														enumeration = AllianceCode.NOT_THIS_SEASON;
 													}
 												}
 												else
 												{
-													enumeration = AllianceCode.CannotStart;
+													enumeration = AllianceCode.PREVIOUS_EXISTS;
 												}
 											}
 											else
 											{
-												enumeration = AllianceCode.CannotNotice;
+												enumeration = AllianceCode.ALREADY_CLEARED;
 											}
 										}
 										else
 										{
-											enumeration = AllianceCode.CannotDefault;
+											enumeration = AllianceCode.CAN_NOT_FINISH;
 										}
 									}
 									else
 									{
-										enumeration = AllianceCode.CannotFinish;
+										enumeration = AllianceCode.CAN_NOT_START;
 									}
 								}
 								else
 								{
-									enumeration = AllianceCode.CannotReset;
+									enumeration = AllianceCode.CAN_NOT_JOIN;
 								}
 							}
 							else
 							{
-								enumeration = AllianceCode.CannotInvade;
+								enumeration = AllianceCode.DISABLE;
 							}
 						}
 						else
 						{
-							enumeration = AllianceCode.CannotStand;
+							enumeration = AllianceCode.NOT_FOUND;
 						}
 					}
 					else
 					{
-						enumeration = AllianceCode.Success;
+						enumeration = AllianceCode.ALLIANCE_OK;
 					}
 					finishAllianceResponse.code = enumeration;
 				}

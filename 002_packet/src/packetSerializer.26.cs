@@ -372,27 +372,27 @@ public sealed partial class packetSerializer : TypeModel
             ProtoWriter.EndSubItem(var_error_token, writer);
         }
         // code is a value type, so it is never null. Omission is decided by comparing against
-        // DGNCODE_REQUEST instead.
+        // DUNGEON_OK instead.
         packet.DungeonCode var_code = obj.code;
-        // DGNCODE_REQUEST counts as the default and is never written. A reader that finds no field
-        // 2 leaves code at whatever the object already holds. So sending REQUEST relies on the
-        // receiving object also defaulting to REQUEST.
-        if (var_code != packet.DungeonCode.DGNCODE_REQUEST)
+        // DUNGEON_OK counts as the default and is never written. A reader that finds no field
+        // 2 leaves code at whatever the object already holds. So sending DUNGEON_OK relies on the
+        // receiving object also defaulting to DUNGEON_OK.
+        if (var_code != packet.DungeonCode.DUNGEON_OK)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            // Enum members are mapped to fixed wire numbers (REQUEST=1, SUCCESS=2, FAIL=3), not to
+            // Enum members are mapped to fixed wire numbers (DUNGEON_OK=1, DUNGEON_NOT_THIS_DAY=2, DUNGEON_NOT_THIS_SEASON=3), not to
             // their underlying numeric values. Reordering or renumbering the enum in C# does not
             // change the wire format, but a new member must get a case here and in the reader, or
             // writing throws.
             switch (var_code)
             {
-                case packet.DungeonCode.DGNCODE_REQUEST:
+                case packet.DungeonCode.DUNGEON_OK:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case packet.DungeonCode.DGNCODE_SUCCESS:
+                case packet.DungeonCode.DUNGEON_NOT_THIS_DAY:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case packet.DungeonCode.DGNCODE_FAIL:
+                case packet.DungeonCode.DUNGEON_NOT_THIS_SEASON:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -531,13 +531,13 @@ public sealed partial class packetSerializer : TypeModel
                     switch (var_code_value)
                     {
                         case 1:
-                            var_code = packet.DungeonCode.DGNCODE_REQUEST;
+                            var_code = packet.DungeonCode.DUNGEON_OK;
                             break;
                         case 2:
-                            var_code = packet.DungeonCode.DGNCODE_SUCCESS;
+                            var_code = packet.DungeonCode.DUNGEON_NOT_THIS_DAY;
                             break;
                         case 3:
-                            var_code = packet.DungeonCode.DGNCODE_FAIL;
+                            var_code = packet.DungeonCode.DUNGEON_NOT_THIS_SEASON;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(packet.DungeonCode), var_code_value);

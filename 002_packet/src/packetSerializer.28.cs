@@ -596,12 +596,12 @@ public sealed partial class packetSerializer : TypeModel
             // A FriendCode value outside the six listed members throws instead of sending a number
             // the reader could not map.
             default: ProtoWriter.ThrowEnumException(protoWriter0, friendCode); break;
-            case packet.FriendCode.Success: ProtoWriter.WriteInt32(0, protoWriter0); break;
-            case packet.FriendCode.EmptyUserID: ProtoWriter.WriteInt32(1, protoWriter0); break;
-            case packet.FriendCode.EmptyFriendID: ProtoWriter.WriteInt32(2, protoWriter0); break;
-            case packet.FriendCode.EmptyTargetID: ProtoWriter.WriteInt32(3, protoWriter0); break;
-            case packet.FriendCode.FailByNotFriend: ProtoWriter.WriteInt32(4, protoWriter0); break;
-            case packet.FriendCode.FailByTooMuchGift: ProtoWriter.WriteInt32(5, protoWriter0); break;
+            case packet.FriendCode.FRIEND_UNKNOWN: ProtoWriter.WriteInt32(0, protoWriter0); break;
+            case packet.FriendCode.FRIEND_OK: ProtoWriter.WriteInt32(1, protoWriter0); break;
+            case packet.FriendCode.FRIEND_FULL: ProtoWriter.WriteInt32(2, protoWriter0); break;
+            case packet.FriendCode.FRIEND_NOT_FOUND: ProtoWriter.WriteInt32(3, protoWriter0); break;
+            case packet.FriendCode.FRIEND_MAIL_NOT_FOUND: ProtoWriter.WriteInt32(4, protoWriter0); break;
+            case packet.FriendCode.FRIEND_PENDING: ProtoWriter.WriteInt32(5, protoWriter0); break;
         }
     }
     
@@ -616,12 +616,12 @@ public sealed partial class packetSerializer : TypeModel
         switch (num)
         {
             default: protoReader0.ThrowEnumException(typeof(packet.FriendCode), num); break;
-            case 0: result = packet.FriendCode.Success; break;
-            case 1: result = packet.FriendCode.EmptyUserID; break;
-            case 2: result = packet.FriendCode.EmptyFriendID; break;
-            case 3: result = packet.FriendCode.EmptyTargetID; break;
-            case 4: result = packet.FriendCode.FailByNotFriend; break;
-            case 5: result = packet.FriendCode.FailByTooMuchGift; break;
+            case 0: result = packet.FriendCode.FRIEND_UNKNOWN; break;
+            case 1: result = packet.FriendCode.FRIEND_OK; break;
+            case 2: result = packet.FriendCode.FRIEND_FULL; break;
+            case 3: result = packet.FriendCode.FRIEND_NOT_FOUND; break;
+            case 4: result = packet.FriendCode.FRIEND_MAIL_NOT_FOUND; break;
+            case 5: result = packet.FriendCode.FRIEND_PENDING; break;
         }
         return result;
     }

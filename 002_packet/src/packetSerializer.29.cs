@@ -16,147 +16,147 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
             {
-                return packet.GameEventCategory.RaceCategoryPedia;
+                return packet.GameEventCategory.REMOVE_HERO;
             }
             case 2:
             {
-                return packet.GameEventCategory.RaceCategoryCulture;
+                return packet.GameEventCategory.REMOVE_ITEM;
             }
             case 3:
             {
-                return packet.GameEventCategory.RaceCategoryArt;
+                return packet.GameEventCategory.REMOVE_QUEST;
             }
             case 5:
             {
-                return packet.GameEventCategory.RaceCategoryWarfare;
+                return packet.GameEventCategory.LEVEL_UP;
             }
             case 6:
             {
-                return packet.GameEventCategory.RaceCategoryBrain;
+                return packet.GameEventCategory.UPDATE_STAT;
             }
             case 7:
             {
-                return packet.GameEventCategory.RaceCategoryMeme;
+                return packet.GameEventCategory.UPDATE_SPOT;
             }
             case 8:
             {
-                return packet.GameEventCategory.RaceCategoryHistory;
+                return packet.GameEventCategory.REMOVE_REGION_EVENT;
             }
             case 9:
             {
-                return packet.GameEventCategory.RaceCategorySitcom;
+                return packet.GameEventCategory.ADD_HERO;
             }
             case 10:
             {
-                return packet.GameEventCategory.RaceCategoryWord;
+                return packet.GameEventCategory.ADD_REGION_EVENT;
             }
             case 11:
             {
-                return packet.GameEventCategory.RaceCategoryMusic;
+                return packet.GameEventCategory.ADD_MAIL;
             }
             case 12:
             {
-                return packet.GameEventCategory.RaceCategoryLord;
+                return packet.GameEventCategory.ADD_WORLD_EVENT;
             }
             case 13:
             {
-                return packet.GameEventCategory.Households;
+                return packet.GameEventCategory.REMOVE_WORLD_EVENT;
             }
             case 14:
             {
-                return packet.GameEventCategory.HouseBattle;
+                return packet.GameEventCategory.VIP_LEVEL_UP;
             }
             case 15:
             {
-                return packet.GameEventCategory.FamousThings;
+                return packet.GameEventCategory.NEW_LADDER_RANKING_RECORD;
             }
             case 16:
             {
-                return packet.GameEventCategory.FamousFigure;
+                return packet.GameEventCategory.TITLE_CHANGED;
             }
             case 17:
             {
-                return packet.GameEventCategory.MainStroyline;
+                return packet.GameEventCategory.UPDATE_GAME_EVENT_INFO;
             }
             case 18:
             {
-                return packet.GameEventCategory.TowerDefense;
+                return packet.GameEventCategory.REMOVE_GAME_EVENT_INFO;
             }
             case 19:
             {
-                return packet.GameEventCategory.Riddles;
+                return packet.GameEventCategory.UPDATE_ALLIANCE;
             }
             case 20:
             {
-                return packet.GameEventCategory.Notice;
+                return packet.GameEventCategory.REMOVE_ALLIANCE;
             }
             case 21:
             {
-                return packet.GameEventCategory.Packet;
+                return packet.GameEventCategory.UPDATE_GUILD_BATTLE_RECORD;
             }
             case 22:
             {
-                return packet.GameEventCategory.Shop;
+                return packet.GameEventCategory.UPDATE_GUILD_INFO;
             }
             case 23:
             {
-                return packet.GameEventCategory.HelpAction;
+                return packet.GameEventCategory.UPDATE_GUILD_MEMBER_INFO;
             }
             case 24:
             {
-                return packet.GameEventCategory.Acupoint;
+                return packet.GameEventCategory.UPDATE_DROP_EVENT_INFO;
             }
             case 25:
             {
-                return packet.GameEventCategory.PublicNotice;
+                return packet.GameEventCategory.REMOVE_DROP_EVENT_INFO;
             }
             case 26:
             {
-                return packet.GameEventCategory.Welfare;
+                return packet.GameEventCategory.UPDATE_GUILD_BATTLE_BAN;
             }
             case 27:
             {
-                return packet.GameEventCategory.FamousWorks;
+                return packet.GameEventCategory.UPDATE_CHARGE_EVENT_DATA;
             }
             case 28:
             {
-                return packet.GameEventCategory.Exquisite;
+                return packet.GameEventCategory.UPDATE_CHARGE_EVENT_INFO;
             }
             case 29:
             {
-                return packet.GameEventCategory.PersonaQuestion;
+                return packet.GameEventCategory.REMOVE_CHARGE_EVENT_INFO;
             }
             case 30:
             {
-                return packet.GameEventCategory.SpiritPersona;
+                return packet.GameEventCategory.UPDATE_GRADEUP_HERO_EVENT_DATA;
             }
             case 31:
             {
-                return packet.GameEventCategory.HalfHourWish;
+                return packet.GameEventCategory.UPDATE_GRADEUP_HERO_EVENT_INFO;
             }
             case 32:
             {
-                return packet.GameEventCategory.PnnZuiXiPangDal;
+                return packet.GameEventCategory.REMOVE_GRADEUP_HERO_EVENT_INFO;
             }
             case 33:
             {
-                return packet.GameEventCategory.SpiritAdvise;
+                return packet.GameEventCategory.UPDATE_COMEBACK_EVENT_DATA;
             }
             case 34:
             {
-                return packet.GameEventCategory.PickAndScramble;
+                return packet.GameEventCategory.UPDATE_COMEBACK_EVENT_INFO;
             }
             case 35:
             {
-                return packet.GameEventCategory.Crossover;
+                return packet.GameEventCategory.REMOVE_COMEBACK_EVENT_INFO;
             }
             case 36:
             {
-                return packet.GameEventCategory.ComActivity;
+                return packet.GameEventCategory.UPDATE_LEVELUP_EVENT_INFO;
             }
             case 37:
             {
-                return packet.GameEventCategory.ComQuiz;
+                return packet.GameEventCategory.REMOVE_LEVELUP_EVENT_INFO;
             }
         }
         // ThrowEnumException throws, so the return after it is reached only if that call returns
@@ -446,7 +446,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     }
     /// <summary>
     /// Writes a GateSlot as field 1, including the field header itself. Wire numbers are 1 to 15
-    /// for offense slots, 21 to 26 for defense slots and 99 for SlotUnknown; any other enum value
+    /// for offense slots, 21 to 26 for defense slots and 99 for GS_NONE; any other enum value
     /// throws after the header has already been written.
     /// </summary>
     private static void Write(packet.GateSlot obj, ProtoBuf.ProtoWriter writer)
@@ -456,112 +456,112 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case packet.GateSlot.OffenseHero1:
+            case packet.GateSlot.SLOT1:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero2:
+            case packet.GateSlot.SLOT2:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero3:
+            case packet.GateSlot.SLOT3:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero4:
+            case packet.GateSlot.SLOT4:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero5:
+            case packet.GateSlot.SLOT5:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero6:
+            case packet.GateSlot.SLOT6:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero7:
+            case packet.GateSlot.SLOT7:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero8:
+            case packet.GateSlot.SLOT8:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero9:
+            case packet.GateSlot.SLOT9:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero10:
+            case packet.GateSlot.SLOT10:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero11:
+            case packet.GateSlot.SLOT11:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero12:
+            case packet.GateSlot.SLOT12:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero13:
+            case packet.GateSlot.SLOT13:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero14:
+            case packet.GateSlot.SLOT14:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 return;
             }
-            case packet.GateSlot.OffenseHero15:
+            case packet.GateSlot.SLOT15:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 return;
             }
-            case packet.GateSlot.DefenseHero1:
+            case packet.GateSlot.GS_TOWER1:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 return;
             }
-            case packet.GateSlot.DefenseHero2:
+            case packet.GateSlot.GS_TOWER2:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 return;
             }
-            case packet.GateSlot.DefenseHero3:
+            case packet.GateSlot.GS_TOWER3:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 return;
             }
-            case packet.GateSlot.DefenseHero4:
+            case packet.GateSlot.GS_TOWER4:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 return;
             }
-            case packet.GateSlot.DefenseHero5:
+            case packet.GateSlot.GS_TOWER5:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 return;
             }
-            case packet.GateSlot.DefenseHero6:
+            case packet.GateSlot.GS_TOWER6:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 return;
             }
-            case packet.GateSlot.SlotUnknown:
+            case packet.GateSlot.GS_NONE:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 return;
@@ -583,91 +583,91 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
             {
-                return packet.GateSlot.OffenseHero1;
+                return packet.GateSlot.SLOT1;
             }
             case 2:
             {
-                return packet.GateSlot.OffenseHero2;
+                return packet.GateSlot.SLOT2;
             }
             case 3:
             {
-                return packet.GateSlot.OffenseHero3;
+                return packet.GateSlot.SLOT3;
             }
             case 4:
             {
-                return packet.GateSlot.OffenseHero4;
+                return packet.GateSlot.SLOT4;
             }
             case 5:
             {
-                return packet.GateSlot.OffenseHero5;
+                return packet.GateSlot.SLOT5;
             }
             case 6:
             {
-                return packet.GateSlot.OffenseHero6;
+                return packet.GateSlot.SLOT6;
             }
             case 7:
             {
-                return packet.GateSlot.OffenseHero7;
+                return packet.GateSlot.SLOT7;
             }
             case 8:
             {
-                return packet.GateSlot.OffenseHero8;
+                return packet.GateSlot.SLOT8;
             }
             case 9:
             {
-                return packet.GateSlot.OffenseHero9;
+                return packet.GateSlot.SLOT9;
             }
             case 10:
             {
-                return packet.GateSlot.OffenseHero10;
+                return packet.GateSlot.SLOT10;
             }
             case 11:
             {
-                return packet.GateSlot.OffenseHero11;
+                return packet.GateSlot.SLOT11;
             }
             case 12:
             {
-                return packet.GateSlot.OffenseHero12;
+                return packet.GateSlot.SLOT12;
             }
             case 13:
             {
-                return packet.GateSlot.OffenseHero13;
+                return packet.GateSlot.SLOT13;
             }
             case 14:
             {
-                return packet.GateSlot.OffenseHero14;
+                return packet.GateSlot.SLOT14;
             }
             case 15:
             {
-                return packet.GateSlot.OffenseHero15;
+                return packet.GateSlot.SLOT15;
             }
             case 21:
             {
-                return packet.GateSlot.DefenseHero1;
+                return packet.GateSlot.GS_TOWER1;
             }
             case 22:
             {
-                return packet.GateSlot.DefenseHero2;
+                return packet.GateSlot.GS_TOWER2;
             }
             case 23:
             {
-                return packet.GateSlot.DefenseHero3;
+                return packet.GateSlot.GS_TOWER3;
             }
             case 24:
             {
-                return packet.GateSlot.DefenseHero4;
+                return packet.GateSlot.GS_TOWER4;
             }
             case 25:
             {
-                return packet.GateSlot.DefenseHero5;
+                return packet.GateSlot.GS_TOWER5;
             }
             case 26:
             {
-                return packet.GateSlot.DefenseHero6;
+                return packet.GateSlot.GS_TOWER6;
             }
             case 99:
             {
-                return packet.GateSlot.SlotUnknown;
+                return packet.GateSlot.GS_NONE;
             }
         }
         source.ThrowEnumException(typeof(packet.GateSlot), value);
@@ -689,112 +689,112 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         // be kept in step, and with the slot reader, when a slot is added.
         switch (SlotID)
         {
-            case packet.GateSlot.OffenseHero1:
+            case packet.GateSlot.SLOT1:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero2:
+            case packet.GateSlot.SLOT2:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero3:
+            case packet.GateSlot.SLOT3:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero4:
+            case packet.GateSlot.SLOT4:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero5:
+            case packet.GateSlot.SLOT5:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero6:
+            case packet.GateSlot.SLOT6:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero7:
+            case packet.GateSlot.SLOT7:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero8:
+            case packet.GateSlot.SLOT8:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero9:
+            case packet.GateSlot.SLOT9:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero10:
+            case packet.GateSlot.SLOT10:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero11:
+            case packet.GateSlot.SLOT11:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero12:
+            case packet.GateSlot.SLOT12:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero13:
+            case packet.GateSlot.SLOT13:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero14:
+            case packet.GateSlot.SLOT14:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
             }
-            case packet.GateSlot.OffenseHero15:
+            case packet.GateSlot.SLOT15:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
             }
-            case packet.GateSlot.DefenseHero1:
+            case packet.GateSlot.GS_TOWER1:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
             }
-            case packet.GateSlot.DefenseHero2:
+            case packet.GateSlot.GS_TOWER2:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
             }
-            case packet.GateSlot.DefenseHero3:
+            case packet.GateSlot.GS_TOWER3:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
             }
-            case packet.GateSlot.DefenseHero4:
+            case packet.GateSlot.GS_TOWER4:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
             }
-            case packet.GateSlot.DefenseHero5:
+            case packet.GateSlot.GS_TOWER5:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
             }
-            case packet.GateSlot.DefenseHero6:
+            case packet.GateSlot.GS_TOWER6:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
             }
-            case packet.GateSlot.SlotUnknown:
+            case packet.GateSlot.GS_NONE:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 break;
@@ -805,28 +805,28 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                 break;
             }
         }
-        // BattleForceType maps Offense to 0, Defense to 1, Counter to 2 and ForceUnknown to 99.
-        // Offense is 0, so it is still written explicitly because field 2 is always emitted.
+        // BattleForceType maps HERO to 0, TROOP to 1, TOWER to 2 and BFT_NONE to 99.
+        // HERO is 0, so it is still written explicitly because field 2 is always emitted.
         packet.BattleForceType type = obj.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         switch (type)
         {
-            case packet.BattleForceType.Offense:
+            case packet.BattleForceType.HERO:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
-            case packet.BattleForceType.Defense:
+            case packet.BattleForceType.TROOP:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case packet.BattleForceType.Counter:
+            case packet.BattleForceType.TOWER:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
-            case packet.BattleForceType.ForceUnknown:
+            case packet.BattleForceType.BFT_NONE:
             {
                 ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 break;
@@ -874,112 +874,112 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     {
                         case 1:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero1;
+                            obj.slotID = packet.GateSlot.SLOT1;
                             break;
                         }
                         case 2:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero2;
+                            obj.slotID = packet.GateSlot.SLOT2;
                             break;
                         }
                         case 3:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero3;
+                            obj.slotID = packet.GateSlot.SLOT3;
                             break;
                         }
                         case 4:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero4;
+                            obj.slotID = packet.GateSlot.SLOT4;
                             break;
                         }
                         case 5:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero5;
+                            obj.slotID = packet.GateSlot.SLOT5;
                             break;
                         }
                         case 6:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero6;
+                            obj.slotID = packet.GateSlot.SLOT6;
                             break;
                         }
                         case 7:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero7;
+                            obj.slotID = packet.GateSlot.SLOT7;
                             break;
                         }
                         case 8:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero8;
+                            obj.slotID = packet.GateSlot.SLOT8;
                             break;
                         }
                         case 9:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero9;
+                            obj.slotID = packet.GateSlot.SLOT9;
                             break;
                         }
                         case 10:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero10;
+                            obj.slotID = packet.GateSlot.SLOT10;
                             break;
                         }
                         case 11:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero11;
+                            obj.slotID = packet.GateSlot.SLOT11;
                             break;
                         }
                         case 12:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero12;
+                            obj.slotID = packet.GateSlot.SLOT12;
                             break;
                         }
                         case 13:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero13;
+                            obj.slotID = packet.GateSlot.SLOT13;
                             break;
                         }
                         case 14:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero14;
+                            obj.slotID = packet.GateSlot.SLOT14;
                             break;
                         }
                         case 15:
                         {
-                            obj.slotID = packet.GateSlot.OffenseHero15;
+                            obj.slotID = packet.GateSlot.SLOT15;
                             break;
                         }
                         case 21:
                         {
-                            obj.slotID = packet.GateSlot.DefenseHero1;
+                            obj.slotID = packet.GateSlot.GS_TOWER1;
                             break;
                         }
                         case 22:
                         {
-                            obj.slotID = packet.GateSlot.DefenseHero2;
+                            obj.slotID = packet.GateSlot.GS_TOWER2;
                             break;
                         }
                         case 23:
                         {
-                            obj.slotID = packet.GateSlot.DefenseHero3;
+                            obj.slotID = packet.GateSlot.GS_TOWER3;
                             break;
                         }
                         case 24:
                         {
-                            obj.slotID = packet.GateSlot.DefenseHero4;
+                            obj.slotID = packet.GateSlot.GS_TOWER4;
                             break;
                         }
                         case 25:
                         {
-                            obj.slotID = packet.GateSlot.DefenseHero5;
+                            obj.slotID = packet.GateSlot.GS_TOWER5;
                             break;
                         }
                         case 26:
                         {
-                            obj.slotID = packet.GateSlot.DefenseHero6;
+                            obj.slotID = packet.GateSlot.GS_TOWER6;
                             break;
                         }
                         case 99:
                         {
-                            obj.slotID = packet.GateSlot.SlotUnknown;
+                            obj.slotID = packet.GateSlot.GS_NONE;
                             break;
                         }
                         default:
@@ -1005,22 +1005,22 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     {
                         case 0:
                         {
-                            obj.type = packet.BattleForceType.Offense;
+                            obj.type = packet.BattleForceType.HERO;
                             break;
                         }
                         case 1:
                         {
-                            obj.type = packet.BattleForceType.Defense;
+                            obj.type = packet.BattleForceType.TROOP;
                             break;
                         }
                         case 2:
                         {
-                            obj.type = packet.BattleForceType.Counter;
+                            obj.type = packet.BattleForceType.TOWER;
                             break;
                         }
                         case 99:
                         {
-                            obj.type = packet.BattleForceType.ForceUnknown;
+                            obj.type = packet.BattleForceType.BFT_NONE;
                             break;
                         }
                         default:

@@ -679,57 +679,57 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             Write(error, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        // NOT_IN_GUILD maps to wire value 0, the protobuf default, so it is omitted. Any message
-        // without field 2 reads back as NOT_IN_GUILD.
+        // GUILD_UNKNOWN maps to wire value 0, the protobuf default, so it is omitted. Any message
+        // without field 2 reads back as GUILD_UNKNOWN.
         packet.GuildState state = obj.state;
-        if(state != packet.GuildState.NOT_IN_GUILD)
+        if(state != packet.GuildState.GUILD_UNKNOWN)
         {
             // The wire numbers are fixed per member and do not follow declaration order: 0 to 13
             // for the guild and GVG states, then a jump to 100 to 105 for the node and king
-            // states. For example, GVG12 is sent as 13 and NODE_GAIN_OWN as 100. Renumbering
+            // states. For example, GUILD_JOIN_BATTLE is sent as 13 and GUILD_BATTLE_DISABLED as 100. Renumbering
             // either side breaks compatibility with existing peers.
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             switch (state)
             {
-            case packet.GuildState.NOT_IN_GUILD:
+            case packet.GuildState.GUILD_UNKNOWN:
                 ProtoWriter.WriteInt32(0, writer); break;
-            case packet.GuildState.ENOUGH_POWER:
+            case packet.GuildState.GUILD_OK:
                 ProtoWriter.WriteInt32(1, writer); break;
-            case packet.GuildState.GVG1:
+            case packet.GuildState.GUILD_DENIED:
                 ProtoWriter.WriteInt32(2, writer); break;
-            case packet.GuildState.GVG2:
+            case packet.GuildState.GUILD_PENDING:
                 ProtoWriter.WriteInt32(3, writer); break;
-            case packet.GuildState.GVG3:
+            case packet.GuildState.GUILD_BANNED:
                 ProtoWriter.WriteInt32(4, writer); break;
-            case packet.GuildState.GVG4:
+            case packet.GuildState.GUILD_FULL:
                 ProtoWriter.WriteInt32(5, writer); break;
-            case packet.GuildState.GVG5:
+            case packet.GuildState.GUILD_DUPLICATED:
                 ProtoWriter.WriteInt32(6, writer); break;
-            case packet.GuildState.GVG6:
+            case packet.GuildState.GUILD_MAIL_NOT_FOUND:
                 ProtoWriter.WriteInt32(7, writer); break;
-            case packet.GuildState.GVG7:
+            case packet.GuildState.GUILD_NOT_ENOUGH_LEVEL:
                 ProtoWriter.WriteInt32(8, writer); break;
-            case packet.GuildState.GVG8:
+            case packet.GuildState.GUILD_MEMBER_NOT_FOUND:
                 ProtoWriter.WriteInt32(9, writer); break;
-            case packet.GuildState.GVG9:
+            case packet.GuildState.GUILD_ALREADY_GUILD_MEMBER:
                 ProtoWriter.WriteInt32(10, writer); break;
-            case packet.GuildState.GVG10:
+            case packet.GuildState.GUILD_HAS_NO_RIGHT:
                 ProtoWriter.WriteInt32(11, writer); break;
-            case packet.GuildState.GVG11:
+            case packet.GuildState.GUILD_NO_DEFENSE_FORCE:
                 ProtoWriter.WriteInt32(12, writer); break;
-            case packet.GuildState.GVG12:
+            case packet.GuildState.GUILD_JOIN_BATTLE:
                 ProtoWriter.WriteInt32(13, writer); break;
-            case packet.GuildState.NODE_GAIN_OWN:
+            case packet.GuildState.GUILD_BATTLE_DISABLED:
                 ProtoWriter.WriteInt32(100, writer); break;
-            case packet.GuildState.NODE_GAIN_ENEMY:
+            case packet.GuildState.GUILD_BATTLE_CAN_NOT_START:
                 ProtoWriter.WriteInt32(101, writer); break;
-            case packet.GuildState.NODE_FAIL:
+            case packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH:
                 ProtoWriter.WriteInt32(102, writer); break;
-            case packet.GuildState.NODE_LOST:
+            case packet.GuildState.GUILD_RECENT_BANNED_HERO:
                 ProtoWriter.WriteInt32(103, writer); break;
-            case packet.GuildState.KING_SLAYER:
+            case packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN:
                 ProtoWriter.WriteInt32(104, writer); break;
-            case packet.GuildState.KING_DIEDFOR:
+            case packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST:
                 ProtoWriter.WriteInt32(105, writer); break;
             default:
                 // A value outside the listed members, such as one produced by a cast from an

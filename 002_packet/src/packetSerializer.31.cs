@@ -894,92 +894,92 @@ public sealed partial class packetSerializer : TypeModel {
         }
 
         packet.GuildState state = gold.state;
-        // GuildState_IDLE is never written, so it reaches the wire only as an absent field 2.
-        if ((state != packet.GuildState.GuildState_IDLE)) {
+        // GUILD_UNKNOWN is never written, so it reaches the wire only as an absent field 2.
+        if ((state != packet.GuildState.GUILD_UNKNOWN)) {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Named members are written as their integer values.
             switch (state) {
-                case packet.GuildState.GuildState_IDLE:
+                case packet.GuildState.GUILD_UNKNOWN:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_IDLE)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_UNKNOWN)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_PREPARING:
+                case packet.GuildState.GUILD_OK:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_PREPARING)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_OK)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_IN_BATTLE:
+                case packet.GuildState.GUILD_DENIED:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_IN_BATTLE)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_DENIED)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_BALANCING:
+                case packet.GuildState.GUILD_PENDING:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_BALANCING)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_PENDING)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_RESTING:
+                case packet.GuildState.GUILD_BANNED:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_RESTING)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_BANNED)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_DEFEATED:
+                case packet.GuildState.GUILD_FULL:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_DEFEATED)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_FULL)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_VICTORY:
+                case packet.GuildState.GUILD_DUPLICATED:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_VICTORY)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_DUPLICATED)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_STOPPED:
+                case packet.GuildState.GUILD_MAIL_NOT_FOUND:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_STOPPED)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_MAIL_NOT_FOUND)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_UNLOCK:
+                case packet.GuildState.GUILD_NOT_ENOUGH_LEVEL:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_UNLOCK)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_NOT_ENOUGH_LEVEL)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_APPLY:
+                case packet.GuildState.GUILD_MEMBER_NOT_FOUND:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_APPLY)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_MEMBER_NOT_FOUND)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_PRE_OPEN:
+                case packet.GuildState.GUILD_ALREADY_GUILD_MEMBER:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_PRE_OPEN)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_ALREADY_GUILD_MEMBER)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_OPEN:
+                case packet.GuildState.GUILD_HAS_NO_RIGHT:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_OPEN)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_HAS_NO_RIGHT)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_PRE_CLOSE:
+                case packet.GuildState.GUILD_NO_DEFENSE_FORCE:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_PRE_CLOSE)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_NO_DEFENSE_FORCE)), writer);
                         break;
                     }
 
-                case packet.GuildState.GuildState_CLOSE:
+                case packet.GuildState.GUILD_JOIN_BATTLE:
                     {
-                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GuildState_CLOSE)), writer);
+                        ProtoWriter.WriteInt32(((int)(packet.GuildState.GUILD_JOIN_BATTLE)), writer);
                         break;
                     }
 

@@ -204,14 +204,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		if (obj.GetType() != typeof(packet.GetRecommendFriendsInfoResponse)) ThrowUnexpectedSubtype(typeof(packet.GetRecommendFriendsInfoResponse), obj.GetType());
 		packet.GetRecommendFriendsInfoResponse.Code code = obj.code;
 		// OK is not written, so an absent field 1 is how OK travels. On the wire OK is 1 and
-		// NO_FRIENDS_TO_RECOMMEND is 2, independent of the enum's numeric values.
+		// COOLTIME is 2, independent of the enum's numeric values.
 		if (code != packet.GetRecommendFriendsInfoResponse.Code.OK) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (code) {
 				case packet.GetRecommendFriendsInfoResponse.Code.OK:
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case packet.GetRecommendFriendsInfoResponse.Code.NO_FRIENDS_TO_RECOMMEND:
+				case packet.GetRecommendFriendsInfoResponse.Code.COOLTIME:
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
 				default:
@@ -253,7 +253,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 							code = packet.GetRecommendFriendsInfoResponse.Code.OK;
 							break;
 						case 2:
-							code = packet.GetRecommendFriendsInfoResponse.Code.NO_FRIENDS_TO_RECOMMEND;
+							code = packet.GetRecommendFriendsInfoResponse.Code.COOLTIME;
 							break;
 						default:
 							// Wire values other than 1 and 2 throw instead of producing an
@@ -303,7 +303,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			case packet.GetRecommendFriendsInfoResponse.Code.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case packet.GetRecommendFriendsInfoResponse.Code.NO_FRIENDS_TO_RECOMMEND:
+			case packet.GetRecommendFriendsInfoResponse.Code.COOLTIME:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -323,7 +323,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				result = packet.GetRecommendFriendsInfoResponse.Code.OK;
 				break;
 			case 2:
-				result = packet.GetRecommendFriendsInfoResponse.Code.NO_FRIENDS_TO_RECOMMEND;
+				result = packet.GetRecommendFriendsInfoResponse.Code.COOLTIME;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(packet.GetRecommendFriendsInfoResponse.Code), value);

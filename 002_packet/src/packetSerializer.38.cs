@@ -263,140 +263,140 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
 	private static void Write(global::packet.GuildState a, global::ProtoBuf.ProtoWriter b)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-		bool flag = a == global::packet.GuildState.Start;
+		bool flag = a == global::packet.GuildState.GUILD_UNKNOWN;
 		if (flag)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 		}
 		else
 		{
-			bool flag2 = a == global::packet.GuildState.Close;
+			bool flag2 = a == global::packet.GuildState.GUILD_OK;
 			if (flag2)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			}
 			else
 			{
-				bool flag3 = a == global::packet.GuildState.BaseInfo;
+				bool flag3 = a == global::packet.GuildState.GUILD_DENIED;
 				if (flag3)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				}
 				else
 				{
-					bool flag4 = a == global::packet.GuildState.QuitOk;
+					bool flag4 = a == global::packet.GuildState.GUILD_PENDING;
 					if (flag4)
 					{
 						global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 					}
 					else
 					{
-						bool flag5 = a == global::packet.GuildState.Closed;
+						bool flag5 = a == global::packet.GuildState.GUILD_BANNED;
 						if (flag5)
 						{
 							global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
 						}
 						else
 						{
-							bool flag6 = a == global::packet.GuildState.InviteOk;
+							bool flag6 = a == global::packet.GuildState.GUILD_FULL;
 							if (flag6)
 							{
 								global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
 							}
 							else
 							{
-								bool flag7 = a == global::packet.GuildState.KickOk;
+								bool flag7 = a == global::packet.GuildState.GUILD_DUPLICATED;
 								if (flag7)
 								{
 									global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
 								}
 								else
 								{
-									bool flag8 = a == global::packet.GuildState.DissolveOK;
+									bool flag8 = a == global::packet.GuildState.GUILD_MAIL_NOT_FOUND;
 									if (flag8)
 									{
 										global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
 									}
 									else
 									{
-										bool flag9 = a == global::packet.GuildState.ModifyNoticeOK;
+										bool flag9 = a == global::packet.GuildState.GUILD_NOT_ENOUGH_LEVEL;
 										if (flag9)
 										{
 											global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
 										}
 										else
 										{
-											bool flag10 = a == global::packet.GuildState.EliminatedByWaveOver;
+											bool flag10 = a == global::packet.GuildState.GUILD_MEMBER_NOT_FOUND;
 											if (flag10)
 											{
 												global::ProtoBuf.ProtoWriter.WriteInt32(9, b);
 											}
 											else
 											{
-												bool flag11 = a == global::packet.GuildState.ActiveInOpenTime;
+												bool flag11 = a == global::packet.GuildState.GUILD_ALREADY_GUILD_MEMBER;
 												if (flag11)
 												{
 													global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
 												}
 												else
 												{
-													bool flag12 = a == global::packet.GuildState.ActiveThisWeek;
+													bool flag12 = a == global::packet.GuildState.GUILD_HAS_NO_RIGHT;
 													if (flag12)
 													{
 														global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
 													}
 													else
 													{
-														bool flag13 = a == global::packet.GuildState.MemberCountConditionFulFilled;
+														bool flag13 = a == global::packet.GuildState.GUILD_NO_DEFENSE_FORCE;
 														if (flag13)
 														{
 															global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
 														}
 														else
 														{
-															bool flag14 = a == global::packet.GuildState.ModifyMarkSuccess;
+															bool flag14 = a == global::packet.GuildState.GUILD_JOIN_BATTLE;
 															if (flag14)
 															{
 																global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
 															}
 															else
 															{
-																bool flag15 = a == global::packet.GuildState.Create;
+																bool flag15 = a == global::packet.GuildState.GUILD_BATTLE_DISABLED;
 																if (flag15)
 																{
 																	global::ProtoBuf.ProtoWriter.WriteInt32(100, b);
 																}
 																else
 																{
-																	bool flag16 = a == global::packet.GuildState.Destroy;
+																	bool flag16 = a == global::packet.GuildState.GUILD_BATTLE_CAN_NOT_START;
 																	if (flag16)
 																	{
 																		global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
 																	}
 																	else
 																	{
-																		bool flag17 = a == global::packet.GuildState.Notice;
+																		bool flag17 = a == global::packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
 																		if (flag17)
 																		{
 																			global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
 																		}
 																		else
 																		{
-																			bool flag18 = a == global::packet.GuildState.DestroyOk;
+																			bool flag18 = a == global::packet.GuildState.GUILD_RECENT_BANNED_HERO;
 																			if (flag18)
 																			{
 																				global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
 																			}
 																			else
 																			{
-																				bool flag19 = a == global::packet.GuildState.ModifyMarkCondition;
+																				bool flag19 = a == global::packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN;
 																				if (flag19)
 																				{
 																					global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
 																				}
 																				else
 																				{
-																					bool flag20 = a == global::packet.GuildState.UpdateGuildGetInfo;
+																					bool flag20 = a == global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
 																					if (!flag20)
 																					{
 																						// An enum value that matches none of the listed
@@ -441,133 +441,133 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
 		bool flag = num == 0;
 		if (flag)
 		{
-			result = global::packet.GuildState.Start;
+			result = global::packet.GuildState.GUILD_UNKNOWN;
 		}
 		else
 		{
 			bool flag2 = num == 1;
 			if (flag2)
 			{
-				result = global::packet.GuildState.Close;
+				result = global::packet.GuildState.GUILD_OK;
 			}
 			else
 			{
 				bool flag3 = num == 2;
 				if (flag3)
 				{
-					result = global::packet.GuildState.BaseInfo;
+					result = global::packet.GuildState.GUILD_DENIED;
 				}
 				else
 				{
 					bool flag4 = num == 3;
 					if (flag4)
 					{
-						result = global::packet.GuildState.QuitOk;
+						result = global::packet.GuildState.GUILD_PENDING;
 					}
 					else
 					{
 						bool flag5 = num == 4;
 						if (flag5)
 						{
-							result = global::packet.GuildState.Closed;
+							result = global::packet.GuildState.GUILD_BANNED;
 						}
 						else
 						{
 							bool flag6 = num == 5;
 							if (flag6)
 							{
-								result = global::packet.GuildState.InviteOk;
+								result = global::packet.GuildState.GUILD_FULL;
 							}
 							else
 							{
 								bool flag7 = num == 6;
 								if (flag7)
 								{
-									result = global::packet.GuildState.KickOk;
+									result = global::packet.GuildState.GUILD_DUPLICATED;
 								}
 								else
 								{
 									bool flag8 = num == 7;
 									if (flag8)
 									{
-										result = global::packet.GuildState.DissolveOK;
+										result = global::packet.GuildState.GUILD_MAIL_NOT_FOUND;
 									}
 									else
 									{
 										bool flag9 = num == 8;
 										if (flag9)
 										{
-											result = global::packet.GuildState.ModifyNoticeOK;
+											result = global::packet.GuildState.GUILD_NOT_ENOUGH_LEVEL;
 										}
 										else
 										{
 											bool flag10 = num == 9;
 											if (flag10)
 											{
-												result = global::packet.GuildState.EliminatedByWaveOver;
+												result = global::packet.GuildState.GUILD_MEMBER_NOT_FOUND;
 											}
 											else
 											{
 												bool flag11 = num == 10;
 												if (flag11)
 												{
-													result = global::packet.GuildState.ActiveInOpenTime;
+													result = global::packet.GuildState.GUILD_ALREADY_GUILD_MEMBER;
 												}
 												else
 												{
 													bool flag12 = num == 11;
 													if (flag12)
 													{
-														result = global::packet.GuildState.ActiveThisWeek;
+														result = global::packet.GuildState.GUILD_HAS_NO_RIGHT;
 													}
 													else
 													{
 														bool flag13 = num == 12;
 														if (flag13)
 														{
-															result = global::packet.GuildState.MemberCountConditionFulFilled;
+															result = global::packet.GuildState.GUILD_NO_DEFENSE_FORCE;
 														}
 														else
 														{
 															bool flag14 = num == 13;
 															if (flag14)
 															{
-																result = global::packet.GuildState.ModifyMarkSuccess;
+																result = global::packet.GuildState.GUILD_JOIN_BATTLE;
 															}
 															else
 															{
 																bool flag15 = num == 100;
 																if (flag15)
 																{
-																	result = global::packet.GuildState.Create;
+																	result = global::packet.GuildState.GUILD_BATTLE_DISABLED;
 																}
 																else
 																{
 																	bool flag16 = num == 101;
 																	if (flag16)
 																	{
-																		result = global::packet.GuildState.Destroy;
+																		result = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_START;
 																	}
 																	else
 																	{
 																		bool flag17 = num == 102;
 																		if (flag17)
 																		{
-																			result = global::packet.GuildState.Notice;
+																			result = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
 																		}
 																		else
 																		{
 																			bool flag18 = num == 103;
 																			if (flag18)
 																			{
-																				result = global::packet.GuildState.DestroyOk;
+																				result = global::packet.GuildState.GUILD_RECENT_BANNED_HERO;
 																			}
 																			else
 																			{
 																				bool flag19 = num == 104;
 																				if (flag19)
 																				{
-																					result = global::packet.GuildState.ModifyMarkCondition;
+																					result = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN;
 																				}
 																				else
 																				{
@@ -581,7 +581,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
 																					}
 																					else
 																					{
-																						result = global::packet.GuildState.UpdateGuildGetInfo;
+																						result = global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
 																					}
 																				}
 																			}

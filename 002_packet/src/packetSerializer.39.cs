@@ -657,34 +657,34 @@ public sealed partial class packetSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// The enum goes out as field 1 with a fixed wire number per member: Main=1, Sub1..Sub5=2..6,
-	/// Alt1..Alt5=7..11. The wire numbers come from this mapping, not from the enum's underlying
+	/// The enum goes out as field 1 with a fixed wire number per member: WEAPON=1, ARMOR..RUNE3=2..6,
+	/// RUNE4..RUNE8=7..11. The wire numbers come from this mapping, not from the enum's underlying
 	/// values. Adding or renaming a member needs both this method and the matching Read updated.
 	/// </summary>
 	private static void Write(packet.HeroSlot value, ProtoWriter source)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-		if (value != packet.HeroSlot.Main)
+		if (value != packet.HeroSlot.WEAPON)
 		{
-			if (value != packet.HeroSlot.Sub1)
+			if (value != packet.HeroSlot.ARMOR)
 			{
-				if (value != packet.HeroSlot.Sub2)
+				if (value != packet.HeroSlot.VEHICLE)
 				{
-					if (value != packet.HeroSlot.Sub3)
+					if (value != packet.HeroSlot.RUNE1)
 					{
-						if (value != packet.HeroSlot.Sub4)
+						if (value != packet.HeroSlot.RUNE2)
 						{
-							if (value != packet.HeroSlot.Sub5)
+							if (value != packet.HeroSlot.RUNE3)
 							{
-								if (value != packet.HeroSlot.Alt1)
+								if (value != packet.HeroSlot.RUNE4)
 								{
-									if (value != packet.HeroSlot.Alt2)
+									if (value != packet.HeroSlot.RUNE5)
 									{
-										if (value != packet.HeroSlot.Alt3)
+										if (value != packet.HeroSlot.RUNE6)
 										{
-											if (value != packet.HeroSlot.Alt4)
+											if (value != packet.HeroSlot.RUNE7)
 											{
-												if (value != packet.HeroSlot.Alt5)
+												if (value != packet.HeroSlot.RUNE8)
 												{
 													// Any value outside the eleven members throws
 													// instead of writing an unmapped number.
@@ -725,7 +725,7 @@ public sealed partial class packetSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// This is the inverse of the mapping in Write; for example, wire 7 reads back as Alt1. The
+	/// This is the inverse of the mapping in Write; for example, wire 7 reads back as RUNE4. The
 	/// value argument is unused because an enum has nothing to merge into.
 	/// </summary>
 	private static packet.HeroSlot Read(packet.HeroSlot value, ProtoReader source)
@@ -735,37 +735,37 @@ public sealed partial class packetSerializer : TypeModel
 		switch (num)
 		{
 		case 1:
-			result = packet.HeroSlot.Main;
+			result = packet.HeroSlot.WEAPON;
 			break;
 		case 2:
-			result = packet.HeroSlot.Sub1;
+			result = packet.HeroSlot.ARMOR;
 			break;
 		case 3:
-			result = packet.HeroSlot.Sub2;
+			result = packet.HeroSlot.VEHICLE;
 			break;
 		case 4:
-			result = packet.HeroSlot.Sub3;
+			result = packet.HeroSlot.RUNE1;
 			break;
 		case 5:
-			result = packet.HeroSlot.Sub4;
+			result = packet.HeroSlot.RUNE2;
 			break;
 		case 6:
-			result = packet.HeroSlot.Sub5;
+			result = packet.HeroSlot.RUNE3;
 			break;
 		case 7:
-			result = packet.HeroSlot.Alt1;
+			result = packet.HeroSlot.RUNE4;
 			break;
 		case 8:
-			result = packet.HeroSlot.Alt2;
+			result = packet.HeroSlot.RUNE5;
 			break;
 		case 9:
-			result = packet.HeroSlot.Alt3;
+			result = packet.HeroSlot.RUNE6;
 			break;
 		case 10:
-			result = packet.HeroSlot.Alt4;
+			result = packet.HeroSlot.RUNE7;
 			break;
 		case 11:
-			result = packet.HeroSlot.Alt5;
+			result = packet.HeroSlot.RUNE8;
 			break;
 		default:
 			// An unknown wire number throws instead of producing an undefined enum value.

@@ -393,10 +393,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 			packetSerializer.Write(error, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		// GUILD_STATE_EMPTY is the default and is left off the wire. A reader that finds no field
+		// GUILD_UNKNOWN is the default and is left off the wire. A reader that finds no field
 		// 2 keeps the default, so the state still round-trips.
 		packet.GuildState state = obj.state;
-		if (state != packet.GuildState.GUILD_STATE_EMPTY)
+		if (state != packet.GuildState.GUILD_UNKNOWN)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			// Wire numbers are explicit and not contiguous: 0 to 13, then 100 to 105. This table
@@ -404,64 +404,64 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 			// is repeated in Write(KickGuildMemberResponse).
 			switch (state)
 			{
-				case packet.GuildState.GUILD_STATE_EMPTY:
+				case packet.GuildState.GUILD_UNKNOWN:
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_CREATED:
+				case packet.GuildState.GUILD_OK:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_PROCESSING:
+				case packet.GuildState.GUILD_DENIED:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_ACTIVE:
+				case packet.GuildState.GUILD_PENDING:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_ACTIVE_BATTLE:
+				case packet.GuildState.GUILD_BANNED:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_DELETING:
+				case packet.GuildState.GUILD_FULL:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_DELETED:
+				case packet.GuildState.GUILD_DUPLICATED:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_INGAME:
+				case packet.GuildState.GUILD_MAIL_NOT_FOUND:
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_SCHEDULE:
+				case packet.GuildState.GUILD_NOT_ENOUGH_LEVEL:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_BUILDING:
+				case packet.GuildState.GUILD_MEMBER_NOT_FOUND:
 					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_TRANSACTION:
+				case packet.GuildState.GUILD_ALREADY_GUILD_MEMBER:
 					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_ABILITY:
+				case packet.GuildState.GUILD_HAS_NO_RIGHT:
 					ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_ABILITY_APPLY:
+				case packet.GuildState.GUILD_NO_DEFENSE_FORCE:
 					ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_GRANT_BENEFIT:
+				case packet.GuildState.GUILD_JOIN_BATTLE:
 					ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_CREATE_WAIT_NPC_BUILD:
+				case packet.GuildState.GUILD_BATTLE_DISABLED:
 					ProtoBuf.ProtoWriter.WriteInt32(100, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_NPC_BUILD:
+				case packet.GuildState.GUILD_BATTLE_CAN_NOT_START:
 					ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_SKIP_INGAME:
+				case packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH:
 					ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_JOINED_ALLIANCE:
+				case packet.GuildState.GUILD_RECENT_BANNED_HERO:
 					ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_WAIT_SETUP:
+				case packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN:
 					ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DELETE_IN_FULL_PROCESSING:
+				case packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 					break;
 				default:
@@ -536,64 +536,64 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						switch (rawValue)
 						{
 							case 0:
-								valueState = packet.GuildState.GUILD_STATE_EMPTY;
+								valueState = packet.GuildState.GUILD_UNKNOWN;
 								break;
 							case 1:
-								valueState = packet.GuildState.GUILD_STATE_CREATED;
+								valueState = packet.GuildState.GUILD_OK;
 								break;
 							case 2:
-								valueState = packet.GuildState.GUILD_STATE_PROCESSING;
+								valueState = packet.GuildState.GUILD_DENIED;
 								break;
 							case 3:
-								valueState = packet.GuildState.GUILD_STATE_ACTIVE;
+								valueState = packet.GuildState.GUILD_PENDING;
 								break;
 							case 4:
-								valueState = packet.GuildState.GUILD_STATE_ACTIVE_BATTLE;
+								valueState = packet.GuildState.GUILD_BANNED;
 								break;
 							case 5:
-								valueState = packet.GuildState.GUILD_STATE_DELETING;
+								valueState = packet.GuildState.GUILD_FULL;
 								break;
 							case 6:
-								valueState = packet.GuildState.GUILD_STATE_DELETED;
+								valueState = packet.GuildState.GUILD_DUPLICATED;
 								break;
 							case 7:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_INGAME;
+								valueState = packet.GuildState.GUILD_MAIL_NOT_FOUND;
 								break;
 							case 8:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_SCHEDULE;
+								valueState = packet.GuildState.GUILD_NOT_ENOUGH_LEVEL;
 								break;
 							case 9:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_BUILDING;
+								valueState = packet.GuildState.GUILD_MEMBER_NOT_FOUND;
 								break;
 							case 10:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_TRANSACTION;
+								valueState = packet.GuildState.GUILD_ALREADY_GUILD_MEMBER;
 								break;
 							case 11:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_ABILITY;
+								valueState = packet.GuildState.GUILD_HAS_NO_RIGHT;
 								break;
 							case 12:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_ABILITY_APPLY;
+								valueState = packet.GuildState.GUILD_NO_DEFENSE_FORCE;
 								break;
 							case 13:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_GRANT_BENEFIT;
+								valueState = packet.GuildState.GUILD_JOIN_BATTLE;
 								break;
 							case 100:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_CREATE_WAIT_NPC_BUILD;
+								valueState = packet.GuildState.GUILD_BATTLE_DISABLED;
 								break;
 							case 101:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_NPC_BUILD;
+								valueState = packet.GuildState.GUILD_BATTLE_CAN_NOT_START;
 								break;
 							case 102:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DEL_SKIP_INGAME;
+								valueState = packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
 								break;
 							case 103:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_JOINED_ALLIANCE;
+								valueState = packet.GuildState.GUILD_RECENT_BANNED_HERO;
 								break;
 							case 104:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_WAIT_SETUP;
+								valueState = packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN;
 								break;
 							case 105:
-								valueState = packet.GuildState.GUILD_STATE_FLAG_DELETE_IN_FULL_PROCESSING;
+								valueState = packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
 								break;
 							default:
 								source.ThrowEnumException(typeof(packet.GuildState), rawValue);
@@ -737,69 +737,69 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 		packet.GuildState state = obj.state;
 		// An EMPTY state is omitted here for the same default-value reason as in
 		// Write(JoinGuildResponse).
-		if (state != packet.GuildState.GUILD_STATE_EMPTY)
+		if (state != packet.GuildState.GUILD_UNKNOWN)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			switch (state)
 			{
-				case packet.GuildState.GUILD_STATE_EMPTY:
+				case packet.GuildState.GUILD_UNKNOWN:
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_CREATED:
+				case packet.GuildState.GUILD_OK:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_PROCESSING:
+				case packet.GuildState.GUILD_DENIED:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_ACTIVE:
+				case packet.GuildState.GUILD_PENDING:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_ACTIVE_BATTLE:
+				case packet.GuildState.GUILD_BANNED:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_DELETING:
+				case packet.GuildState.GUILD_FULL:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_DELETED:
+				case packet.GuildState.GUILD_DUPLICATED:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_INGAME:
+				case packet.GuildState.GUILD_MAIL_NOT_FOUND:
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_SCHEDULE:
+				case packet.GuildState.GUILD_NOT_ENOUGH_LEVEL:
 					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_BUILDING:
+				case packet.GuildState.GUILD_MEMBER_NOT_FOUND:
 					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_TRANSACTION:
+				case packet.GuildState.GUILD_ALREADY_GUILD_MEMBER:
 					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_ABILITY:
+				case packet.GuildState.GUILD_HAS_NO_RIGHT:
 					ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_ABILITY_APPLY:
+				case packet.GuildState.GUILD_NO_DEFENSE_FORCE:
 					ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_GRANT_BENEFIT:
+				case packet.GuildState.GUILD_JOIN_BATTLE:
 					ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_CREATE_WAIT_NPC_BUILD:
+				case packet.GuildState.GUILD_BATTLE_DISABLED:
 					ProtoBuf.ProtoWriter.WriteInt32(100, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_NPC_BUILD:
+				case packet.GuildState.GUILD_BATTLE_CAN_NOT_START:
 					ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_SKIP_INGAME:
+				case packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH:
 					ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DEL_WAIT_JOINED_ALLIANCE:
+				case packet.GuildState.GUILD_RECENT_BANNED_HERO:
 					ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_WAIT_SETUP:
+				case packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN:
 					ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 					break;
-				case packet.GuildState.GUILD_STATE_FLAG_DELETE_IN_FULL_PROCESSING:
+				case packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST:
 					ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 					break;
 				default:

@@ -31,27 +31,27 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             Write(obj.data, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            // ELCBE_SUCCESS is treated as the default and left off the wire. A reader that never
+            // EVENT_OK is treated as the default and left off the wire. A reader that never
             // sees field 3 keeps whatever code the object started with, so sender and receiver
             // must agree on that starting value.
-            if (obj.code != packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_SUCCESS)
+            if (obj.code != packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_OK)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                // Each enum member maps to a fixed wire number: SUCCESS=1, NOT_EXISTS_DATA=2,
-                // SERVER_ERROR=3, NOT_COME_BACK_USER=4. These numbers are the contract with the
+                // Each enum member maps to a fixed wire number: EVENT_OK=1, EVENT_NOT_FOUND=2,
+                // LEVEL_IS_LOW=3, NOT_EVENT_USER=4. These numbers are the contract with the
                 // peer and must match the Read switch below.
                 switch (obj.code)
                 {
-                    case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_SUCCESS:
+                    case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_OK:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_NOT_EXISTS_DATA:
+                    case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_NOT_FOUND:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                         break;
-                    case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_SERVER_ERROR:
+                    case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.LEVEL_IS_LOW:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                         break;
-                    case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_NOT_COME_BACK_USER:
+                    case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.NOT_EVENT_USER:
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                         break;
                     // A value outside the named members, such as an int cast to the enum, throws
@@ -129,16 +129,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                             switch (tmpValue)
                             {
                                 case 1:
-                                    code = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_SUCCESS;
+                                    code = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_OK;
                                     break;
                                 case 2:
-                                    code = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_NOT_EXISTS_DATA;
+                                    code = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_NOT_FOUND;
                                     break;
                                 case 3:
-                                    code = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_SERVER_ERROR;
+                                    code = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.LEVEL_IS_LOW;
                                     break;
                                 case 4:
-                                    code = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_NOT_COME_BACK_USER;
+                                    code = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.NOT_EVENT_USER;
                                     break;
                                 // An unknown wire number throws, so a peer sending a newer code
                                 // fails the whole read instead of getting a default.
@@ -187,16 +187,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_SUCCESS:
+                case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_OK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_NOT_EXISTS_DATA:
+                case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_SERVER_ERROR:
+                case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.LEVEL_IS_LOW:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_NOT_COME_BACK_USER:
+                case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.NOT_EVENT_USER:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
                 default:
@@ -215,16 +215,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             switch (tmpValue)
             {
                 case 1:
-                    result = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_SUCCESS;
+                    result = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_OK;
                     break;
                 case 2:
-                    result = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_NOT_EXISTS_DATA;
+                    result = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_NOT_FOUND;
                     break;
                 case 3:
-                    result = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_SERVER_ERROR;
+                    result = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.LEVEL_IS_LOW;
                     break;
                 case 4:
-                    result = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.ELCBE_NOT_COME_BACK_USER;
+                    result = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.NOT_EVENT_USER;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(packet.LoadComeBackEventDataResponse.LoadComeBackEventCode), tmpValue);
@@ -449,20 +449,20 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             Write(obj.data, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            // ELDEC_SUCCESS is left off the wire as the default. Wire numbers are SUCCESS=1,
-            // NOT_EXISTS_DATA=2, SERVER_ERROR=3, and they must match the Read switch.
-            if (obj.code != packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_SUCCESS)
+            // EVENT_OK is left off the wire as the default. Wire numbers are EVENT_OK=1,
+            // EVENT_DISABLED=2, EVENT_NOT_FOUND=3, and they must match the Read switch.
+            if (obj.code != packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_OK)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 switch (obj.code)
                 {
-                    case packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_SUCCESS:
+                    case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_OK:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_NOT_EXISTS_DATA:
+                    case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_DISABLED:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                         break;
-                    case packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_SERVER_ERROR:
+                    case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_NOT_FOUND:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                         break;
                     // Any other value throws. This code set has no fourth member, unlike the
@@ -520,13 +520,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                             switch (tmpValue)
                             {
                                 case 1:
-                                    code = packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_SUCCESS;
+                                    code = packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_OK;
                                     break;
                                 case 2:
-                                    code = packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_NOT_EXISTS_DATA;
+                                    code = packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_DISABLED;
                                     break;
                                 case 3:
-                                    code = packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_SERVER_ERROR;
+                                    code = packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_NOT_FOUND;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(packet.LoadDropEventDataResponse.LoadDropEventCode), tmpValue);
@@ -565,13 +565,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_SUCCESS:
+                case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_OK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_NOT_EXISTS_DATA:
+                case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_DISABLED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_SERVER_ERROR:
+                case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
                 default:
@@ -586,13 +586,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             switch (tmpValue)
             {
                 case 1:
-                    result = packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_SUCCESS;
+                    result = packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_OK;
                     break;
                 case 2:
-                    result = packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_NOT_EXISTS_DATA;
+                    result = packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_DISABLED;
                     break;
                 case 3:
-                    result = packet.LoadDropEventDataResponse.LoadDropEventCode.ELDEC_SERVER_ERROR;
+                    result = packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_NOT_FOUND;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(packet.LoadDropEventDataResponse.LoadDropEventCode), tmpValue);

@@ -664,23 +664,23 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             packetSerializer.Write(data, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        // The code is written only when it differs from LOAD_UP_EVENT_SUCCESS. A success code
+        // The code is written only when it differs from EVENT_OK. A success code
         // produces no field 3 bytes at all.
         LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode code = value.code;
-        if(code != LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.LOAD_UP_EVENT_SUCCESS)
+        if(code != LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_OK)
         {
             // Enum members are mapped explicitly to wire numbers 1, 2 and 3 rather than written as
             // their underlying values.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            if(code == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.LOAD_UP_EVENT_SUCCESS)
+            if(code == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_OK)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
-            else if(code == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.NOT_JOINED_IN_EVENT)
+            else if(code == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_DISABLED)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             }
-            else if(code == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.NOT_EVENT_PERIOD)
+            else if(code == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_NOT_FOUND)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             }
@@ -761,21 +761,21 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                // Wire number 1 maps to success, 2 to NOT_JOINED_IN_EVENT and 3 to
-                // NOT_EVENT_PERIOD. Any other number throws instead of producing an unnamed enum
+                // Wire number 1 maps to success, 2 to EVENT_DISABLED and 3 to
+                // EVENT_NOT_FOUND. Any other number throws instead of producing an unnamed enum
                 // value.
                 int rawCode = reader.ReadInt32();
                 if(rawCode == 1)
                 {
-                    code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.LOAD_UP_EVENT_SUCCESS;
+                    code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_OK;
                 }
                 else if(rawCode == 2)
                 {
-                    code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.NOT_JOINED_IN_EVENT;
+                    code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_DISABLED;
                 }
                 else if(rawCode == 3)
                 {
-                    code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.NOT_EVENT_PERIOD;
+                    code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_NOT_FOUND;
                 }
                 else
                 {
@@ -834,15 +834,15 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(packet.LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if(value == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.LOAD_UP_EVENT_SUCCESS)
+        if(value == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
-        else if(value == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.NOT_JOINED_IN_EVENT)
+        else if(value == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_DISABLED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
-        else if(value == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.NOT_EVENT_PERIOD)
+        else if(value == LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_NOT_FOUND)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         }
@@ -863,15 +863,15 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         int rawCode = reader.ReadInt32();
         if(rawCode == 1)
         {
-            code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.LOAD_UP_EVENT_SUCCESS;
+            code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_OK;
         }
         else if(rawCode == 2)
         {
-            code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.NOT_JOINED_IN_EVENT;
+            code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_DISABLED;
         }
         else if(rawCode == 3)
         {
-            code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.NOT_EVENT_PERIOD;
+            code = LoadGradeUpHeroEventDataResponse.LoadGradeUpHeroEventCode.EVENT_NOT_FOUND;
         }
         else
         {

@@ -140,9 +140,9 @@ public sealed partial class packetSerializer : TypeModel
             ProtoWriter.EndSubItem(token, dest);
         }
         GuildState state = obj.state;
-        // GuildState.disable maps to wire value 0 and is treated as the default, so it is never
-        // written. A reader that sees no field 2 must therefore treat that as disable.
-        if (state != GuildState.disable)
+        // GuildState.GUILD_UNKNOWN maps to wire value 0 and is treated as the default, so it is never
+        // written. A reader that sees no field 2 must therefore treat that as GUILD_UNKNOWN.
+        if (state != GuildState.GUILD_UNKNOWN)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // Wire numbers are explicit, not the enum's underlying values. The codes jump from 13
@@ -151,64 +151,64 @@ public sealed partial class packetSerializer : TypeModel
             // an undefined number.
             switch (state)
             {
-                case GuildState.disable:
+                case GuildState.GUILD_UNKNOWN:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case GuildState.entry:
+                case GuildState.GUILD_OK:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case GuildState.interval:
+                case GuildState.GUILD_DENIED:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case GuildState.ready:
+                case GuildState.GUILD_PENDING:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case GuildState.battle:
+                case GuildState.GUILD_BANNED:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case GuildState.finish:
+                case GuildState.GUILD_FULL:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case GuildState.clearSchedule:
+                case GuildState.GUILD_DUPLICATED:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case GuildState.endSeason:
+                case GuildState.GUILD_MAIL_NOT_FOUND:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case GuildState.other:
+                case GuildState.GUILD_NOT_ENOUGH_LEVEL:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case GuildState.noPermission:
+                case GuildState.GUILD_MEMBER_NOT_FOUND:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case GuildState.inactiveGuild:
+                case GuildState.GUILD_ALREADY_GUILD_MEMBER:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case GuildState.inactiveUser:
+                case GuildState.GUILD_HAS_NO_RIGHT:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case GuildState.noEntry:
+                case GuildState.GUILD_NO_DEFENSE_FORCE:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case GuildState.realtimeOff:
+                case GuildState.GUILD_JOIN_BATTLE:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case GuildState.NOT_EXIST_REPLAY:
+                case GuildState.GUILD_BATTLE_DISABLED:
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                case GuildState.NOT_READY_REPLAY:
+                case GuildState.GUILD_BATTLE_CAN_NOT_START:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case GuildState.EXPIRED_REPLAY:
+                case GuildState.GUILD_BATTLE_CAN_NOT_FINISH:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case GuildState.EXPIRED_SEASON:
+                case GuildState.GUILD_RECENT_BANNED_HERO:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case GuildState.INVALID_REQUEST:
+                case GuildState.GUILD_BATTLE_CAN_NOT_BAN:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case GuildState.INVALID_BATTLE:
+                case GuildState.GULID_BATTLE_BANNED_HERO_EXIST:
                     ProtoWriter.WriteInt32(105, dest);
                     break;
                 default:
@@ -308,64 +308,64 @@ public sealed partial class packetSerializer : TypeModel
                     switch (value)
                     {
                         case 0:
-                            guildState = GuildState.disable;
+                            guildState = GuildState.GUILD_UNKNOWN;
                             break;
                         case 1:
-                            guildState = GuildState.entry;
+                            guildState = GuildState.GUILD_OK;
                             break;
                         case 2:
-                            guildState = GuildState.interval;
+                            guildState = GuildState.GUILD_DENIED;
                             break;
                         case 3:
-                            guildState = GuildState.ready;
+                            guildState = GuildState.GUILD_PENDING;
                             break;
                         case 4:
-                            guildState = GuildState.battle;
+                            guildState = GuildState.GUILD_BANNED;
                             break;
                         case 5:
-                            guildState = GuildState.finish;
+                            guildState = GuildState.GUILD_FULL;
                             break;
                         case 6:
-                            guildState = GuildState.clearSchedule;
+                            guildState = GuildState.GUILD_DUPLICATED;
                             break;
                         case 7:
-                            guildState = GuildState.endSeason;
+                            guildState = GuildState.GUILD_MAIL_NOT_FOUND;
                             break;
                         case 8:
-                            guildState = GuildState.other;
+                            guildState = GuildState.GUILD_NOT_ENOUGH_LEVEL;
                             break;
                         case 9:
-                            guildState = GuildState.noPermission;
+                            guildState = GuildState.GUILD_MEMBER_NOT_FOUND;
                             break;
                         case 10:
-                            guildState = GuildState.inactiveGuild;
+                            guildState = GuildState.GUILD_ALREADY_GUILD_MEMBER;
                             break;
                         case 11:
-                            guildState = GuildState.inactiveUser;
+                            guildState = GuildState.GUILD_HAS_NO_RIGHT;
                             break;
                         case 12:
-                            guildState = GuildState.noEntry;
+                            guildState = GuildState.GUILD_NO_DEFENSE_FORCE;
                             break;
                         case 13:
-                            guildState = GuildState.realtimeOff;
+                            guildState = GuildState.GUILD_JOIN_BATTLE;
                             break;
                         case 100:
-                            guildState = GuildState.NOT_EXIST_REPLAY;
+                            guildState = GuildState.GUILD_BATTLE_DISABLED;
                             break;
                         case 101:
-                            guildState = GuildState.NOT_READY_REPLAY;
+                            guildState = GuildState.GUILD_BATTLE_CAN_NOT_START;
                             break;
                         case 102:
-                            guildState = GuildState.EXPIRED_REPLAY;
+                            guildState = GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
                             break;
                         case 103:
-                            guildState = GuildState.EXPIRED_SEASON;
+                            guildState = GuildState.GUILD_RECENT_BANNED_HERO;
                             break;
                         case 104:
-                            guildState = GuildState.INVALID_REQUEST;
+                            guildState = GuildState.GUILD_BATTLE_CAN_NOT_BAN;
                             break;
                         case 105:
-                            guildState = GuildState.INVALID_BATTLE;
+                            guildState = GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
                             break;
                         default:
                             source.ThrowEnumException(typeof(GuildState), value);
@@ -550,70 +550,70 @@ public sealed partial class packetSerializer : TypeModel
             ProtoWriter.EndSubItem(token, dest);
         }
         GuildState state = obj.state;
-        // As in the replay response, disable is implied by the field being absent.
-        if (state != GuildState.disable)
+        // As in the replay response, GUILD_UNKNOWN is implied by the field being absent.
+        if (state != GuildState.GUILD_UNKNOWN)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (state)
             {
-                case GuildState.disable:
+                case GuildState.GUILD_UNKNOWN:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case GuildState.entry:
+                case GuildState.GUILD_OK:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case GuildState.interval:
+                case GuildState.GUILD_DENIED:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case GuildState.ready:
+                case GuildState.GUILD_PENDING:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case GuildState.battle:
+                case GuildState.GUILD_BANNED:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case GuildState.finish:
+                case GuildState.GUILD_FULL:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case GuildState.clearSchedule:
+                case GuildState.GUILD_DUPLICATED:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case GuildState.endSeason:
+                case GuildState.GUILD_MAIL_NOT_FOUND:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case GuildState.other:
+                case GuildState.GUILD_NOT_ENOUGH_LEVEL:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case GuildState.noPermission:
+                case GuildState.GUILD_MEMBER_NOT_FOUND:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case GuildState.inactiveGuild:
+                case GuildState.GUILD_ALREADY_GUILD_MEMBER:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case GuildState.inactiveUser:
+                case GuildState.GUILD_HAS_NO_RIGHT:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case GuildState.noEntry:
+                case GuildState.GUILD_NO_DEFENSE_FORCE:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case GuildState.realtimeOff:
+                case GuildState.GUILD_JOIN_BATTLE:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case GuildState.NOT_EXIST_REPLAY:
+                case GuildState.GUILD_BATTLE_DISABLED:
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                case GuildState.NOT_READY_REPLAY:
+                case GuildState.GUILD_BATTLE_CAN_NOT_START:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case GuildState.EXPIRED_REPLAY:
+                case GuildState.GUILD_BATTLE_CAN_NOT_FINISH:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case GuildState.EXPIRED_SEASON:
+                case GuildState.GUILD_RECENT_BANNED_HERO:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case GuildState.INVALID_REQUEST:
+                case GuildState.GUILD_BATTLE_CAN_NOT_BAN:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case GuildState.INVALID_BATTLE:
+                case GuildState.GULID_BATTLE_BANNED_HERO_EXIST:
                     ProtoWriter.WriteInt32(105, dest);
                     break;
                 default:

@@ -75,83 +75,83 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                         int rawState = source.ReadInt32();
                         if (rawState == 0)
                         {
-                            guildState = global::packet.GuildState.UNKNOWN;
+                            guildState = global::packet.GuildState.GUILD_UNKNOWN;
                         }
                         else if (rawState == 1)
                         {
-                            guildState = global::packet.GuildState.INVITED;
+                            guildState = global::packet.GuildState.GUILD_OK;
                         }
                         else if (rawState == 2)
                         {
-                            guildState = global::packet.GuildState.MEMBER;
+                            guildState = global::packet.GuildState.GUILD_DENIED;
                         }
                         else if (rawState == 3)
                         {
-                            guildState = global::packet.GuildState.MASTERED;
+                            guildState = global::packet.GuildState.GUILD_PENDING;
                         }
                         else if (rawState == 4)
                         {
-                            guildState = global::packet.GuildState.JOINED;
+                            guildState = global::packet.GuildState.GUILD_BANNED;
                         }
                         else if (rawState == 5)
                         {
-                            guildState = global::packet.GuildState.CANCELED;
+                            guildState = global::packet.GuildState.GUILD_FULL;
                         }
                         else if (rawState == 6)
                         {
-                            guildState = global::packet.GuildState.BANNED;
+                            guildState = global::packet.GuildState.GUILD_DUPLICATED;
                         }
                         else if (rawState == 7)
                         {
-                            guildState = global::packet.GuildState.SECEDED;
+                            guildState = global::packet.GuildState.GUILD_MAIL_NOT_FOUND;
                         }
                         else if (rawState == 8)
                         {
-                            guildState = global::packet.GuildState.KICKOUT;
+                            guildState = global::packet.GuildState.GUILD_NOT_ENOUGH_LEVEL;
                         }
                         else if (rawState == 9)
                         {
-                            guildState = global::packet.GuildState.NOTJOIN;
+                            guildState = global::packet.GuildState.GUILD_MEMBER_NOT_FOUND;
                         }
                         else if (rawState == 10)
                         {
-                            guildState = global::packet.GuildState.REJECT;
+                            guildState = global::packet.GuildState.GUILD_ALREADY_GUILD_MEMBER;
                         }
                         else if (rawState == 11)
                         {
-                            guildState = global::packet.GuildState.DELAYED_EXIT;
+                            guildState = global::packet.GuildState.GUILD_HAS_NO_RIGHT;
                         }
                         else if (rawState == 12)
                         {
-                            guildState = global::packet.GuildState.RESIGNED;
+                            guildState = global::packet.GuildState.GUILD_NO_DEFENSE_FORCE;
                         }
                         else if (rawState == 13)
                         {
-                            guildState = global::packet.GuildState.RESIGNING;
+                            guildState = global::packet.GuildState.GUILD_JOIN_BATTLE;
                         }
                         else if (rawState == 100)
                         {
-                            guildState = global::packet.GuildState.MAX;
+                            guildState = global::packet.GuildState.GUILD_BATTLE_DISABLED;
                         }
                         else if (rawState == 101)
                         {
-                            guildState = global::packet.GuildState.INVITE_COUNT;
+                            guildState = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_START;
                         }
                         else if (rawState == 102)
                         {
-                            guildState = global::packet.GuildState.GUILD_EXIST;
+                            guildState = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
                         }
                         else if (rawState == 103)
                         {
-                            guildState = global::packet.GuildState.GUILD_PARTIAL_EXIST;
+                            guildState = global::packet.GuildState.GUILD_RECENT_BANNED_HERO;
                         }
                         else if (rawState == 104)
                         {
-                            guildState = global::packet.GuildState.REINFORCE_INVALID;
+                            guildState = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN;
                         }
                         else if (rawState == 105)
                         {
-                            guildState = global::packet.GuildState.REINFORCE_DB;
+                            guildState = global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
                         }
                         else
                         {

@@ -44,70 +44,70 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
             switch (slotValue)
             {
                   case 1:
-                        gslot = global::packet.GateSlot.GATE_SLOT_TOP;
+                        gslot = global::packet.GateSlot.SLOT1;
                         break;
                   case 2:
-                        gslot = global::packet.GateSlot.GATE_SLOT_UPPER;
+                        gslot = global::packet.GateSlot.SLOT2;
                         break;
                   case 3:
-                        gslot = global::packet.GateSlot.GATE_SLOT_MIDDLE;
+                        gslot = global::packet.GateSlot.SLOT3;
                         break;
                   case 4:
-                        gslot = global::packet.GateSlot.GATE_SLOT_LOWER;
+                        gslot = global::packet.GateSlot.SLOT4;
                         break;
                   case 5:
-                        gslot = global::packet.GateSlot.GATE_SLOT_1;
+                        gslot = global::packet.GateSlot.SLOT5;
                         break;
                   case 6:
-                        gslot = global::packet.GateSlot.GATE_SLOT_2;
+                        gslot = global::packet.GateSlot.SLOT6;
                         break;
                   case 7:
-                        gslot = global::packet.GateSlot.GATE_SLOT_3;
+                        gslot = global::packet.GateSlot.SLOT7;
                         break;
                   case 8:
-                        gslot = global::packet.GateSlot.GATE_SLOT_4;
+                        gslot = global::packet.GateSlot.SLOT8;
                         break;
                   case 9:
-                        gslot = global::packet.GateSlot.GATE_SLOT_5;
+                        gslot = global::packet.GateSlot.SLOT9;
                         break;
                   case 10:
-                        gslot = global::packet.GateSlot.GATE_SLOT_6;
+                        gslot = global::packet.GateSlot.SLOT10;
                         break;
                   case 11:
-                        gslot = global::packet.GateSlot.GATE_SLOT_7;
+                        gslot = global::packet.GateSlot.SLOT11;
                         break;
                   case 12:
-                        gslot = global::packet.GateSlot.GATE_SLOT_8;
+                        gslot = global::packet.GateSlot.SLOT12;
                         break;
                   case 13:
-                        gslot = global::packet.GateSlot.GATE_SLOT_9;
+                        gslot = global::packet.GateSlot.SLOT13;
                         break;
                   case 14:
-                        gslot = global::packet.GateSlot.GATE_SLOT_10;
+                        gslot = global::packet.GateSlot.SLOT14;
                         break;
                   case 15:
-                        gslot = global::packet.GateSlot.GATE_SLOT_11;
+                        gslot = global::packet.GateSlot.SLOT15;
                         break;
                   case 21:
-                        gslot = global::packet.GateSlot.GATE_SLOT_EXTRA_1;
+                        gslot = global::packet.GateSlot.GS_TOWER1;
                         break;
                   case 22:
-                        gslot = global::packet.GateSlot.GATE_SLOT_EXTRA_2;
+                        gslot = global::packet.GateSlot.GS_TOWER2;
                         break;
                   case 23:
-                        gslot = global::packet.GateSlot.GATE_SLOT_EXTRA_3;
+                        gslot = global::packet.GateSlot.GS_TOWER3;
                         break;
                   case 24:
-                        gslot = global::packet.GateSlot.GATE_SLOT_EXTRA_4;
+                        gslot = global::packet.GateSlot.GS_TOWER4;
                         break;
                   case 25:
-                        gslot = global::packet.GateSlot.GATE_SLOT_EXTRA_5;
+                        gslot = global::packet.GateSlot.GS_TOWER5;
                         break;
                   case 26:
-                        gslot = global::packet.GateSlot.GATE_SLOT_EXTRA_6;
+                        gslot = global::packet.GateSlot.GS_TOWER6;
                         break;
                   case 99:
-                        gslot = global::packet.GateSlot.GATE_SLOT_ASSIST;
+                        gslot = global::packet.GateSlot.GS_NONE;
                         break;
                   default:
                         // ThrowEnumException stops the read, so a GateSlot number outside the
@@ -275,17 +275,17 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (value)
         {
-            case global::packet.BattleForceType.BF_ALLY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.BattleForceType.BF_ALLY, dest);
+            case global::packet.BattleForceType.HERO:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.BattleForceType.HERO, dest);
                 break;
-            case global::packet.BattleForceType.BF_BOSS:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.BattleForceType.BF_BOSS, dest);
+            case global::packet.BattleForceType.TROOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.BattleForceType.TROOP, dest);
                 break;
-            case global::packet.BattleForceType.BF_ENEMY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.BattleForceType.BF_ENEMY, dest);
+            case global::packet.BattleForceType.TOWER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.BattleForceType.TOWER, dest);
                 break;
-            case global::packet.BattleForceType.BF_MINION:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.BattleForceType.BF_MINION, dest);
+            case global::packet.BattleForceType.BFT_NONE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.BattleForceType.BFT_NONE, dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -301,14 +301,14 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
       int enumValue = source.ReadInt32();
       switch (enumValue)
         {
-            case (int)packet.BattleForceType.BF_ALLY:
-                return global::packet.BattleForceType.BF_ALLY;
-            case (int)packet.BattleForceType.BF_BOSS:
-                return global::packet.BattleForceType.BF_BOSS;
-            case (int)packet.BattleForceType.BF_ENEMY:
-                return global::packet.BattleForceType.BF_ENEMY;
-            case (int)packet.BattleForceType.BF_MINION:
-                return global::packet.BattleForceType.BF_MINION;
+            case (int)packet.BattleForceType.HERO:
+                return global::packet.BattleForceType.HERO;
+            case (int)packet.BattleForceType.TROOP:
+                return global::packet.BattleForceType.TROOP;
+            case (int)packet.BattleForceType.TOWER:
+                return global::packet.BattleForceType.TOWER;
+            case (int)packet.BattleForceType.BFT_NONE:
+                return global::packet.BattleForceType.BFT_NONE;
          }
       source.ThrowEnumException(typeof(packet.BattleForceType), enumValue);
       // This line is not reached when ThrowEnumException throws. It exists so every code path

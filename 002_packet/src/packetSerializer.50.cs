@@ -404,22 +404,22 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode loadLevelUpEventDataCode = value.code;
-			// The skipped value is ALREADY_USED, which is written on the wire as 1, not 0. A
-			// message whose code is ALREADY_USED carries no field 2, so a reader keeps whatever
+			// The skipped value is LEVELUP_EVENT_OK, which is written on the wire as 1, not 0. A
+			// message whose code is LEVELUP_EVENT_OK carries no field 2, so a reader keeps whatever
 			// code its target object already held, or the enum's default for a fresh object. The
 			// case at 373 can never run from this call site.
-			if (loadLevelUpEventDataCode != packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.ALREADY_USED)
+			if (loadLevelUpEventDataCode != packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_OK)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				switch (loadLevelUpEventDataCode)
 				{
-				case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.ALREADY_USED:
+				case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_OK:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.INVALID_ID:
+				case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_NOT_FOUND:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.PARSE_ERROR:
+				case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_DISABLED:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				default:
@@ -555,20 +555,20 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 
 		/// <summary>
 		/// This standalone enum writer always writes its header as field 1 and has no default-skip.
-		/// That differs from the embedded code field, which omits ALREADY_USED.
+		/// That differs from the embedded code field, which omits LEVELUP_EVENT_OK.
 		/// </summary>
 		private static void Write(packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode value, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
-			case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.ALREADY_USED:
+			case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_OK:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.INVALID_ID:
+			case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_NOT_FOUND:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.PARSE_ERROR:
+			case packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_DISABLED:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -583,19 +583,19 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode Read(packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode value, ProtoBuf.ProtoReader source)
 		{
-			// The mapping is 1 to ALREADY_USED, 2 to INVALID_ID and 3 to PARSE_ERROR. Zero is not
+			// The mapping is 1 to LEVELUP_EVENT_OK, 2 to LEVELUP_EVENT_NOT_FOUND and 3 to LEVELUP_EVENT_DISABLED. Zero is not
 			// accepted.
 			int num = source.ReadInt32();
 			switch (num)
 			{
 			case 1:
-				value = packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.ALREADY_USED;
+				value = packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_OK;
 				break;
 			case 2:
-				value = packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.INVALID_ID;
+				value = packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_NOT_FOUND;
 				break;
 			case 3:
-				value = packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.PARSE_ERROR;
+				value = packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_DISABLED;
 				break;
 			default:
 				source.ThrowEnumException(typeof(packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode), num);
@@ -605,7 +605,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		}
 
 		/// <summary>
-		/// category is field 1 and is omitted when it is SELF. payload is field 2 and is written
+		/// category is field 1 and is omitted when it is PASSWORD. payload is field 2 and is written
 		/// raw, whenever it is non-null.
 		/// </summary>
 		private static void Write(packet.Login value, ProtoBuf.ProtoWriter dest)
@@ -615,23 +615,23 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.Login), value.GetType());
 			}
 			packet.LoginCategory loginCategory = value.category;
-			// SELF is treated as the default and never written. INACCESSIBLE maps to 0 but is
+			// PASSWORD is treated as the default and never written. ACCESS_TOKEN maps to 0 but is
 			// still sent explicitly, so a receiver can tell it apart from a missing field.
-			if (loginCategory != packet.LoginCategory.SELF)
+			if (loginCategory != packet.LoginCategory.PASSWORD)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (loginCategory)
 				{
-				case packet.LoginCategory.INACCESSIBLE:
+				case packet.LoginCategory.ACCESS_TOKEN:
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case packet.LoginCategory.SELF:
+				case packet.LoginCategory.PASSWORD:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case packet.LoginCategory.MODERATOR:
+				case packet.LoginCategory.TOAST:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case packet.LoginCategory.EXISTING:
+				case packet.LoginCategory.FACEBOOK:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				default:
@@ -664,28 +664,28 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 						value = (packet.Login)obj4;
 					}
 					packet.LoginCategory loginCategory;
-					// The mapping is 0 to INACCESSIBLE, 1 to SELF, 2 to MODERATOR and 3 to
-					// EXISTING. Anything else throws.
+					// The mapping is 0 to ACCESS_TOKEN, 1 to PASSWORD, 2 to TOAST and 3 to
+					// FACEBOOK. Anything else throws.
 					int categoryValue = source.ReadInt32();
 					switch (categoryValue)
 					{
 					case 0:
-						loginCategory = packet.LoginCategory.INACCESSIBLE;
+						loginCategory = packet.LoginCategory.ACCESS_TOKEN;
 						break;
 					case 1:
-						loginCategory = packet.LoginCategory.SELF;
+						loginCategory = packet.LoginCategory.PASSWORD;
 						break;
 					case 2:
-						loginCategory = packet.LoginCategory.MODERATOR;
+						loginCategory = packet.LoginCategory.TOAST;
 						break;
 					case 3:
-						loginCategory = packet.LoginCategory.EXISTING;
+						loginCategory = packet.LoginCategory.FACEBOOK;
 						break;
 					default:
 						source.ThrowEnumException(typeof(packet.LoginCategory), categoryValue);
 						// ThrowEnumException does not return, but the compiler cannot see that.
 						// This assignment only satisfies definite assignment of loginCategory.
-						loginCategory = packet.LoginCategory.INACCESSIBLE;
+						loginCategory = packet.LoginCategory.ACCESS_TOKEN;
 						break;
 					}
 					packet.LoginCategory newValue = loginCategory;
@@ -731,23 +731,23 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		}
 
 		/// <summary>
-		/// This standalone writer emits field 1 unconditionally, SELF included.
+		/// This standalone writer emits field 1 unconditionally, PASSWORD included.
 		/// </summary>
 		private static void Write(packet.LoginCategory value, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
-			case packet.LoginCategory.INACCESSIBLE:
+			case packet.LoginCategory.ACCESS_TOKEN:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case packet.LoginCategory.SELF:
+			case packet.LoginCategory.PASSWORD:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case packet.LoginCategory.MODERATOR:
+			case packet.LoginCategory.TOAST:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case packet.LoginCategory.EXISTING:
+			case packet.LoginCategory.FACEBOOK:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -765,16 +765,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			switch (num)
 			{
 			case 0:
-				value = packet.LoginCategory.INACCESSIBLE;
+				value = packet.LoginCategory.ACCESS_TOKEN;
 				break;
 			case 1:
-				value = packet.LoginCategory.SELF;
+				value = packet.LoginCategory.PASSWORD;
 				break;
 			case 2:
-				value = packet.LoginCategory.MODERATOR;
+				value = packet.LoginCategory.TOAST;
 				break;
 			case 3:
-				value = packet.LoginCategory.EXISTING;
+				value = packet.LoginCategory.FACEBOOK;
 				break;
 			default:
 				source.ThrowEnumException(typeof(packet.LoginCategory), num);

@@ -364,54 +364,54 @@ private static void Write(Notify obj, ProtoWriter writer)
     default:
         ProtoWriter.ThrowEnumException(writer, tmp3);
         break;
-    // Wire codes run from 1000 to 1015 in member order, for example NEGOTIATE_REQUEST is 1008.
+    // Wire codes run from 1000 to 1015 in member order, for example IGNORE_GUILD_MEMBER is 1008.
     // They must stay in step with the Read(Notify.Category) table and with the server.
-    case Notify.Category.ERROR_NORMAL:
+    case Notify.Category.DEV:
         ProtoWriter.WriteInt32(1000, writer);
         break;
-    case Notify.Category.ERROR_CRITICAL:
+    case Notify.Category.KEEP_ALIVE:
         ProtoWriter.WriteInt32(1001, writer);
         break;
-    case Notify.Category.ERROR_SYSTEM:
+    case Notify.Category.MUTE:
         ProtoWriter.WriteInt32(1002, writer);
         break;
-    case Notify.Category.NOTIFY_POST_LOGIN:
+    case Notify.Category.HEADLINE:
         ProtoWriter.WriteInt32(1003, writer);
         break;
-    case Notify.Category.NOTIFY_POST_MOVE:
+    case Notify.Category.USER_EVENT:
         ProtoWriter.WriteInt32(1004, writer);
         break;
-    case Notify.Category.NOTIFY_POST_SEIZE:
+    case Notify.Category.LOAD_KINGDOM:
         ProtoWriter.WriteInt32(1005, writer);
         break;
-    case Notify.Category.NOTIFY_DEATH:
+    case Notify.Category.ACCEPT_GUILD_MEMBER:
         ProtoWriter.WriteInt32(1006, writer);
         break;
-    case Notify.Category.NOTIFY_GENERIC:
+    case Notify.Category.KICK_GUILD_MEMBER:
         ProtoWriter.WriteInt32(1007, writer);
         break;
-    case Notify.Category.NEGOTIATE_REQUEST:
+    case Notify.Category.IGNORE_GUILD_MEMBER:
         ProtoWriter.WriteInt32(1008, writer);
         break;
-    case Notify.Category.NEGOTIATE_RESPONSE:
+    case Notify.Category.NEW_GUILD_ROLE:
         ProtoWriter.WriteInt32(1009, writer);
         break;
-    case Notify.Category.NEGOTIATE_AVAILABLE:
+    case Notify.Category.REQUEST_FRIEND:
         ProtoWriter.WriteInt32(1010, writer);
         break;
-    case Notify.Category.NEGOTIATE_COMPLETED:
+    case Notify.Category.ACCEPT_FRIEND:
         ProtoWriter.WriteInt32(1011, writer);
         break;
-    case Notify.Category.ALLIANCE_REQ_NORMAL:
+    case Notify.Category.IGNORE_FRIEND:
         ProtoWriter.WriteInt32(1012, writer);
         break;
-    case Notify.Category.ALLIANCE_REQ_ONLY_ONESELF:
+    case Notify.Category.BREAK_FRIEND:
         ProtoWriter.WriteInt32(1013, writer);
         break;
-    case Notify.Category.ALLIANCE_REQ_WIN:
+    case Notify.Category.UPDATE_GAME_EVENT:
         ProtoWriter.WriteInt32(1014, writer);
         break;
-    case Notify.Category.ALLIANCE_REQ_CANCEL:
+    case Notify.Category.LOAD_GUILD_BATTLE_STATUS:
         ProtoWriter.WriteInt32(1015, writer);
         break;
     }
@@ -528,52 +528,52 @@ private static void Write(Notify.Category obj, ProtoWriter writer)
     default:
         ProtoWriter.ThrowEnumException(writer, obj);
         break;
-    case Notify.Category.ERROR_NORMAL:
+    case Notify.Category.DEV:
         ProtoWriter.WriteInt32(1000, writer);
         break;
-    case Notify.Category.ERROR_CRITICAL:
+    case Notify.Category.KEEP_ALIVE:
         ProtoWriter.WriteInt32(1001, writer);
         break;
-    case Notify.Category.ERROR_SYSTEM:
+    case Notify.Category.MUTE:
         ProtoWriter.WriteInt32(1002, writer);
         break;
-    case Notify.Category.NOTIFY_POST_LOGIN:
+    case Notify.Category.HEADLINE:
         ProtoWriter.WriteInt32(1003, writer);
         break;
-    case Notify.Category.NOTIFY_POST_MOVE:
+    case Notify.Category.USER_EVENT:
         ProtoWriter.WriteInt32(1004, writer);
         break;
-    case Notify.Category.NOTIFY_POST_SEIZE:
+    case Notify.Category.LOAD_KINGDOM:
         ProtoWriter.WriteInt32(1005, writer);
         break;
-    case Notify.Category.NOTIFY_DEATH:
+    case Notify.Category.ACCEPT_GUILD_MEMBER:
         ProtoWriter.WriteInt32(1006, writer);
         break;
-    case Notify.Category.NOTIFY_GENERIC:
+    case Notify.Category.KICK_GUILD_MEMBER:
         ProtoWriter.WriteInt32(1007, writer);
         break;
-    case Notify.Category.NEGOTIATE_REQUEST:
+    case Notify.Category.IGNORE_GUILD_MEMBER:
         ProtoWriter.WriteInt32(1008, writer);
         break;
-    case Notify.Category.NEGOTIATE_RESPONSE:
+    case Notify.Category.NEW_GUILD_ROLE:
         ProtoWriter.WriteInt32(1009, writer);
         break;
-    case Notify.Category.NEGOTIATE_AVAILABLE:
+    case Notify.Category.REQUEST_FRIEND:
         ProtoWriter.WriteInt32(1010, writer);
         break;
-    case Notify.Category.NEGOTIATE_COMPLETED:
+    case Notify.Category.ACCEPT_FRIEND:
         ProtoWriter.WriteInt32(1011, writer);
         break;
-    case Notify.Category.ALLIANCE_REQ_NORMAL:
+    case Notify.Category.IGNORE_FRIEND:
         ProtoWriter.WriteInt32(1012, writer);
         break;
-    case Notify.Category.ALLIANCE_REQ_ONLY_ONESELF:
+    case Notify.Category.BREAK_FRIEND:
         ProtoWriter.WriteInt32(1013, writer);
         break;
-    case Notify.Category.ALLIANCE_REQ_WIN:
+    case Notify.Category.UPDATE_GAME_EVENT:
         ProtoWriter.WriteInt32(1014, writer);
         break;
-    case Notify.Category.ALLIANCE_REQ_CANCEL:
+    case Notify.Category.LOAD_GUILD_BATTLE_STATUS:
         ProtoWriter.WriteInt32(1015, writer);
         break;
     }
@@ -591,52 +591,52 @@ private static Notify.Category Read(Notify.Category obj, ProtoReader reader)
         reader.ThrowEnumException(typeof(Notify.Category), key);
         break;
     case 1000:
-        obj = Notify.Category.ERROR_NORMAL;
+        obj = Notify.Category.DEV;
         break;
     case 1001:
-        obj = Notify.Category.ERROR_CRITICAL;
+        obj = Notify.Category.KEEP_ALIVE;
         break;
     case 1002:
-        obj = Notify.Category.ERROR_SYSTEM;
+        obj = Notify.Category.MUTE;
         break;
     case 1003:
-        obj = Notify.Category.NOTIFY_POST_LOGIN;
+        obj = Notify.Category.HEADLINE;
         break;
     case 1004:
-        obj = Notify.Category.NOTIFY_POST_MOVE;
+        obj = Notify.Category.USER_EVENT;
         break;
     case 1005:
-        obj = Notify.Category.NOTIFY_POST_SEIZE;
+        obj = Notify.Category.LOAD_KINGDOM;
         break;
     case 1006:
-        obj = Notify.Category.NOTIFY_DEATH;
+        obj = Notify.Category.ACCEPT_GUILD_MEMBER;
         break;
     case 1007:
-        obj = Notify.Category.NOTIFY_GENERIC;
+        obj = Notify.Category.KICK_GUILD_MEMBER;
         break;
     case 1008:
-        obj = Notify.Category.NEGOTIATE_REQUEST;
+        obj = Notify.Category.IGNORE_GUILD_MEMBER;
         break;
     case 1009:
-        obj = Notify.Category.NEGOTIATE_RESPONSE;
+        obj = Notify.Category.NEW_GUILD_ROLE;
         break;
     case 1010:
-        obj = Notify.Category.NEGOTIATE_AVAILABLE;
+        obj = Notify.Category.REQUEST_FRIEND;
         break;
     case 1011:
-        obj = Notify.Category.NEGOTIATE_COMPLETED;
+        obj = Notify.Category.ACCEPT_FRIEND;
         break;
     case 1012:
-        obj = Notify.Category.ALLIANCE_REQ_NORMAL;
+        obj = Notify.Category.IGNORE_FRIEND;
         break;
     case 1013:
-        obj = Notify.Category.ALLIANCE_REQ_ONLY_ONESELF;
+        obj = Notify.Category.BREAK_FRIEND;
         break;
     case 1014:
-        obj = Notify.Category.ALLIANCE_REQ_WIN;
+        obj = Notify.Category.UPDATE_GAME_EVENT;
         break;
     case 1015:
-        obj = Notify.Category.ALLIANCE_REQ_CANCEL;
+        obj = Notify.Category.LOAD_GUILD_BATTLE_STATUS;
         break;
     }
     return obj;

@@ -55,17 +55,17 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
         if ((object)(expected = __pb__Request.GetType()) != typeof(packet.Request)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.Request), expected);
         packet.Request.Category category;
         // Category is always written, with no default-skip, so every Request carries field 2. A
-        // category other than PLAYER or ACHIEVEMENT raises an error during Write instead of being
+        // category other than LOGOUT or DEV raises an error during Write instead of being
         // dropped.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch (category = __pb__Request.category)
         {
-            case packet.Request.Category.PLAYER:
-                // Wire values are fixed at PLAYER = 1 and ACHIEVEMENT = 1000, whatever the C#
+            case packet.Request.Category.LOGOUT:
+                // Wire values are fixed at LOGOUT = 1 and DEV = 1000, whatever the C#
                 // members hold; the Category reader must map these same two numbers back.
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case packet.Request.Category.ACHIEVEMENT:
+            case packet.Request.Category.DEV:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1000, dest);
                 break;
             default:
@@ -128,10 +128,10 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (__pb__Request_Category)
         {
-            case packet.Request.Category.PLAYER:
+            case packet.Request.Category.LOGOUT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case packet.Request.Category.ACHIEVEMENT:
+            case packet.Request.Category.DEV:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1000, dest);
                 break;
             default:
@@ -150,10 +150,10 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
         switch (value = source.ReadInt32())
         {
             case 1:
-                __pb__Request_Category = packet.Request.Category.PLAYER;
+                __pb__Request_Category = packet.Request.Category.LOGOUT;
                 break;
             case 1000:
-                __pb__Request_Category = packet.Request.Category.ACHIEVEMENT;
+                __pb__Request_Category = packet.Request.Category.DEV;
                 break;
             default:
                 source.ThrowEnumException(typeof(packet.Request.Category), value);
@@ -215,32 +215,32 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         packet.FriendCode code;
-        // Success is never put on the wire, so it survives a round trip only if a newly
-        // constructed response already holds Success. A missing field 2 leaves whatever code the
+        // FRIEND_UNKNOWN is never put on the wire, so it survives a round trip only if a newly
+        // constructed response already holds FRIEND_UNKNOWN. A missing field 2 leaves whatever code the
         // object started with.
-        if ((code = __pb__RequestFriendResponse.code) != packet.FriendCode.Success)
+        if ((code = __pb__RequestFriendResponse.code) != packet.FriendCode.FRIEND_UNKNOWN)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // Wire values 0 to 5 follow the member order shown, and the reader decodes the same
             // numbers.
             switch (code)
             {
-                case packet.FriendCode.Success:
+                case packet.FriendCode.FRIEND_UNKNOWN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case packet.FriendCode.Failed:
+                case packet.FriendCode.FRIEND_OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case packet.FriendCode.AccountNotExists:
+                case packet.FriendCode.FRIEND_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case packet.FriendCode.SelfNotExist:
+                case packet.FriendCode.FRIEND_NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case packet.FriendCode.AlreadyFriends:
+                case packet.FriendCode.FRIEND_MAIL_NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case packet.FriendCode.OutOfLimit:
+                case packet.FriendCode.FRIEND_PENDING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 default:
@@ -299,22 +299,22 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 switch (codeValue = source.ReadInt32())
                 {
                     case 0:
-                        __pb__RequestFriendResponse_code = packet.FriendCode.Success;
+                        __pb__RequestFriendResponse_code = packet.FriendCode.FRIEND_UNKNOWN;
                         break;
                     case 1:
-                        __pb__RequestFriendResponse_code = packet.FriendCode.Failed;
+                        __pb__RequestFriendResponse_code = packet.FriendCode.FRIEND_OK;
                         break;
                     case 2:
-                        __pb__RequestFriendResponse_code = packet.FriendCode.AccountNotExists;
+                        __pb__RequestFriendResponse_code = packet.FriendCode.FRIEND_FULL;
                         break;
                     case 3:
-                        __pb__RequestFriendResponse_code = packet.FriendCode.SelfNotExist;
+                        __pb__RequestFriendResponse_code = packet.FriendCode.FRIEND_NOT_FOUND;
                         break;
                     case 4:
-                        __pb__RequestFriendResponse_code = packet.FriendCode.AlreadyFriends;
+                        __pb__RequestFriendResponse_code = packet.FriendCode.FRIEND_MAIL_NOT_FOUND;
                         break;
                     case 5:
-                        __pb__RequestFriendResponse_code = packet.FriendCode.OutOfLimit;
+                        __pb__RequestFriendResponse_code = packet.FriendCode.FRIEND_PENDING;
                         break;
                     default:
                         source.ThrowEnumException(typeof(packet.FriendCode), codeValue);
@@ -469,40 +469,40 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         packet.AllianceCode code;
-        // Success is never written, so a reader relies on a fresh response already holding Success
+        // ALLIANCE_OK is never written, so a reader relies on a fresh response already holding ALLIANCE_OK
         // when field 2 is absent.
-        if ((code = __pb__ResetAllianceHeroResponse.code) != packet.AllianceCode.Success)
+        if ((code = __pb__ResetAllianceHeroResponse.code) != packet.AllianceCode.ALLIANCE_OK)
         {
             // Wire values 0 to 8 follow the member order shown; the reader maps the same numbers
             // back, so neither side can be renumbered alone.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (code)
             {
-                case packet.AllianceCode.Success:
+                case packet.AllianceCode.ALLIANCE_OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case packet.AllianceCode.Failed:
+                case packet.AllianceCode.NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case packet.AllianceCode.AllianceNotExist:
+                case packet.AllianceCode.DISABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case packet.AllianceCode.HeroNotExist:
+                case packet.AllianceCode.CAN_NOT_JOIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case packet.AllianceCode.ItemsNotExist:
+                case packet.AllianceCode.CAN_NOT_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case packet.AllianceCode.InBattle:
+                case packet.AllianceCode.CAN_NOT_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case packet.AllianceCode.FindBattleFailed:
+                case packet.AllianceCode.ALREADY_CLEARED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case packet.AllianceCode.OutofLimit:
+                case packet.AllianceCode.PREVIOUS_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case packet.AllianceCode.NoPermission:
+                case packet.AllianceCode.NOT_THIS_SEASON:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 default:
@@ -564,31 +564,31 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 switch (codeValue = source.ReadInt32())
                 {
                     case 0:
-                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.Success;
+                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.ALLIANCE_OK;
                         break;
                     case 1:
-                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.Failed;
+                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.NOT_FOUND;
                         break;
                     case 2:
-                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.AllianceNotExist;
+                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.DISABLE;
                         break;
                     case 3:
-                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.HeroNotExist;
+                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.CAN_NOT_JOIN;
                         break;
                     case 4:
-                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.ItemsNotExist;
+                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.CAN_NOT_START;
                         break;
                     case 5:
-                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.InBattle;
+                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.CAN_NOT_FINISH;
                         break;
                     case 6:
-                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.FindBattleFailed;
+                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.ALREADY_CLEARED;
                         break;
                     case 7:
-                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.OutofLimit;
+                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.PREVIOUS_EXISTS;
                         break;
                     case 8:
-                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.NoPermission;
+                        __pb__ResetAllianceHeroResponse_code = packet.AllianceCode.NOT_THIS_SEASON;
                         break;
                     default:
                         source.ThrowEnumException(typeof(packet.AllianceCode), codeValue);

@@ -359,29 +359,29 @@ public sealed partial class packetSerializer : TypeModel
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, w);
             // These wire numbers are the contract with the peer and must not be renumbered. There
-            // is a gap between 13 and 100; for example, Ban is sent as 103.
+            // is a gap between 13 and 100; for example, GUILD_RECENT_BANNED_HERO is sent as 103.
             switch(t)
             {
-                case packet.GuildState.Registerable: ProtoWriter.WriteInt32((int)0, w); break;
-                case packet.GuildState.Registered: ProtoWriter.WriteInt32((int)1, w); break;
-                case packet.GuildState.Prepareable: ProtoWriter.WriteInt32((int)2, w); break;
-                case packet.GuildState.Match: ProtoWriter.WriteInt32((int)3, w); break;
-                case packet.GuildState.Final: ProtoWriter.WriteInt32((int)4, w); break;
-                case packet.GuildState.Rest: ProtoWriter.WriteInt32((int)5, w); break;
-                case packet.GuildState.ReadyForReward: ProtoWriter.WriteInt32((int)6, w); break;
-                case packet.GuildState.IngameTime: ProtoWriter.WriteInt32((int)7, w); break;
-                case packet.GuildState.GuildMatching: ProtoWriter.WriteInt32((int)8, w); break;
-                case packet.GuildState.GuildFinal: ProtoWriter.WriteInt32((int)9, w); break;
-                case packet.GuildState.DayRest: ProtoWriter.WriteInt32((int)10, w); break;
-                case packet.GuildState.RepackBattle: ProtoWriter.WriteInt32((int)11, w); break;
-                case packet.GuildState.Resetting: ProtoWriter.WriteInt32((int)12, w); break;
-                case packet.GuildState.Packable: ProtoWriter.WriteInt32((int)13, w); break;
-                case packet.GuildState.internalError: ProtoWriter.WriteInt32((int)100, w); break;
-                case packet.GuildState.InternalMaintenance: ProtoWriter.WriteInt32((int)101, w); break;
-                case packet.GuildState.PublicMaintenance: ProtoWriter.WriteInt32((int)102, w); break;
-                case packet.GuildState.Ban: ProtoWriter.WriteInt32((int)103, w); break;
-                case packet.GuildState.Expired: ProtoWriter.WriteInt32((int)104, w); break;
-                case packet.GuildState.Disbanded: ProtoWriter.WriteInt32((int)105, w); break;
+                case packet.GuildState.GUILD_UNKNOWN: ProtoWriter.WriteInt32((int)0, w); break;
+                case packet.GuildState.GUILD_OK: ProtoWriter.WriteInt32((int)1, w); break;
+                case packet.GuildState.GUILD_DENIED: ProtoWriter.WriteInt32((int)2, w); break;
+                case packet.GuildState.GUILD_PENDING: ProtoWriter.WriteInt32((int)3, w); break;
+                case packet.GuildState.GUILD_BANNED: ProtoWriter.WriteInt32((int)4, w); break;
+                case packet.GuildState.GUILD_FULL: ProtoWriter.WriteInt32((int)5, w); break;
+                case packet.GuildState.GUILD_DUPLICATED: ProtoWriter.WriteInt32((int)6, w); break;
+                case packet.GuildState.GUILD_MAIL_NOT_FOUND: ProtoWriter.WriteInt32((int)7, w); break;
+                case packet.GuildState.GUILD_NOT_ENOUGH_LEVEL: ProtoWriter.WriteInt32((int)8, w); break;
+                case packet.GuildState.GUILD_MEMBER_NOT_FOUND: ProtoWriter.WriteInt32((int)9, w); break;
+                case packet.GuildState.GUILD_ALREADY_GUILD_MEMBER: ProtoWriter.WriteInt32((int)10, w); break;
+                case packet.GuildState.GUILD_HAS_NO_RIGHT: ProtoWriter.WriteInt32((int)11, w); break;
+                case packet.GuildState.GUILD_NO_DEFENSE_FORCE: ProtoWriter.WriteInt32((int)12, w); break;
+                case packet.GuildState.GUILD_JOIN_BATTLE: ProtoWriter.WriteInt32((int)13, w); break;
+                case packet.GuildState.GUILD_BATTLE_DISABLED: ProtoWriter.WriteInt32((int)100, w); break;
+                case packet.GuildState.GUILD_BATTLE_CAN_NOT_START: ProtoWriter.WriteInt32((int)101, w); break;
+                case packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH: ProtoWriter.WriteInt32((int)102, w); break;
+                case packet.GuildState.GUILD_RECENT_BANNED_HERO: ProtoWriter.WriteInt32((int)103, w); break;
+                case packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN: ProtoWriter.WriteInt32((int)104, w); break;
+                case packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST: ProtoWriter.WriteInt32((int)105, w); break;
                 // Any state value outside the mapped list throws instead of sending an unmapped
                 // number.
                 default: ProtoWriter.ThrowEnumException(w, t); break;
@@ -457,26 +457,26 @@ public sealed partial class packetSerializer : TypeModel
                         }
                     var t = w.ReadInt32();switch(t)
                     {
-                        case 0: o = packet.GuildState.Registerable; break;
-                        case 1: o = packet.GuildState.Registered; break;
-                        case 2: o = packet.GuildState.Prepareable; break;
-                        case 3: o = packet.GuildState.Match; break;
-                        case 4: o = packet.GuildState.Final; break;
-                        case 5: o = packet.GuildState.Rest; break;
-                        case 6: o = packet.GuildState.ReadyForReward; break;
-                        case 7: o = packet.GuildState.IngameTime; break;
-                        case 8: o = packet.GuildState.GuildMatching; break;
-                        case 9: o = packet.GuildState.GuildFinal; break;
-                        case 10: o = packet.GuildState.DayRest; break;
-                        case 11: o = packet.GuildState.RepackBattle; break;
-                        case 12: o = packet.GuildState.Resetting; break;
-                        case 13: o = packet.GuildState.Packable; break;
-                        case 100: o = packet.GuildState.internalError; break;
-                        case 101: o = packet.GuildState.InternalMaintenance; break;
-                        case 102: o = packet.GuildState.PublicMaintenance; break;
-                        case 103: o = packet.GuildState.Ban; break;
-                        case 104: o = packet.GuildState.Expired; break;
-                        case 105: o = packet.GuildState.Disbanded; break;
+                        case 0: o = packet.GuildState.GUILD_UNKNOWN; break;
+                        case 1: o = packet.GuildState.GUILD_OK; break;
+                        case 2: o = packet.GuildState.GUILD_DENIED; break;
+                        case 3: o = packet.GuildState.GUILD_PENDING; break;
+                        case 4: o = packet.GuildState.GUILD_BANNED; break;
+                        case 5: o = packet.GuildState.GUILD_FULL; break;
+                        case 6: o = packet.GuildState.GUILD_DUPLICATED; break;
+                        case 7: o = packet.GuildState.GUILD_MAIL_NOT_FOUND; break;
+                        case 8: o = packet.GuildState.GUILD_NOT_ENOUGH_LEVEL; break;
+                        case 9: o = packet.GuildState.GUILD_MEMBER_NOT_FOUND; break;
+                        case 10: o = packet.GuildState.GUILD_ALREADY_GUILD_MEMBER; break;
+                        case 11: o = packet.GuildState.GUILD_HAS_NO_RIGHT; break;
+                        case 12: o = packet.GuildState.GUILD_NO_DEFENSE_FORCE; break;
+                        case 13: o = packet.GuildState.GUILD_JOIN_BATTLE; break;
+                        case 100: o = packet.GuildState.GUILD_BATTLE_DISABLED; break;
+                        case 101: o = packet.GuildState.GUILD_BATTLE_CAN_NOT_START; break;
+                        case 102: o = packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH; break;
+                        case 103: o = packet.GuildState.GUILD_RECENT_BANNED_HERO; break;
+                        case 104: o = packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN; break;
+                        case 105: o = packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST; break;
                         // A wire number outside 0–13 and 100–105 throws; it is not stored as an
                         // unknown field.
                         default: w.ThrowEnumException(typeof(packet.GuildState), t); break;
@@ -727,9 +727,9 @@ public sealed partial class packetSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, w);
             switch(t)
             {
-                // Only Ok is mapped, and it goes on the wire as 1000. Any other category value
+                // Only DEV is mapped, and it goes on the wire as 1000. Any other category value
                 // throws during the write.
-                case packet.Response.Category.Ok: ProtoWriter.WriteInt32((int)1000, w); break;
+                case packet.Response.Category.DEV: ProtoWriter.WriteInt32((int)1000, w); break;
                 default: ProtoWriter.ThrowEnumException(w, t); break;
             }
     }

@@ -57,11 +57,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             int tmp2;
 
             tmp2 = source.ReadInt32();
-            // Only the wire value 1000 maps to a category, which is category_redirect. Any other
+            // Only the wire value 1000 maps to a category, which is DEV. Any other
             // number, including zero, goes to ThrowEnumException, so the assignment below is
             // reached only with a known category.
             if (1000 == tmp2)
-               tmp3 = packet.Response.Category.category_redirect;
+               tmp3 = packet.Response.Category.DEV;
             else
                source.ThrowEnumException(typeof(packet.Response.Category), tmp2);
             instance.category = tmp3;
@@ -150,9 +150,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
    {
       var tmpWt = ProtoBuf.WireType.Variant;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, tmpWt, dest);
-      // Only category_redirect has a wire value, 1000. Writing any other enum member throws after
+      // Only DEV has a wire value, 1000. Writing any other enum member throws after
       // the field header has already gone out, so the destination is left partly written.
-      if (packet.Response.Category.category_redirect == instance)
+      if (packet.Response.Category.DEV == instance)
          ProtoBuf.ProtoWriter.WriteInt32(1000, dest);
       else
          ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
@@ -174,7 +174,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
       // This mirrors the category check in the Response reader. 1000 is the only accepted wire
       // value, and anything else throws instead of falling back to the default category.
       if (1000 == tmp)
-         instance = packet.Response.Category.category_redirect;
+         instance = packet.Response.Category.DEV;
       else
          source.ThrowEnumException(typeof(packet.Response.Category), tmp);
       return instance;

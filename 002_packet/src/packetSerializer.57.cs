@@ -415,7 +415,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		return instance;
 	}
 	/// <summary>
-	/// Writes a RetreatDungeonResponse. The code field is omitted when it equals VICTORY, which the
+	/// Writes a RetreatDungeonResponse. The code field is omitted when it equals DUNGEON_OK, which the
 	/// reader treats as the default.
 	/// </summary>
 	private static void Write(global::packet.RetreatDungeonResponse instance, global::ProtoBuf.ProtoWriter dest) {
@@ -431,20 +431,20 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.EndSubItem(token_, dest);
 		}
 		global::packet.DungeonCode tmp_2 = (global::packet.DungeonCode)instance.code;
-		// VICTORY is the value left by default() on read. Skipping it here keeps a round trip
+		// DUNGEON_OK is the class default of code. Skipping it here keeps a round trip
 		// unchanged while saving the field on the wire.
-		if(tmp_2 != global::packet.DungeonCode.VICTORY) {
+		if(tmp_2 != global::packet.DungeonCode.DUNGEON_OK) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			switch((global::packet.DungeonCode)tmp_2)
 			{
-			case global::packet.DungeonCode.VICTORY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.VICTORY, dest);
+			case global::packet.DungeonCode.DUNGEON_OK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.DUNGEON_OK, dest);
 				break;
-			case global::packet.DungeonCode.DEFEAT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.DEFEAT, dest);
+			case global::packet.DungeonCode.DUNGEON_NOT_THIS_DAY:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.DUNGEON_NOT_THIS_DAY, dest);
 				break;
-			case global::packet.DungeonCode.ABORT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.ABORT, dest);
+			case global::packet.DungeonCode.DUNGEON_NOT_THIS_SEASON:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.DUNGEON_NOT_THIS_SEASON, dest);
 				break;
 			default:
 				// A DungeonCode outside the three listed members throws instead of writing a raw
@@ -520,14 +520,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				value_2 = source.ReadInt32();
 				switch(value_2)
 				{
-				case ((int)global::packet.DungeonCode.VICTORY):
-					tmp_2 = (global::packet.DungeonCode.VICTORY);
+				case ((int)global::packet.DungeonCode.DUNGEON_OK):
+					tmp_2 = (global::packet.DungeonCode.DUNGEON_OK);
 					break;
-				case ((int)global::packet.DungeonCode.DEFEAT):
-					tmp_2 = (global::packet.DungeonCode.DEFEAT);
+				case ((int)global::packet.DungeonCode.DUNGEON_NOT_THIS_DAY):
+					tmp_2 = (global::packet.DungeonCode.DUNGEON_NOT_THIS_DAY);
 					break;
-				case ((int)global::packet.DungeonCode.ABORT):
-					tmp_2 = (global::packet.DungeonCode.ABORT);
+				case ((int)global::packet.DungeonCode.DUNGEON_NOT_THIS_SEASON):
+					tmp_2 = (global::packet.DungeonCode.DUNGEON_NOT_THIS_SEASON);
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::packet.DungeonCode), value_2);
@@ -642,7 +642,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		return instance;
 	}
 	/// <summary>
-	/// Writes a ReviveDungeonResponse with the same layout and VICTORY-is-default rule as
+	/// Writes a ReviveDungeonResponse with the same layout and DUNGEON_OK-is-default rule as
 	/// RetreatDungeonResponse. Field numbers must stay in step with its reader.
 	/// </summary>
 	private static void Write(global::packet.ReviveDungeonResponse instance, global::ProtoBuf.ProtoWriter dest) {
@@ -658,19 +658,19 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.EndSubItem(token_, dest);
 		}
 		global::packet.DungeonCode tmp_2 = (global::packet.DungeonCode)instance.code;
-		// Omitted for VICTORY. Only DEFEAT and ABORT reach the wire.
-		if(tmp_2 != global::packet.DungeonCode.VICTORY) {
+		// Omitted for DUNGEON_OK. Only DUNGEON_NOT_THIS_DAY and DUNGEON_NOT_THIS_SEASON reach the wire.
+		if(tmp_2 != global::packet.DungeonCode.DUNGEON_OK) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			switch((global::packet.DungeonCode)tmp_2)
 			{
-			case global::packet.DungeonCode.VICTORY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.VICTORY, dest);
+			case global::packet.DungeonCode.DUNGEON_OK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.DUNGEON_OK, dest);
 				break;
-			case global::packet.DungeonCode.DEFEAT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.DEFEAT, dest);
+			case global::packet.DungeonCode.DUNGEON_NOT_THIS_DAY:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.DUNGEON_NOT_THIS_DAY, dest);
 				break;
-			case global::packet.DungeonCode.ABORT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.ABORT, dest);
+			case global::packet.DungeonCode.DUNGEON_NOT_THIS_SEASON:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.DungeonCode.DUNGEON_NOT_THIS_SEASON, dest);
 				break;
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::packet.DungeonCode)tmp_2);
@@ -739,14 +739,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				value_2 = source.ReadInt32();
 				switch(value_2)
 				{
-				case ((int)global::packet.DungeonCode.VICTORY):
-					tmp_2 = (global::packet.DungeonCode.VICTORY);
+				case ((int)global::packet.DungeonCode.DUNGEON_OK):
+					tmp_2 = (global::packet.DungeonCode.DUNGEON_OK);
 					break;
-				case ((int)global::packet.DungeonCode.DEFEAT):
-					tmp_2 = (global::packet.DungeonCode.DEFEAT);
+				case ((int)global::packet.DungeonCode.DUNGEON_NOT_THIS_DAY):
+					tmp_2 = (global::packet.DungeonCode.DUNGEON_NOT_THIS_DAY);
 					break;
-				case ((int)global::packet.DungeonCode.ABORT):
-					tmp_2 = (global::packet.DungeonCode.ABORT);
+				case ((int)global::packet.DungeonCode.DUNGEON_NOT_THIS_SEASON):
+					tmp_2 = (global::packet.DungeonCode.DUNGEON_NOT_THIS_SEASON);
 					break;
 				default:
 					// Unknown codes throw, so a peer sending a newer DungeonCode member fails the

@@ -258,9 +258,9 @@ public sealed partial class packetSerializer : TypeModel
 			ProtoWriter.EndSubItem(token2, writer);
 		}
 		GuildState state = value.state;
-		// Normal (0) is the default and is never written, so the Normal case below cannot run. On
-		// read an absent field 3 leaves state unchanged, and that is how Normal comes back.
-		if (state != GuildState.Normal)
+		// GUILD_UNKNOWN (0) is the default and is never written, so the GUILD_UNKNOWN case below cannot run. On
+		// read an absent field 3 leaves state unchanged, and that is how GUILD_UNKNOWN comes back.
+		if (state != GuildState.GUILD_UNKNOWN)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			// These numbers are the wire contract shared with the other side. They run 0–13 and
@@ -268,64 +268,64 @@ public sealed partial class packetSerializer : TypeModel
 			// throws rather than writing an arbitrary number.
 			switch (state)
 			{
-			case GuildState.Normal:
+			case GuildState.GUILD_UNKNOWN:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case GuildState.Block01:
+			case GuildState.GUILD_OK:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case GuildState.Block02:
+			case GuildState.GUILD_DENIED:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case GuildState.NoPowerMind:
+			case GuildState.GUILD_PENDING:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case GuildState.NoSuitableMind:
+			case GuildState.GUILD_BANNED:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case GuildState.NoEntryApprove:
+			case GuildState.GUILD_FULL:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case GuildState.NoEntryCondition:
+			case GuildState.GUILD_DUPLICATED:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case GuildState.NoGuildExists:
+			case GuildState.GUILD_MAIL_NOT_FOUND:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case GuildState.NoMember:
+			case GuildState.GUILD_NOT_ENOUGH_LEVEL:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case GuildState.MemberFull:
+			case GuildState.GUILD_MEMBER_NOT_FOUND:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case GuildState.NoPower:
+			case GuildState.GUILD_ALREADY_GUILD_MEMBER:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case GuildState.NoDeclaration:
+			case GuildState.GUILD_HAS_NO_RIGHT:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case GuildState.MoreImpossibleDrawing:
+			case GuildState.GUILD_NO_DEFENSE_FORCE:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case GuildState.NoMemberDailyContribution:
+			case GuildState.GUILD_JOIN_BATTLE:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case GuildState.NoDistruction:
+			case GuildState.GUILD_BATTLE_DISABLED:
 				ProtoWriter.WriteInt32(100, writer);
 				break;
-			case GuildState.NoGuildBattle:
+			case GuildState.GUILD_BATTLE_CAN_NOT_START:
 				ProtoWriter.WriteInt32(101, writer);
 				break;
-			case GuildState.NoDefenseField:
+			case GuildState.GUILD_BATTLE_CAN_NOT_FINISH:
 				ProtoWriter.WriteInt32(102, writer);
 				break;
-			case GuildState.NoDefenseForce:
+			case GuildState.GUILD_RECENT_BANNED_HERO:
 				ProtoWriter.WriteInt32(103, writer);
 				break;
-			case GuildState.BadDefenseSection:
+			case GuildState.GUILD_BATTLE_CAN_NOT_BAN:
 				ProtoWriter.WriteInt32(104, writer);
 				break;
-			case GuildState.BadShiptype:
+			case GuildState.GULID_BATTLE_BANNED_HERO_EXIST:
 				ProtoWriter.WriteInt32(105, writer);
 				break;
 			default:
@@ -412,64 +412,64 @@ public sealed partial class packetSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					guildState = GuildState.Normal;
+					guildState = GuildState.GUILD_UNKNOWN;
 					break;
 				case 1:
-					guildState = GuildState.Block01;
+					guildState = GuildState.GUILD_OK;
 					break;
 				case 2:
-					guildState = GuildState.Block02;
+					guildState = GuildState.GUILD_DENIED;
 					break;
 				case 3:
-					guildState = GuildState.NoPowerMind;
+					guildState = GuildState.GUILD_PENDING;
 					break;
 				case 4:
-					guildState = GuildState.NoSuitableMind;
+					guildState = GuildState.GUILD_BANNED;
 					break;
 				case 5:
-					guildState = GuildState.NoEntryApprove;
+					guildState = GuildState.GUILD_FULL;
 					break;
 				case 6:
-					guildState = GuildState.NoEntryCondition;
+					guildState = GuildState.GUILD_DUPLICATED;
 					break;
 				case 7:
-					guildState = GuildState.NoGuildExists;
+					guildState = GuildState.GUILD_MAIL_NOT_FOUND;
 					break;
 				case 8:
-					guildState = GuildState.NoMember;
+					guildState = GuildState.GUILD_NOT_ENOUGH_LEVEL;
 					break;
 				case 9:
-					guildState = GuildState.MemberFull;
+					guildState = GuildState.GUILD_MEMBER_NOT_FOUND;
 					break;
 				case 10:
-					guildState = GuildState.NoPower;
+					guildState = GuildState.GUILD_ALREADY_GUILD_MEMBER;
 					break;
 				case 11:
-					guildState = GuildState.NoDeclaration;
+					guildState = GuildState.GUILD_HAS_NO_RIGHT;
 					break;
 				case 12:
-					guildState = GuildState.MoreImpossibleDrawing;
+					guildState = GuildState.GUILD_NO_DEFENSE_FORCE;
 					break;
 				case 13:
-					guildState = GuildState.NoMemberDailyContribution;
+					guildState = GuildState.GUILD_JOIN_BATTLE;
 					break;
 				case 100:
-					guildState = GuildState.NoDistruction;
+					guildState = GuildState.GUILD_BATTLE_DISABLED;
 					break;
 				case 101:
-					guildState = GuildState.NoGuildBattle;
+					guildState = GuildState.GUILD_BATTLE_CAN_NOT_START;
 					break;
 				case 102:
-					guildState = GuildState.NoDefenseField;
+					guildState = GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
 					break;
 				case 103:
-					guildState = GuildState.NoDefenseForce;
+					guildState = GuildState.GUILD_RECENT_BANNED_HERO;
 					break;
 				case 104:
-					guildState = GuildState.BadDefenseSection;
+					guildState = GuildState.GUILD_BATTLE_CAN_NOT_BAN;
 					break;
 				case 105:
-					guildState = GuildState.BadShiptype;
+					guildState = GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
 					break;
 				default:
 					// An unrecognised state number throws instead of being kept as extension data.
@@ -673,71 +673,71 @@ public sealed partial class packetSerializer : TypeModel
 			ProtoWriter.WriteBoolean(isDuplicated, writer);
 		}
 		GuildState state = value.state;
-		// As in SetGuildBattleFieldResponse, Normal is omitted, and every other listed code maps
+		// As in SetGuildBattleFieldResponse, GUILD_UNKNOWN is omitted, and every other listed code maps
 		// to the same numbers.
-		if (state != GuildState.Normal)
+		if (state != GuildState.GUILD_UNKNOWN)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			switch (state)
 			{
-			case GuildState.Normal:
+			case GuildState.GUILD_UNKNOWN:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case GuildState.Block01:
+			case GuildState.GUILD_OK:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case GuildState.Block02:
+			case GuildState.GUILD_DENIED:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case GuildState.NoPowerMind:
+			case GuildState.GUILD_PENDING:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case GuildState.NoSuitableMind:
+			case GuildState.GUILD_BANNED:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case GuildState.NoEntryApprove:
+			case GuildState.GUILD_FULL:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case GuildState.NoEntryCondition:
+			case GuildState.GUILD_DUPLICATED:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case GuildState.NoGuildExists:
+			case GuildState.GUILD_MAIL_NOT_FOUND:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case GuildState.NoMember:
+			case GuildState.GUILD_NOT_ENOUGH_LEVEL:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case GuildState.MemberFull:
+			case GuildState.GUILD_MEMBER_NOT_FOUND:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case GuildState.NoPower:
+			case GuildState.GUILD_ALREADY_GUILD_MEMBER:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case GuildState.NoDeclaration:
+			case GuildState.GUILD_HAS_NO_RIGHT:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case GuildState.MoreImpossibleDrawing:
+			case GuildState.GUILD_NO_DEFENSE_FORCE:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case GuildState.NoMemberDailyContribution:
+			case GuildState.GUILD_JOIN_BATTLE:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case GuildState.NoDistruction:
+			case GuildState.GUILD_BATTLE_DISABLED:
 				ProtoWriter.WriteInt32(100, writer);
 				break;
-			case GuildState.NoGuildBattle:
+			case GuildState.GUILD_BATTLE_CAN_NOT_START:
 				ProtoWriter.WriteInt32(101, writer);
 				break;
-			case GuildState.NoDefenseField:
+			case GuildState.GUILD_BATTLE_CAN_NOT_FINISH:
 				ProtoWriter.WriteInt32(102, writer);
 				break;
-			case GuildState.NoDefenseForce:
+			case GuildState.GUILD_RECENT_BANNED_HERO:
 				ProtoWriter.WriteInt32(103, writer);
 				break;
-			case GuildState.BadDefenseSection:
+			case GuildState.GUILD_BATTLE_CAN_NOT_BAN:
 				ProtoWriter.WriteInt32(104, writer);
 				break;
-			case GuildState.BadShiptype:
+			case GuildState.GULID_BATTLE_BANNED_HERO_EXIST:
 				ProtoWriter.WriteInt32(105, writer);
 				break;
 			default:
@@ -835,64 +835,64 @@ public sealed partial class packetSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					guildState = GuildState.Normal;
+					guildState = GuildState.GUILD_UNKNOWN;
 					break;
 				case 1:
-					guildState = GuildState.Block01;
+					guildState = GuildState.GUILD_OK;
 					break;
 				case 2:
-					guildState = GuildState.Block02;
+					guildState = GuildState.GUILD_DENIED;
 					break;
 				case 3:
-					guildState = GuildState.NoPowerMind;
+					guildState = GuildState.GUILD_PENDING;
 					break;
 				case 4:
-					guildState = GuildState.NoSuitableMind;
+					guildState = GuildState.GUILD_BANNED;
 					break;
 				case 5:
-					guildState = GuildState.NoEntryApprove;
+					guildState = GuildState.GUILD_FULL;
 					break;
 				case 6:
-					guildState = GuildState.NoEntryCondition;
+					guildState = GuildState.GUILD_DUPLICATED;
 					break;
 				case 7:
-					guildState = GuildState.NoGuildExists;
+					guildState = GuildState.GUILD_MAIL_NOT_FOUND;
 					break;
 				case 8:
-					guildState = GuildState.NoMember;
+					guildState = GuildState.GUILD_NOT_ENOUGH_LEVEL;
 					break;
 				case 9:
-					guildState = GuildState.MemberFull;
+					guildState = GuildState.GUILD_MEMBER_NOT_FOUND;
 					break;
 				case 10:
-					guildState = GuildState.NoPower;
+					guildState = GuildState.GUILD_ALREADY_GUILD_MEMBER;
 					break;
 				case 11:
-					guildState = GuildState.NoDeclaration;
+					guildState = GuildState.GUILD_HAS_NO_RIGHT;
 					break;
 				case 12:
-					guildState = GuildState.MoreImpossibleDrawing;
+					guildState = GuildState.GUILD_NO_DEFENSE_FORCE;
 					break;
 				case 13:
-					guildState = GuildState.NoMemberDailyContribution;
+					guildState = GuildState.GUILD_JOIN_BATTLE;
 					break;
 				case 100:
-					guildState = GuildState.NoDistruction;
+					guildState = GuildState.GUILD_BATTLE_DISABLED;
 					break;
 				case 101:
-					guildState = GuildState.NoGuildBattle;
+					guildState = GuildState.GUILD_BATTLE_CAN_NOT_START;
 					break;
 				case 102:
-					guildState = GuildState.NoDefenseField;
+					guildState = GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
 					break;
 				case 103:
-					guildState = GuildState.NoDefenseForce;
+					guildState = GuildState.GUILD_RECENT_BANNED_HERO;
 					break;
 				case 104:
-					guildState = GuildState.BadDefenseSection;
+					guildState = GuildState.GUILD_BATTLE_CAN_NOT_BAN;
 					break;
 				case 105:
-					guildState = GuildState.BadShiptype;
+					guildState = GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(GuildState), num2);

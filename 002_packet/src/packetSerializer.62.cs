@@ -570,28 +570,28 @@ private static void Write(packet.SkillCategory a, ProtoBuf.ProtoWriter b)
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 switch (a)
 {
-case packet.SkillCategory.Toggle:
+case packet.SkillCategory.BASIC:
 ProtoBuf.ProtoWriter.WriteInt32(0, b);
 break;
-case packet.SkillCategory.Gotcha:
+case packet.SkillCategory.ACTIVE:
 ProtoBuf.ProtoWriter.WriteInt32(1, b);
 break;
-case packet.SkillCategory.Style:
+case packet.SkillCategory.AUTO:
 ProtoBuf.ProtoWriter.WriteInt32(2, b);
 break;
-case packet.SkillCategory.Wake:
+case packet.SkillCategory.BONUS:
 ProtoBuf.ProtoWriter.WriteInt32(3, b);
 break;
-case packet.SkillCategory.Unwake:
+case packet.SkillCategory.BONUS2:
 ProtoBuf.ProtoWriter.WriteInt32(4, b);
 break;
-case packet.SkillCategory.Cast:
+case packet.SkillCategory.PASSIVE:
 ProtoBuf.ProtoWriter.WriteInt32(5, b);
 break;
-case packet.SkillCategory.Point:
+case packet.SkillCategory.PASSIVE2:
 ProtoBuf.ProtoWriter.WriteInt32(6, b);
 break;
-case packet.SkillCategory.Enhance:
+case packet.SkillCategory.BONUS3:
 ProtoBuf.ProtoWriter.WriteInt32(7, b);
 break;
 default:
@@ -611,42 +611,42 @@ switch (g)
 {
 case 0:
 {
-c = packet.SkillCategory.Toggle;
+c = packet.SkillCategory.BASIC;
 }
 break;
 case 1:
 {
-c = packet.SkillCategory.Gotcha;
+c = packet.SkillCategory.ACTIVE;
 }
 break;
 case 2:
 {
-c = packet.SkillCategory.Style;
+c = packet.SkillCategory.AUTO;
 }
 break;
 case 3:
 {
-c = packet.SkillCategory.Wake;
+c = packet.SkillCategory.BONUS;
 }
 break;
 case 4:
 {
-c = packet.SkillCategory.Unwake;
+c = packet.SkillCategory.BONUS2;
 }
 break;
 case 5:
 {
-c = packet.SkillCategory.Cast;
+c = packet.SkillCategory.PASSIVE;
 }
 break;
 case 6:
 {
-c = packet.SkillCategory.Point;
+c = packet.SkillCategory.PASSIVE2;
 }
 break;
 case 7:
 {
-c = packet.SkillCategory.Enhance;
+c = packet.SkillCategory.BONUS3;
 }
 break;
 default:
@@ -669,28 +669,28 @@ var c = a.t;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 switch (c)
 {
-case packet.SkillCategory.Toggle:
+case packet.SkillCategory.BASIC:
 ProtoBuf.ProtoWriter.WriteInt32(0, b);
 break;
-case packet.SkillCategory.Gotcha:
+case packet.SkillCategory.ACTIVE:
 ProtoBuf.ProtoWriter.WriteInt32(1, b);
 break;
-case packet.SkillCategory.Style:
+case packet.SkillCategory.AUTO:
 ProtoBuf.ProtoWriter.WriteInt32(2, b);
 break;
-case packet.SkillCategory.Wake:
+case packet.SkillCategory.BONUS:
 ProtoBuf.ProtoWriter.WriteInt32(3, b);
 break;
-case packet.SkillCategory.Unwake:
+case packet.SkillCategory.BONUS2:
 ProtoBuf.ProtoWriter.WriteInt32(4, b);
 break;
-case packet.SkillCategory.Cast:
+case packet.SkillCategory.PASSIVE:
 ProtoBuf.ProtoWriter.WriteInt32(5, b);
 break;
-case packet.SkillCategory.Point:
+case packet.SkillCategory.PASSIVE2:
 ProtoBuf.ProtoWriter.WriteInt32(6, b);
 break;
-case packet.SkillCategory.Enhance:
+case packet.SkillCategory.BONUS3:
 ProtoBuf.ProtoWriter.WriteInt32(7, b);
 break;
 default:
@@ -723,42 +723,42 @@ switch (e)
 {
 case 0:
 {
-c = packet.SkillCategory.Toggle;
+c = packet.SkillCategory.BASIC;
 }
 break;
 case 1:
 {
-c = packet.SkillCategory.Gotcha;
+c = packet.SkillCategory.ACTIVE;
 }
 break;
 case 2:
 {
-c = packet.SkillCategory.Style;
+c = packet.SkillCategory.AUTO;
 }
 break;
 case 3:
 {
-c = packet.SkillCategory.Wake;
+c = packet.SkillCategory.BONUS;
 }
 break;
 case 4:
 {
-c = packet.SkillCategory.Unwake;
+c = packet.SkillCategory.BONUS2;
 }
 break;
 case 5:
 {
-c = packet.SkillCategory.Cast;
+c = packet.SkillCategory.PASSIVE;
 }
 break;
 case 6:
 {
-c = packet.SkillCategory.Point;
+c = packet.SkillCategory.PASSIVE2;
 }
 break;
 case 7:
 {
-c = packet.SkillCategory.Enhance;
+c = packet.SkillCategory.BONUS3;
 }
 break;
 default:

@@ -581,37 +581,37 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            // HUB is the default and is omitted, so a reader that finds no field 2 must take the
-            // state as HUB.
+            // GUILD_UNKNOWN is the default and is omitted, so a reader that finds no field 2 must take the
+            // state as GUILD_UNKNOWN.
             var val = obj.state;
             // note we can omit this value if it is the default
-            if (val != global::packet.GuildState.HUB)
+            if (val != global::packet.GuildState.GUILD_UNKNOWN)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 // Only named GuildState values are written, each as an int32 varint. Any other
                 // integer cast to GuildState reaches ThrowEnumException and aborts the write.
                 switch ((int)val)
                 {
-                    case (int)global::packet.GuildState.HUB: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.HUB, dest); break;
-                    case (int)global::packet.GuildState.CHAT: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.CHAT, dest); break;
-                    case (int)global::packet.GuildState.APPLICATION: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.APPLICATION, dest); break;
-                    case (int)global::packet.GuildState.APPLYING: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.APPLYING, dest); break;
-                    case (int)global::packet.GuildState.RANK_SETTING: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.RANK_SETTING, dest); break;
-                    case (int)global::packet.GuildState.BATTLE: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.BATTLE, dest); break;
-                    case (int)global::packet.GuildState.BATTLE_REPORT: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.BATTLE_REPORT, dest); break;
-                    case (int)global::packet.GuildState.SETTING: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.SETTING, dest); break;
-                    case (int)global::packet.GuildState.INFO: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.INFO, dest); break;
-                    case (int)global::packet.GuildState.MEMBER_INFO: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.MEMBER_INFO, dest); break;
-                    case (int)global::packet.GuildState.APPLICATION_LIST: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.APPLICATION_LIST, dest); break;
-                    case (int)global::packet.GuildState.GUILD_LIST: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_LIST, dest); break;
-                    case (int)global::packet.GuildState.CHANGE_GUILD_NOTICE: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.CHANGE_GUILD_NOTICE, dest); break;
-                    case (int)global::packet.GuildState.CHANGE_RECRUIT_SETTING: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.CHANGE_RECRUIT_SETTING, dest); break;
-                    case (int)global::packet.GuildState.CHANGE_GUILD_SETTING: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.CHANGE_GUILD_SETTING, dest); break;
-                    case (int)global::packet.GuildState.CHANGE_RANK_SETTING: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.CHANGE_RANK_SETTING, dest); break;
-                    case (int)global::packet.GuildState.CHANGE_MEMBER_RANK: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.CHANGE_MEMBER_RANK, dest); break;
-                    case (int)global::packet.GuildState.DELETE_APPLICATION: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.DELETE_APPLICATION, dest); break;
-                    case (int)global::packet.GuildState.BATTLE_LOG: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.BATTLE_LOG, dest); break;
-                    case (int)global::packet.GuildState.UPDATE_EXCLUDE_MEMBER: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.UPDATE_EXCLUDE_MEMBER, dest); break;
+                    case (int)global::packet.GuildState.GUILD_UNKNOWN: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_UNKNOWN, dest); break;
+                    case (int)global::packet.GuildState.GUILD_OK: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_OK, dest); break;
+                    case (int)global::packet.GuildState.GUILD_DENIED: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_DENIED, dest); break;
+                    case (int)global::packet.GuildState.GUILD_PENDING: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_PENDING, dest); break;
+                    case (int)global::packet.GuildState.GUILD_BANNED: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BANNED, dest); break;
+                    case (int)global::packet.GuildState.GUILD_FULL: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_FULL, dest); break;
+                    case (int)global::packet.GuildState.GUILD_DUPLICATED: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_DUPLICATED, dest); break;
+                    case (int)global::packet.GuildState.GUILD_MAIL_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_MAIL_NOT_FOUND, dest); break;
+                    case (int)global::packet.GuildState.GUILD_NOT_ENOUGH_LEVEL: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_NOT_ENOUGH_LEVEL, dest); break;
+                    case (int)global::packet.GuildState.GUILD_MEMBER_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_MEMBER_NOT_FOUND, dest); break;
+                    case (int)global::packet.GuildState.GUILD_ALREADY_GUILD_MEMBER: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_ALREADY_GUILD_MEMBER, dest); break;
+                    case (int)global::packet.GuildState.GUILD_HAS_NO_RIGHT: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_HAS_NO_RIGHT, dest); break;
+                    case (int)global::packet.GuildState.GUILD_NO_DEFENSE_FORCE: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_NO_DEFENSE_FORCE, dest); break;
+                    case (int)global::packet.GuildState.GUILD_JOIN_BATTLE: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_JOIN_BATTLE, dest); break;
+                    case (int)global::packet.GuildState.GUILD_BATTLE_DISABLED: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_DISABLED, dest); break;
+                    case (int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_START: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_START, dest); break;
+                    case (int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH, dest); break;
+                    case (int)global::packet.GuildState.GUILD_RECENT_BANNED_HERO: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_RECENT_BANNED_HERO, dest); break;
+                    case (int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN, dest); break;
+                    case (int)global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST: ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }

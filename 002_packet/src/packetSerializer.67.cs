@@ -56,64 +56,64 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
               switch (value)
               {
               case 0:
-                result = packet.GuildState.GuildStateHealth;
+                result = packet.GuildState.GUILD_UNKNOWN;
                 break;
               case 1:
-                result = packet.GuildState.GuildStateMember;
+                result = packet.GuildState.GUILD_OK;
                 break;
               case 2:
-                result = packet.GuildState.GuildStateOfficer;
+                result = packet.GuildState.GUILD_DENIED;
                 break;
               case 3:
-                result = packet.GuildState.GuildStateElder;
+                result = packet.GuildState.GUILD_PENDING;
                 break;
               case 4:
-                result = packet.GuildState.GuildStateViceMaster;
+                result = packet.GuildState.GUILD_BANNED;
                 break;
               case 5:
-                result = packet.GuildState.GuildStateMaster;
+                result = packet.GuildState.GUILD_FULL;
                 break;
               case 6:
-                result = packet.GuildState.GuildStateRecruit;
+                result = packet.GuildState.GUILD_DUPLICATED;
                 break;
               case 7:
-                result = packet.GuildState.GuildStateVeteran;
+                result = packet.GuildState.GUILD_MAIL_NOT_FOUND;
                 break;
               case 8:
-                result = packet.GuildState.GuildStateElite;
+                result = packet.GuildState.GUILD_NOT_ENOUGH_LEVEL;
                 break;
               case 9:
-                result = packet.GuildState.GuildStateGuardian;
+                result = packet.GuildState.GUILD_MEMBER_NOT_FOUND;
                 break;
               case 10:
-                result = packet.GuildState.GuildStateCommander;
+                result = packet.GuildState.GUILD_ALREADY_GUILD_MEMBER;
                 break;
               case 11:
-                result = packet.GuildState.GuildStateGeneral;
+                result = packet.GuildState.GUILD_HAS_NO_RIGHT;
                 break;
               case 12:
-                result = packet.GuildState.GuildStateAdvisor;
+                result = packet.GuildState.GUILD_NO_DEFENSE_FORCE;
                 break;
               case 13:
-                result = packet.GuildState.GuildStateFounder;
+                result = packet.GuildState.GUILD_JOIN_BATTLE;
                 break;
               case 100:
-                result = packet.GuildState.GuildStateApply;
+                result = packet.GuildState.GUILD_BATTLE_DISABLED;
                 break;
               case 101:
-                result = packet.GuildState.GuildStateApplyEncounter;
+                result = packet.GuildState.GUILD_BATTLE_CAN_NOT_START;
                 break;
               case 102:
-                result = packet.GuildState.GuildStateRefuse;
+                result = packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
                 break;
               case 103:
-                result = packet.GuildState.GuildStateAccept;
+                result = packet.GuildState.GUILD_RECENT_BANNED_HERO;
                 break;
               case 104:
-                result = packet.GuildState.GuildStateKick;
+                result = packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN;
                 break;
               case 105:
-                result = packet.GuildState.GuildStateLeave;
+                result = packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
                 break;
               default:
                 // Unknown enum numbers are rejected here rather than preserved, unlike unknown
@@ -547,36 +547,36 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(id, b);
           }
           packet.SkillCategory category = a.category;
-          // The category header is always written, so the default SkillAttack still goes out as
+          // The category header is always written, so the default BASIC still goes out as
           // the value 0.
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
           // Each name is mapped to an explicit wire number instead of being cast, so the stream
-          // stays fixed even if the enum's own numbering changes. For example, SkillAOE is written
+          // stays fixed even if the enum's own numbering changes. For example, PASSIVE2 is written
           // as 6.
           switch (category)
           {
-          case packet.SkillCategory.SkillAttack:
+          case packet.SkillCategory.BASIC:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-          case packet.SkillCategory.SkillHelper:
+          case packet.SkillCategory.ACTIVE:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case packet.SkillCategory.SkillControl:
+          case packet.SkillCategory.AUTO:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case packet.SkillCategory.SkillSpecial:
+          case packet.SkillCategory.BONUS:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-          case packet.SkillCategory.SkillGeneral:
+          case packet.SkillCategory.BONUS2:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-          case packet.SkillCategory.SkillCounter:
+          case packet.SkillCategory.PASSIVE:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-          case packet.SkillCategory.SkillAOE:
+          case packet.SkillCategory.PASSIVE2:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-          case packet.SkillCategory.SkillSpecialCounter:
+          case packet.SkillCategory.BONUS3:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
           default:
@@ -631,28 +631,28 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
               switch (value)
               {
               case 0:
-                result = packet.SkillCategory.SkillAttack;
+                result = packet.SkillCategory.BASIC;
                 break;
               case 1:
-                result = packet.SkillCategory.SkillHelper;
+                result = packet.SkillCategory.ACTIVE;
                 break;
               case 2:
-                result = packet.SkillCategory.SkillControl;
+                result = packet.SkillCategory.AUTO;
                 break;
               case 3:
-                result = packet.SkillCategory.SkillSpecial;
+                result = packet.SkillCategory.BONUS;
                 break;
               case 4:
-                result = packet.SkillCategory.SkillGeneral;
+                result = packet.SkillCategory.BONUS2;
                 break;
               case 5:
-                result = packet.SkillCategory.SkillCounter;
+                result = packet.SkillCategory.PASSIVE;
                 break;
               case 6:
-                result = packet.SkillCategory.SkillAOE;
+                result = packet.SkillCategory.PASSIVE2;
                 break;
               case 7:
-                result = packet.SkillCategory.SkillSpecialCounter;
+                result = packet.SkillCategory.BONUS3;
                 break;
               default:
                 b.ThrowEnumException(typeof(packet.SkillCategory), value);

@@ -511,33 +511,33 @@ public sealed partial class packetSerializer:TypeModel
             ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);ProtoWriter.WriteUInt32(lValue,writer);
             var slot=value.s;
             // The gate slot is always written, even at its default, as a varint of the mapped
-            // number: slot1..slot15 map to 1..15, the assitance values to 21..26 and dragonKingdom
+            // number: SLOT1..SLOT15 map to 1..15, GS_TOWER1..GS_TOWER6 to 21..26 and GS_NONE
             // to 99, so numbers 16..20 never appear. Any other enum value throws here rather than
             // writing a number the reader cannot map back, so a new GateSlot member needs a branch
             // added to this chain.
             ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);var gateSlot=slot;
-            if(gateSlot==GateSlot.slot1)ProtoWriter.WriteInt32(1,writer);else
-            if(gateSlot==GateSlot.slot2)ProtoWriter.WriteInt32(2,writer);else
-            if(gateSlot==GateSlot.slot3)ProtoWriter.WriteInt32(3,writer);else
-            if(gateSlot==GateSlot.slot4)ProtoWriter.WriteInt32(4,writer);else
-            if(gateSlot==GateSlot.slot5)ProtoWriter.WriteInt32(5,writer);else
-            if(gateSlot==GateSlot.slot6)ProtoWriter.WriteInt32(6,writer);else
-            if(gateSlot==GateSlot.slot7)ProtoWriter.WriteInt32(7,writer);else
-            if(gateSlot==GateSlot.slot8)ProtoWriter.WriteInt32(8,writer);else
-            if(gateSlot==GateSlot.slot9)ProtoWriter.WriteInt32(9,writer);else
-            if(gateSlot==GateSlot.slot10)ProtoWriter.WriteInt32(10,writer);else
-            if(gateSlot==GateSlot.slot11)ProtoWriter.WriteInt32(11,writer);else
-            if(gateSlot==GateSlot.slot12)ProtoWriter.WriteInt32(12,writer);else
-            if(gateSlot==GateSlot.slot13)ProtoWriter.WriteInt32(13,writer);else
-            if(gateSlot==GateSlot.slot14)ProtoWriter.WriteInt32(14,writer);else
-            if(gateSlot==GateSlot.slot15)ProtoWriter.WriteInt32(15,writer);else
-            if(gateSlot==GateSlot.assitance)ProtoWriter.WriteInt32(21,writer);else
-            if(gateSlot==GateSlot.assitance1)ProtoWriter.WriteInt32(22,writer);else
-            if(gateSlot==GateSlot.assitance2)ProtoWriter.WriteInt32(23,writer);else
-            if(gateSlot==GateSlot.assitance3)ProtoWriter.WriteInt32(24,writer);else
-            if(gateSlot==GateSlot.assitance4)ProtoWriter.WriteInt32(25,writer);else
-            if(gateSlot==GateSlot.assitance5)ProtoWriter.WriteInt32(26,writer);else
-            if(gateSlot==GateSlot.dragonKingdom)ProtoWriter.WriteInt32(99,writer);else
+            if(gateSlot==GateSlot.SLOT1)ProtoWriter.WriteInt32(1,writer);else
+            if(gateSlot==GateSlot.SLOT2)ProtoWriter.WriteInt32(2,writer);else
+            if(gateSlot==GateSlot.SLOT3)ProtoWriter.WriteInt32(3,writer);else
+            if(gateSlot==GateSlot.SLOT4)ProtoWriter.WriteInt32(4,writer);else
+            if(gateSlot==GateSlot.SLOT5)ProtoWriter.WriteInt32(5,writer);else
+            if(gateSlot==GateSlot.SLOT6)ProtoWriter.WriteInt32(6,writer);else
+            if(gateSlot==GateSlot.SLOT7)ProtoWriter.WriteInt32(7,writer);else
+            if(gateSlot==GateSlot.SLOT8)ProtoWriter.WriteInt32(8,writer);else
+            if(gateSlot==GateSlot.SLOT9)ProtoWriter.WriteInt32(9,writer);else
+            if(gateSlot==GateSlot.SLOT10)ProtoWriter.WriteInt32(10,writer);else
+            if(gateSlot==GateSlot.SLOT11)ProtoWriter.WriteInt32(11,writer);else
+            if(gateSlot==GateSlot.SLOT12)ProtoWriter.WriteInt32(12,writer);else
+            if(gateSlot==GateSlot.SLOT13)ProtoWriter.WriteInt32(13,writer);else
+            if(gateSlot==GateSlot.SLOT14)ProtoWriter.WriteInt32(14,writer);else
+            if(gateSlot==GateSlot.SLOT15)ProtoWriter.WriteInt32(15,writer);else
+            if(gateSlot==GateSlot.GS_TOWER1)ProtoWriter.WriteInt32(21,writer);else
+            if(gateSlot==GateSlot.GS_TOWER2)ProtoWriter.WriteInt32(22,writer);else
+            if(gateSlot==GateSlot.GS_TOWER3)ProtoWriter.WriteInt32(23,writer);else
+            if(gateSlot==GateSlot.GS_TOWER4)ProtoWriter.WriteInt32(24,writer);else
+            if(gateSlot==GateSlot.GS_TOWER5)ProtoWriter.WriteInt32(25,writer);else
+            if(gateSlot==GateSlot.GS_TOWER6)ProtoWriter.WriteInt32(26,writer);else
+            if(gateSlot==GateSlot.GS_NONE)ProtoWriter.WriteInt32(99,writer);else
             ProtoWriter.ThrowEnumException(writer,gateSlot);
             var bList=value.b;
             if(bList!=null)

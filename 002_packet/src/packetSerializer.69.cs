@@ -72,70 +72,70 @@ public sealed partial class packetSerializer : TypeModel
                     switch (enumValue)
                     {
                         case 1:
-                            value = packet.GateSlot.Slot1;
+                            value = packet.GateSlot.SLOT1;
                             break;
                         case 2:
-                            value = packet.GateSlot.Slot2;
+                            value = packet.GateSlot.SLOT2;
                             break;
                         case 3:
-                            value = packet.GateSlot.Slot3;
+                            value = packet.GateSlot.SLOT3;
                             break;
                         case 4:
-                            value = packet.GateSlot.Slot4;
+                            value = packet.GateSlot.SLOT4;
                             break;
                         case 5:
-                            value = packet.GateSlot.Slot5;
+                            value = packet.GateSlot.SLOT5;
                             break;
                         case 6:
-                            value = packet.GateSlot.Slot6;
+                            value = packet.GateSlot.SLOT6;
                             break;
                         case 7:
-                            value = packet.GateSlot.Slot7;
+                            value = packet.GateSlot.SLOT7;
                             break;
                         case 8:
-                            value = packet.GateSlot.Slot8;
+                            value = packet.GateSlot.SLOT8;
                             break;
                         case 9:
-                            value = packet.GateSlot.Slot9;
+                            value = packet.GateSlot.SLOT9;
                             break;
                         case 10:
-                            value = packet.GateSlot.Slot10;
+                            value = packet.GateSlot.SLOT10;
                             break;
                         case 11:
-                            value = packet.GateSlot.Slot11;
+                            value = packet.GateSlot.SLOT11;
                             break;
                         case 12:
-                            value = packet.GateSlot.Slot12;
+                            value = packet.GateSlot.SLOT12;
                             break;
                         case 13:
-                            value = packet.GateSlot.Slot13;
+                            value = packet.GateSlot.SLOT13;
                             break;
                         case 14:
-                            value = packet.GateSlot.Slot14;
+                            value = packet.GateSlot.SLOT14;
                             break;
                         case 15:
-                            value = packet.GateSlot.Slot15;
+                            value = packet.GateSlot.SLOT15;
                             break;
                         case 21:
-                            value = packet.GateSlot.SlotSummon1;
+                            value = packet.GateSlot.GS_TOWER1;
                             break;
                         case 22:
-                            value = packet.GateSlot.SlotSummon2;
+                            value = packet.GateSlot.GS_TOWER2;
                             break;
                         case 23:
-                            value = packet.GateSlot.SlotSummon3;
+                            value = packet.GateSlot.GS_TOWER3;
                             break;
                         case 24:
-                            value = packet.GateSlot.SlotSummon4;
+                            value = packet.GateSlot.GS_TOWER4;
                             break;
                         case 25:
-                            value = packet.GateSlot.SlotSummon5;
+                            value = packet.GateSlot.GS_TOWER5;
                             break;
                         case 26:
-                            value = packet.GateSlot.SlotSummon6;
+                            value = packet.GateSlot.GS_TOWER6;
                             break;
                         case 99:
-                            value = packet.GateSlot.DUMMY;
+                            value = packet.GateSlot.GS_NONE;
                             break;
                         default:
                             // ThrowEnumException throws, so an unknown slot number aborts the

@@ -534,19 +534,19 @@ public sealed partial class packetSerializer : TypeModel {
         ProtoWriter.EndSubItem(token, dest);
       }
     }
-    // UNKNOWN is the default and is left off the wire. The other members go out under wire numbers
-    // fixed here rather than taken from the enum's own values: IMPLICIT as 2, EXPLICIT as 3, SALE
+    // UPDATE is the default and is left off the wire. The other members go out under wire numbers
+    // fixed here rather than taken from the enum's own values: RETURN as 2, NEXT_WORLD as 3, FINISH
     // as 4.
     BuyDropEventShopItemResponse.DropEventCode code = instance.code;
     // This check keeps the default code off the wire entirely, so a reader that gets no field 6
-    // sees UNKNOWN only if that is where a new response starts.
-    if (code != BuyDropEventShopItemResponse.DropEventCode.UNKNOWN) {
+    // sees UPDATE only if that is where a new response starts.
+    if (code != BuyDropEventShopItemResponse.DropEventCode.UPDATE) {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       BuyDropEventShopItemResponse.DropEventCode dropEventCode = code;
-      if (dropEventCode != BuyDropEventShopItemResponse.DropEventCode.UNKNOWN) {
-        if (dropEventCode != BuyDropEventShopItemResponse.DropEventCode.IMPLICIT) {
-          if (dropEventCode != BuyDropEventShopItemResponse.DropEventCode.EXPLICIT) {
-            if (dropEventCode != BuyDropEventShopItemResponse.DropEventCode.SALE) {
+      if (dropEventCode != BuyDropEventShopItemResponse.DropEventCode.UPDATE) {
+        if (dropEventCode != BuyDropEventShopItemResponse.DropEventCode.RETURN) {
+          if (dropEventCode != BuyDropEventShopItemResponse.DropEventCode.NEXT_WORLD) {
+            if (dropEventCode != BuyDropEventShopItemResponse.DropEventCode.FINISH) {
               // Any member outside the mapped set lands here. The field 6 header has already been
               // written at this point, so dest holds a partial field when this throws.
               ProtoWriter.ThrowEnumException(dest, code);

@@ -557,64 +557,64 @@ public sealed partial class packetSerializer : TypeModel
 			// throws here rather than sending a number the reader would reject.
 			switch (state)
 			{
-			case GuildState.MINION:
+			case GuildState.GUILD_UNKNOWN:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case GuildState.CHAMBERLAIN:
+			case GuildState.GUILD_OK:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case GuildState.ROYAL_KNIGHT:
+			case GuildState.GUILD_DENIED:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case GuildState.ELITE_KNIGHT:
+			case GuildState.GUILD_PENDING:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case GuildState.KING_GUARD:
+			case GuildState.GUILD_BANNED:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case GuildState.SENATOR:
+			case GuildState.GUILD_FULL:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case GuildState.PREFECT:
+			case GuildState.GUILD_DUPLICATED:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case GuildState.VICE_CHANCELLOR:
+			case GuildState.GUILD_MAIL_NOT_FOUND:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case GuildState.CHANCELLOR:
+			case GuildState.GUILD_NOT_ENOUGH_LEVEL:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case GuildState.GRAND_CHANCELLOR:
+			case GuildState.GUILD_MEMBER_NOT_FOUND:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case GuildState.KNIGHT_OF_THE_ROUND_TABLE:
+			case GuildState.GUILD_ALREADY_GUILD_MEMBER:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case GuildState.ROUND_TABLE_COMMANDER:
+			case GuildState.GUILD_HAS_NO_RIGHT:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case GuildState.HOLY_KNIGHT:
+			case GuildState.GUILD_NO_DEFENSE_FORCE:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case GuildState.LEGEND_HOLY_KNIGHT:
+			case GuildState.GUILD_JOIN_BATTLE:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case GuildState.BLACK_KNIGHT:
+			case GuildState.GUILD_BATTLE_DISABLED:
 				ProtoWriter.WriteInt32(100, writer);
 				break;
-			case GuildState.CRIMSON_DRAGON_KNIGHT:
+			case GuildState.GUILD_BATTLE_CAN_NOT_START:
 				ProtoWriter.WriteInt32(101, writer);
 				break;
-			case GuildState.ORDER_VICE_CAPTAIN:
+			case GuildState.GUILD_BATTLE_CAN_NOT_FINISH:
 				ProtoWriter.WriteInt32(102, writer);
 				break;
-			case GuildState.ORDER_CAPTAIN:
+			case GuildState.GUILD_RECENT_BANNED_HERO:
 				ProtoWriter.WriteInt32(103, writer);
 				break;
-			case GuildState.HONORABLE_ORDER_CAPTAIN:
+			case GuildState.GUILD_BATTLE_CAN_NOT_BAN:
 				ProtoWriter.WriteInt32(104, writer);
 				break;
-			case GuildState.GRAND_ORDER_CAPTAIN:
+			case GuildState.GULID_BATTLE_BANNED_HERO_EXIST:
 				ProtoWriter.WriteInt32(105, writer);
 				break;
 			default:
@@ -705,64 +705,64 @@ public sealed partial class packetSerializer : TypeModel
 				switch (stateValue)
 				{
 				case 0:
-					obj.state = GuildState.MINION;
+					obj.state = GuildState.GUILD_UNKNOWN;
 					break;
 				case 1:
-					obj.state = GuildState.CHAMBERLAIN;
+					obj.state = GuildState.GUILD_OK;
 					break;
 				case 2:
-					obj.state = GuildState.ROYAL_KNIGHT;
+					obj.state = GuildState.GUILD_DENIED;
 					break;
 				case 3:
-					obj.state = GuildState.ELITE_KNIGHT;
+					obj.state = GuildState.GUILD_PENDING;
 					break;
 				case 4:
-					obj.state = GuildState.KING_GUARD;
+					obj.state = GuildState.GUILD_BANNED;
 					break;
 				case 5:
-					obj.state = GuildState.SENATOR;
+					obj.state = GuildState.GUILD_FULL;
 					break;
 				case 6:
-					obj.state = GuildState.PREFECT;
+					obj.state = GuildState.GUILD_DUPLICATED;
 					break;
 				case 7:
-					obj.state = GuildState.VICE_CHANCELLOR;
+					obj.state = GuildState.GUILD_MAIL_NOT_FOUND;
 					break;
 				case 8:
-					obj.state = GuildState.CHANCELLOR;
+					obj.state = GuildState.GUILD_NOT_ENOUGH_LEVEL;
 					break;
 				case 9:
-					obj.state = GuildState.GRAND_CHANCELLOR;
+					obj.state = GuildState.GUILD_MEMBER_NOT_FOUND;
 					break;
 				case 10:
-					obj.state = GuildState.KNIGHT_OF_THE_ROUND_TABLE;
+					obj.state = GuildState.GUILD_ALREADY_GUILD_MEMBER;
 					break;
 				case 11:
-					obj.state = GuildState.ROUND_TABLE_COMMANDER;
+					obj.state = GuildState.GUILD_HAS_NO_RIGHT;
 					break;
 				case 12:
-					obj.state = GuildState.HOLY_KNIGHT;
+					obj.state = GuildState.GUILD_NO_DEFENSE_FORCE;
 					break;
 				case 13:
-					obj.state = GuildState.LEGEND_HOLY_KNIGHT;
+					obj.state = GuildState.GUILD_JOIN_BATTLE;
 					break;
 				case 100:
-					obj.state = GuildState.BLACK_KNIGHT;
+					obj.state = GuildState.GUILD_BATTLE_DISABLED;
 					break;
 				case 101:
-					obj.state = GuildState.CRIMSON_DRAGON_KNIGHT;
+					obj.state = GuildState.GUILD_BATTLE_CAN_NOT_START;
 					break;
 				case 102:
-					obj.state = GuildState.ORDER_VICE_CAPTAIN;
+					obj.state = GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
 					break;
 				case 103:
-					obj.state = GuildState.ORDER_CAPTAIN;
+					obj.state = GuildState.GUILD_RECENT_BANNED_HERO;
 					break;
 				case 104:
-					obj.state = GuildState.HONORABLE_ORDER_CAPTAIN;
+					obj.state = GuildState.GUILD_BATTLE_CAN_NOT_BAN;
 					break;
 				case 105:
-					obj.state = GuildState.GRAND_ORDER_CAPTAIN;
+					obj.state = GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(GuildState), stateValue);

@@ -327,42 +327,42 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (val)
             {
-                case global::packet.GameEventCategory.GameEventLogin: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case global::packet.GameEventCategory.GameEventRoomGuide: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                case global::packet.GameEventCategory.GameEventStepPayload: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                case global::packet.GameEventCategory.GameEventLoot: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                case global::packet.GameEventCategory.GameEventBounty: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                case global::packet.GameEventCategory.GameEventActiveDungeon: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-                case global::packet.GameEventCategory.GameEventArena: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-                case global::packet.GameEventCategory.GameEventPvp: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-                case global::packet.GameEventCategory.GameEventSiege: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-                case global::packet.GameEventCategory.GameEventBuilding: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-                case global::packet.GameEventCategory.GameEventBuildingProduction: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-                case global::packet.GameEventCategory.GameEventBuildingProductionComplete: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-                case global::packet.GameEventCategory.GameEventBuildingProductionCancel: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-                case global::packet.GameEventCategory.GameEventBuildingProductionVigor: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
-                case global::packet.GameEventCategory.GameEventGuild: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
-                case global::packet.GameEventCategory.GameEventHero: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroLevelUp: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroAscend: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroRebirth: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroSkillLevelUp: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroRankUp: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroGodLevel: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroStarLevel: global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroAwaked: global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroSkin: global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroEnergy: global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
-                case global::packet.GameEventCategory.GameEventHeroQueue: global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
-                case global::packet.GameEventCategory.GameEventMatchingQueueStatus: global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
-                case global::packet.GameEventCategory.GameEventSoul: global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
-                case global::packet.GameEventCategory.GameEventRebel: global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
-                case global::packet.GameEventCategory.GameEventDailyTask: global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
-                case global::packet.GameEventCategory.GameEventWootzCost: global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
-                case global::packet.GameEventCategory.GameEventClearSingleDungeon: global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
-                case global::packet.GameEventCategory.GameEventMysteryShop: global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
-                case global::packet.GameEventCategory.GameEventMailInfo: global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
-                case global::packet.GameEventCategory.GameEventChallengeResult: global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
+                case global::packet.GameEventCategory.REMOVE_HERO: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::packet.GameEventCategory.REMOVE_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::packet.GameEventCategory.REMOVE_QUEST: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::packet.GameEventCategory.LEVEL_UP: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::packet.GameEventCategory.UPDATE_STAT: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::packet.GameEventCategory.UPDATE_SPOT: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::packet.GameEventCategory.REMOVE_REGION_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::packet.GameEventCategory.ADD_HERO: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case global::packet.GameEventCategory.ADD_REGION_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                case global::packet.GameEventCategory.ADD_MAIL: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+                case global::packet.GameEventCategory.ADD_WORLD_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+                case global::packet.GameEventCategory.REMOVE_WORLD_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+                case global::packet.GameEventCategory.VIP_LEVEL_UP: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+                case global::packet.GameEventCategory.NEW_LADDER_RANKING_RECORD: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+                case global::packet.GameEventCategory.TITLE_CHANGED: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+                case global::packet.GameEventCategory.UPDATE_GAME_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+                case global::packet.GameEventCategory.REMOVE_GAME_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+                case global::packet.GameEventCategory.UPDATE_ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+                case global::packet.GameEventCategory.REMOVE_ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+                case global::packet.GameEventCategory.UPDATE_GUILD_BATTLE_RECORD: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+                case global::packet.GameEventCategory.UPDATE_GUILD_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
+                case global::packet.GameEventCategory.UPDATE_GUILD_MEMBER_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+                case global::packet.GameEventCategory.UPDATE_DROP_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
+                case global::packet.GameEventCategory.REMOVE_DROP_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
+                case global::packet.GameEventCategory.UPDATE_GUILD_BATTLE_BAN: global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
+                case global::packet.GameEventCategory.UPDATE_CHARGE_EVENT_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
+                case global::packet.GameEventCategory.UPDATE_CHARGE_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
+                case global::packet.GameEventCategory.REMOVE_CHARGE_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
+                case global::packet.GameEventCategory.UPDATE_GRADEUP_HERO_EVENT_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
+                case global::packet.GameEventCategory.UPDATE_GRADEUP_HERO_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
+                case global::packet.GameEventCategory.REMOVE_GRADEUP_HERO_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
+                case global::packet.GameEventCategory.UPDATE_COMEBACK_EVENT_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
+                case global::packet.GameEventCategory.UPDATE_COMEBACK_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
+                case global::packet.GameEventCategory.REMOVE_COMEBACK_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
+                case global::packet.GameEventCategory.UPDATE_LEVELUP_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
+                case global::packet.GameEventCategory.REMOVE_LEVELUP_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
                 // A category outside this table throws instead of writing a bad number. Adding a
                 // category needs a matching case here, in Read(GameEvent) and in
                 // Write(GameEventCategory), with the same wire code in all three places.
@@ -414,42 +414,42 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                         // an unknown category fails the whole message.
                         switch (tmp17)
                         {
-                            case 1: GameEventv = global::packet.GameEventCategory.GameEventLogin; break;
-                            case 2: GameEventv = global::packet.GameEventCategory.GameEventRoomGuide; break;
-                            case 3: GameEventv = global::packet.GameEventCategory.GameEventStepPayload; break;
-                            case 5: GameEventv = global::packet.GameEventCategory.GameEventLoot; break;
-                            case 6: GameEventv = global::packet.GameEventCategory.GameEventBounty; break;
-                            case 7: GameEventv = global::packet.GameEventCategory.GameEventActiveDungeon; break;
-                            case 8: GameEventv = global::packet.GameEventCategory.GameEventArena; break;
-                            case 9: GameEventv = global::packet.GameEventCategory.GameEventPvp; break;
-                            case 10: GameEventv = global::packet.GameEventCategory.GameEventSiege; break;
-                            case 11: GameEventv = global::packet.GameEventCategory.GameEventBuilding; break;
-                            case 12: GameEventv = global::packet.GameEventCategory.GameEventBuildingProduction; break;
-                            case 13: GameEventv = global::packet.GameEventCategory.GameEventBuildingProductionComplete; break;
-                            case 14: GameEventv = global::packet.GameEventCategory.GameEventBuildingProductionCancel; break;
-                            case 15: GameEventv = global::packet.GameEventCategory.GameEventBuildingProductionVigor; break;
-                            case 16: GameEventv = global::packet.GameEventCategory.GameEventGuild; break;
-                            case 17: GameEventv = global::packet.GameEventCategory.GameEventHero; break;
-                            case 18: GameEventv = global::packet.GameEventCategory.GameEventHeroLevelUp; break;
-                            case 19: GameEventv = global::packet.GameEventCategory.GameEventHeroAscend; break;
-                            case 20: GameEventv = global::packet.GameEventCategory.GameEventHeroRebirth; break;
-                            case 21: GameEventv = global::packet.GameEventCategory.GameEventHeroSkillLevelUp; break;
-                            case 22: GameEventv = global::packet.GameEventCategory.GameEventHeroRankUp; break;
-                            case 23: GameEventv = global::packet.GameEventCategory.GameEventHeroGodLevel; break;
-                            case 24: GameEventv = global::packet.GameEventCategory.GameEventHeroStarLevel; break;
-                            case 25: GameEventv = global::packet.GameEventCategory.GameEventHeroAwaked; break;
-                            case 26: GameEventv = global::packet.GameEventCategory.GameEventHeroSkin; break;
-                            case 27: GameEventv = global::packet.GameEventCategory.GameEventHeroEnergy; break;
-                            case 28: GameEventv = global::packet.GameEventCategory.GameEventHeroQueue; break;
-                            case 29: GameEventv = global::packet.GameEventCategory.GameEventMatchingQueueStatus; break;
-                            case 30: GameEventv = global::packet.GameEventCategory.GameEventSoul; break;
-                            case 31: GameEventv = global::packet.GameEventCategory.GameEventRebel; break;
-                            case 32: GameEventv = global::packet.GameEventCategory.GameEventDailyTask; break;
-                            case 33: GameEventv = global::packet.GameEventCategory.GameEventWootzCost; break;
-                            case 34: GameEventv = global::packet.GameEventCategory.GameEventClearSingleDungeon; break;
-                            case 35: GameEventv = global::packet.GameEventCategory.GameEventMysteryShop; break;
-                            case 36: GameEventv = global::packet.GameEventCategory.GameEventMailInfo; break;
-                            case 37: GameEventv = global::packet.GameEventCategory.GameEventChallengeResult; break;
+                            case 1: GameEventv = global::packet.GameEventCategory.REMOVE_HERO; break;
+                            case 2: GameEventv = global::packet.GameEventCategory.REMOVE_ITEM; break;
+                            case 3: GameEventv = global::packet.GameEventCategory.REMOVE_QUEST; break;
+                            case 5: GameEventv = global::packet.GameEventCategory.LEVEL_UP; break;
+                            case 6: GameEventv = global::packet.GameEventCategory.UPDATE_STAT; break;
+                            case 7: GameEventv = global::packet.GameEventCategory.UPDATE_SPOT; break;
+                            case 8: GameEventv = global::packet.GameEventCategory.REMOVE_REGION_EVENT; break;
+                            case 9: GameEventv = global::packet.GameEventCategory.ADD_HERO; break;
+                            case 10: GameEventv = global::packet.GameEventCategory.ADD_REGION_EVENT; break;
+                            case 11: GameEventv = global::packet.GameEventCategory.ADD_MAIL; break;
+                            case 12: GameEventv = global::packet.GameEventCategory.ADD_WORLD_EVENT; break;
+                            case 13: GameEventv = global::packet.GameEventCategory.REMOVE_WORLD_EVENT; break;
+                            case 14: GameEventv = global::packet.GameEventCategory.VIP_LEVEL_UP; break;
+                            case 15: GameEventv = global::packet.GameEventCategory.NEW_LADDER_RANKING_RECORD; break;
+                            case 16: GameEventv = global::packet.GameEventCategory.TITLE_CHANGED; break;
+                            case 17: GameEventv = global::packet.GameEventCategory.UPDATE_GAME_EVENT_INFO; break;
+                            case 18: GameEventv = global::packet.GameEventCategory.REMOVE_GAME_EVENT_INFO; break;
+                            case 19: GameEventv = global::packet.GameEventCategory.UPDATE_ALLIANCE; break;
+                            case 20: GameEventv = global::packet.GameEventCategory.REMOVE_ALLIANCE; break;
+                            case 21: GameEventv = global::packet.GameEventCategory.UPDATE_GUILD_BATTLE_RECORD; break;
+                            case 22: GameEventv = global::packet.GameEventCategory.UPDATE_GUILD_INFO; break;
+                            case 23: GameEventv = global::packet.GameEventCategory.UPDATE_GUILD_MEMBER_INFO; break;
+                            case 24: GameEventv = global::packet.GameEventCategory.UPDATE_DROP_EVENT_INFO; break;
+                            case 25: GameEventv = global::packet.GameEventCategory.REMOVE_DROP_EVENT_INFO; break;
+                            case 26: GameEventv = global::packet.GameEventCategory.UPDATE_GUILD_BATTLE_BAN; break;
+                            case 27: GameEventv = global::packet.GameEventCategory.UPDATE_CHARGE_EVENT_DATA; break;
+                            case 28: GameEventv = global::packet.GameEventCategory.UPDATE_CHARGE_EVENT_INFO; break;
+                            case 29: GameEventv = global::packet.GameEventCategory.REMOVE_CHARGE_EVENT_INFO; break;
+                            case 30: GameEventv = global::packet.GameEventCategory.UPDATE_GRADEUP_HERO_EVENT_DATA; break;
+                            case 31: GameEventv = global::packet.GameEventCategory.UPDATE_GRADEUP_HERO_EVENT_INFO; break;
+                            case 32: GameEventv = global::packet.GameEventCategory.REMOVE_GRADEUP_HERO_EVENT_INFO; break;
+                            case 33: GameEventv = global::packet.GameEventCategory.UPDATE_COMEBACK_EVENT_DATA; break;
+                            case 34: GameEventv = global::packet.GameEventCategory.UPDATE_COMEBACK_EVENT_INFO; break;
+                            case 35: GameEventv = global::packet.GameEventCategory.REMOVE_COMEBACK_EVENT_INFO; break;
+                            case 36: GameEventv = global::packet.GameEventCategory.UPDATE_LEVELUP_EVENT_INFO; break;
+                            case 37: GameEventv = global::packet.GameEventCategory.REMOVE_LEVELUP_EVENT_INFO; break;
                             default: reader.ThrowEnumException(typeof(global::packet.GameEventCategory), tmp17); break;
                         }
                         // Assigned only after a valid code has been mapped. An invalid code throws
@@ -491,7 +491,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Writes a bare category as field 1 with a varint wire code. For example, GameEventLoot goes
+    /// Writes a bare category as field 1 with a varint wire code. For example, LEVEL_UP goes
     /// out as 5, not as its position in the list.
     /// </summary>
     private static void Write(global::packet.GameEventCategory obj, global::ProtoBuf.ProtoWriter writer)
@@ -501,42 +501,42 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
         // only fits where the category is field 1 of the enclosing message.
         switch (obj)
         {
-            case global::packet.GameEventCategory.GameEventLogin: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case global::packet.GameEventCategory.GameEventRoomGuide: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case global::packet.GameEventCategory.GameEventStepPayload: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case global::packet.GameEventCategory.GameEventLoot: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case global::packet.GameEventCategory.GameEventBounty: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case global::packet.GameEventCategory.GameEventActiveDungeon: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-            case global::packet.GameEventCategory.GameEventArena: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-            case global::packet.GameEventCategory.GameEventPvp: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-            case global::packet.GameEventCategory.GameEventSiege: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-            case global::packet.GameEventCategory.GameEventBuilding: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-            case global::packet.GameEventCategory.GameEventBuildingProduction: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-            case global::packet.GameEventCategory.GameEventBuildingProductionComplete: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-            case global::packet.GameEventCategory.GameEventBuildingProductionCancel: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-            case global::packet.GameEventCategory.GameEventBuildingProductionVigor: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
-            case global::packet.GameEventCategory.GameEventGuild: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
-            case global::packet.GameEventCategory.GameEventHero: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroLevelUp: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroAscend: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroRebirth: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroSkillLevelUp: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroRankUp: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroGodLevel: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroStarLevel: global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroAwaked: global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroSkin: global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroEnergy: global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
-            case global::packet.GameEventCategory.GameEventHeroQueue: global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
-            case global::packet.GameEventCategory.GameEventMatchingQueueStatus: global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
-            case global::packet.GameEventCategory.GameEventSoul: global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
-            case global::packet.GameEventCategory.GameEventRebel: global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
-            case global::packet.GameEventCategory.GameEventDailyTask: global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
-            case global::packet.GameEventCategory.GameEventWootzCost: global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
-            case global::packet.GameEventCategory.GameEventClearSingleDungeon: global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
-            case global::packet.GameEventCategory.GameEventMysteryShop: global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
-            case global::packet.GameEventCategory.GameEventMailInfo: global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
-            case global::packet.GameEventCategory.GameEventChallengeResult: global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
+            case global::packet.GameEventCategory.REMOVE_HERO: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::packet.GameEventCategory.REMOVE_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::packet.GameEventCategory.REMOVE_QUEST: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::packet.GameEventCategory.LEVEL_UP: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case global::packet.GameEventCategory.UPDATE_STAT: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case global::packet.GameEventCategory.UPDATE_SPOT: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case global::packet.GameEventCategory.REMOVE_REGION_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case global::packet.GameEventCategory.ADD_HERO: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case global::packet.GameEventCategory.ADD_REGION_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case global::packet.GameEventCategory.ADD_MAIL: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            case global::packet.GameEventCategory.ADD_WORLD_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+            case global::packet.GameEventCategory.REMOVE_WORLD_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+            case global::packet.GameEventCategory.VIP_LEVEL_UP: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+            case global::packet.GameEventCategory.NEW_LADDER_RANKING_RECORD: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+            case global::packet.GameEventCategory.TITLE_CHANGED: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+            case global::packet.GameEventCategory.UPDATE_GAME_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+            case global::packet.GameEventCategory.REMOVE_GAME_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+            case global::packet.GameEventCategory.UPDATE_ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+            case global::packet.GameEventCategory.REMOVE_ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+            case global::packet.GameEventCategory.UPDATE_GUILD_BATTLE_RECORD: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+            case global::packet.GameEventCategory.UPDATE_GUILD_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
+            case global::packet.GameEventCategory.UPDATE_GUILD_MEMBER_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+            case global::packet.GameEventCategory.UPDATE_DROP_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
+            case global::packet.GameEventCategory.REMOVE_DROP_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
+            case global::packet.GameEventCategory.UPDATE_GUILD_BATTLE_BAN: global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
+            case global::packet.GameEventCategory.UPDATE_CHARGE_EVENT_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
+            case global::packet.GameEventCategory.UPDATE_CHARGE_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
+            case global::packet.GameEventCategory.REMOVE_CHARGE_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
+            case global::packet.GameEventCategory.UPDATE_GRADEUP_HERO_EVENT_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
+            case global::packet.GameEventCategory.UPDATE_GRADEUP_HERO_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
+            case global::packet.GameEventCategory.REMOVE_GRADEUP_HERO_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
+            case global::packet.GameEventCategory.UPDATE_COMEBACK_EVENT_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
+            case global::packet.GameEventCategory.UPDATE_COMEBACK_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
+            case global::packet.GameEventCategory.REMOVE_COMEBACK_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
+            case global::packet.GameEventCategory.UPDATE_LEVELUP_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
+            case global::packet.GameEventCategory.REMOVE_LEVELUP_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj); break;
         }
     }

@@ -27,16 +27,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     // The platform header is written before the value is checked. An unmapped enum value therefore
     // throws partway through a field, and the partly written buffer has to be discarded.
     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    // Enum members map to fixed wire numbers, IOS to 1 and Android to 2, not to their CLR values.
+    // Enum members map to fixed wire numbers, ANDROID to 1 and IOS to 2, not to their CLR values.
     // Renumbering the C# enum leaves the wire unchanged, but a new member needs its own case here
     // and in both readers.
     switch (platform) {
-      case packet.CheckVersion.Platform.IOS: {
+      case packet.CheckVersion.Platform.ANDROID: {
         ProtoWriter.WriteInt32(((int)(1)), writer);
         break;
       }
 
-      case packet.CheckVersion.Platform.Android: {
+      case packet.CheckVersion.Platform.IOS: {
         ProtoWriter.WriteInt32(((int)(2)), writer);
         break;
       }
@@ -122,12 +122,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
           int rawPlatform = reader.ReadInt32();
           switch (rawPlatform) {
             case ((int)(1)): {
-              platform = packet.CheckVersion.Platform.IOS;
+              platform = packet.CheckVersion.Platform.ANDROID;
               break;
             }
 
             case ((int)(2)): {
-              platform = packet.CheckVersion.Platform.Android;
+              platform = packet.CheckVersion.Platform.IOS;
               break;
             }
 
@@ -231,12 +231,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(packet.CheckVersion.Platform value, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     switch (value) {
-      case packet.CheckVersion.Platform.IOS: {
+      case packet.CheckVersion.Platform.ANDROID: {
         ProtoWriter.WriteInt32(((int)(1)), writer);
         break;
       }
 
-      case packet.CheckVersion.Platform.Android: {
+      case packet.CheckVersion.Platform.IOS: {
         ProtoWriter.WriteInt32(((int)(2)), writer);
         break;
       }
@@ -257,12 +257,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     int rawValue = reader.ReadInt32();
     switch (rawValue) {
       case ((int)(1)): {
-        result = packet.CheckVersion.Platform.IOS;
+        result = packet.CheckVersion.Platform.ANDROID;
         break;
       }
 
       case ((int)(2)): {
-        result = packet.CheckVersion.Platform.Android;
+        result = packet.CheckVersion.Platform.IOS;
         break;
       }
 

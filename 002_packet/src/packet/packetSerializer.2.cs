@@ -245,64 +245,64 @@
                 switch (instance.state)
                 {
                     case (global::packet.GuildState)0:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_NONE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_UNKNOWN, writer);
                         break;
                     case (global::packet.GuildState)1:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_ASK, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_OK, writer);
                         break;
                     case (global::packet.GuildState)2:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BAN, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_DENIED, writer);
                         break;
                     case (global::packet.GuildState)3:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_PICK, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_PENDING, writer);
                         break;
                     case (global::packet.GuildState)4:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_PICK_RESULT, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BANNED, writer);
                         break;
                     case (global::packet.GuildState)5:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_FULL, writer);
                         break;
                     case (global::packet.GuildState)6:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_RESULT, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_DUPLICATED, writer);
                         break;
                     case (global::packet.GuildState)7:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_REWARD, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_MAIL_NOT_FOUND, writer);
                         break;
                     case (global::packet.GuildState)8:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_RANKUP, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_NOT_ENOUGH_LEVEL, writer);
                         break;
                     case (global::packet.GuildState)9:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_FREEZE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_MEMBER_NOT_FOUND, writer);
                         break;
                     case (global::packet.GuildState)10:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_DROP, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_ALREADY_GUILD_MEMBER, writer);
                         break;
                     case (global::packet.GuildState)11:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_GROUP_DOUBLE_ASK, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_HAS_NO_RIGHT, writer);
                         break;
                     case (global::packet.GuildState)12:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_GROUP_DOUBLE_BAN, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_NO_DEFENSE_FORCE, writer);
                         break;
                     case (global::packet.GuildState)13:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_GROUP_DOUBLE_PICK, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_JOIN_BATTLE, writer);
                         break;
                     case (global::packet.GuildState)100:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_DISABLED, writer);
                         break;
                     case (global::packet.GuildState)101:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT_RANKUP_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_START, writer);
                         break;
                     case (global::packet.GuildState)102:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT_UNION1_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH, writer);
                         break;
                     case (global::packet.GuildState)103:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT_UNION2_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_RECENT_BANNED_HERO, writer);
                         break;
                     case (global::packet.GuildState)104:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT_UNION3_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN, writer);
                         break;
                     case (global::packet.GuildState)105:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT_UNION4_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance.state);
@@ -385,64 +385,64 @@
                         switch (num6)
                         {
                             case 0:
-                                instance.state = global::packet.GuildState.GUILD_NONE;
+                                instance.state = global::packet.GuildState.GUILD_UNKNOWN;
                                 break;
                             case 1:
-                                instance.state = global::packet.GuildState.GUILD_ASK;
+                                instance.state = global::packet.GuildState.GUILD_OK;
                                 break;
                             case 2:
-                                instance.state = global::packet.GuildState.GUILD_BAN;
+                                instance.state = global::packet.GuildState.GUILD_DENIED;
                                 break;
                             case 3:
-                                instance.state = global::packet.GuildState.GUILD_PICK;
+                                instance.state = global::packet.GuildState.GUILD_PENDING;
                                 break;
                             case 4:
-                                instance.state = global::packet.GuildState.GUILD_PICK_RESULT;
+                                instance.state = global::packet.GuildState.GUILD_BANNED;
                                 break;
                             case 5:
-                                instance.state = global::packet.GuildState.GUILD_BATTLE;
+                                instance.state = global::packet.GuildState.GUILD_FULL;
                                 break;
                             case 6:
-                                instance.state = global::packet.GuildState.GUILD_BATTLE_RESULT;
+                                instance.state = global::packet.GuildState.GUILD_DUPLICATED;
                                 break;
                             case 7:
-                                instance.state = global::packet.GuildState.GUILD_BATTLE_REWARD;
+                                instance.state = global::packet.GuildState.GUILD_MAIL_NOT_FOUND;
                                 break;
                             case 8:
-                                instance.state = global::packet.GuildState.GUILD_RANKUP;
+                                instance.state = global::packet.GuildState.GUILD_NOT_ENOUGH_LEVEL;
                                 break;
                             case 9:
-                                instance.state = global::packet.GuildState.GUILD_FREEZE;
+                                instance.state = global::packet.GuildState.GUILD_MEMBER_NOT_FOUND;
                                 break;
                             case 10:
-                                instance.state = global::packet.GuildState.GUILD_DROP;
+                                instance.state = global::packet.GuildState.GUILD_ALREADY_GUILD_MEMBER;
                                 break;
                             case 11:
-                                instance.state = global::packet.GuildState.GUILD_GROUP_DOUBLE_ASK;
+                                instance.state = global::packet.GuildState.GUILD_HAS_NO_RIGHT;
                                 break;
                             case 12:
-                                instance.state = global::packet.GuildState.GUILD_GROUP_DOUBLE_BAN;
+                                instance.state = global::packet.GuildState.GUILD_NO_DEFENSE_FORCE;
                                 break;
                             case 13:
-                                instance.state = global::packet.GuildState.GUILD_GROUP_DOUBLE_PICK;
+                                instance.state = global::packet.GuildState.GUILD_JOIN_BATTLE;
                                 break;
                             case 100:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT;
+                                instance.state = global::packet.GuildState.GUILD_BATTLE_DISABLED;
                                 break;
                             case 101:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT_RANKUP_BATTLE;
+                                instance.state = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_START;
                                 break;
                             case 102:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT_UNION1_BATTLE;
+                                instance.state = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
                                 break;
                             case 103:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT_UNION2_BATTLE;
+                                instance.state = global::packet.GuildState.GUILD_RECENT_BANNED_HERO;
                                 break;
                             case 104:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT_UNION3_BATTLE;
+                                instance.state = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN;
                                 break;
                             case 105:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT_UNION4_BATTLE;
+                                instance.state = global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::packet.GuildState), num6);
@@ -649,64 +649,64 @@
                 switch (instance.state)
                 {
                     case (global::packet.GuildState)0:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_NONE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_UNKNOWN, writer);
                         break;
                     case (global::packet.GuildState)1:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_ASK, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_OK, writer);
                         break;
                     case (global::packet.GuildState)2:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BAN, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_DENIED, writer);
                         break;
                     case (global::packet.GuildState)3:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_PICK, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_PENDING, writer);
                         break;
                     case (global::packet.GuildState)4:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_PICK_RESULT, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BANNED, writer);
                         break;
                     case (global::packet.GuildState)5:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_FULL, writer);
                         break;
                     case (global::packet.GuildState)6:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_RESULT, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_DUPLICATED, writer);
                         break;
                     case (global::packet.GuildState)7:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_REWARD, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_MAIL_NOT_FOUND, writer);
                         break;
                     case (global::packet.GuildState)8:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_RANKUP, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_NOT_ENOUGH_LEVEL, writer);
                         break;
                     case (global::packet.GuildState)9:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_FREEZE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_MEMBER_NOT_FOUND, writer);
                         break;
                     case (global::packet.GuildState)10:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_DROP, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_ALREADY_GUILD_MEMBER, writer);
                         break;
                     case (global::packet.GuildState)11:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_GROUP_DOUBLE_ASK, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_HAS_NO_RIGHT, writer);
                         break;
                     case (global::packet.GuildState)12:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_GROUP_DOUBLE_BAN, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_NO_DEFENSE_FORCE, writer);
                         break;
                     case (global::packet.GuildState)13:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_GROUP_DOUBLE_PICK, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_JOIN_BATTLE, writer);
                         break;
                     case (global::packet.GuildState)100:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_DISABLED, writer);
                         break;
                     case (global::packet.GuildState)101:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT_RANKUP_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_START, writer);
                         break;
                     case (global::packet.GuildState)102:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT_UNION1_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH, writer);
                         break;
                     case (global::packet.GuildState)103:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT_UNION2_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_RECENT_BANNED_HERO, writer);
                         break;
                     case (global::packet.GuildState)104:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT_UNION3_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN, writer);
                         break;
                     case (global::packet.GuildState)105:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GUILD_TOURNAMENT_UNION4_BATTLE, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance.state);
@@ -794,64 +794,64 @@
                         switch (num7)
                         {
                             case 0:
-                                instance.state = global::packet.GuildState.GUILD_NONE;
+                                instance.state = global::packet.GuildState.GUILD_UNKNOWN;
                                 break;
                             case 1:
-                                instance.state = global::packet.GuildState.GUILD_ASK;
+                                instance.state = global::packet.GuildState.GUILD_OK;
                                 break;
                             case 2:
-                                instance.state = global::packet.GuildState.GUILD_BAN;
+                                instance.state = global::packet.GuildState.GUILD_DENIED;
                                 break;
                             case 3:
-                                instance.state = global::packet.GuildState.GUILD_PICK;
+                                instance.state = global::packet.GuildState.GUILD_PENDING;
                                 break;
                             case 4:
-                                instance.state = global::packet.GuildState.GUILD_PICK_RESULT;
+                                instance.state = global::packet.GuildState.GUILD_BANNED;
                                 break;
                             case 5:
-                                instance.state = global::packet.GuildState.GUILD_BATTLE;
+                                instance.state = global::packet.GuildState.GUILD_FULL;
                                 break;
                             case 6:
-                                instance.state = global::packet.GuildState.GUILD_BATTLE_RESULT;
+                                instance.state = global::packet.GuildState.GUILD_DUPLICATED;
                                 break;
                             case 7:
-                                instance.state = global::packet.GuildState.GUILD_BATTLE_REWARD;
+                                instance.state = global::packet.GuildState.GUILD_MAIL_NOT_FOUND;
                                 break;
                             case 8:
-                                instance.state = global::packet.GuildState.GUILD_RANKUP;
+                                instance.state = global::packet.GuildState.GUILD_NOT_ENOUGH_LEVEL;
                                 break;
                             case 9:
-                                instance.state = global::packet.GuildState.GUILD_FREEZE;
+                                instance.state = global::packet.GuildState.GUILD_MEMBER_NOT_FOUND;
                                 break;
                             case 10:
-                                instance.state = global::packet.GuildState.GUILD_DROP;
+                                instance.state = global::packet.GuildState.GUILD_ALREADY_GUILD_MEMBER;
                                 break;
                             case 11:
-                                instance.state = global::packet.GuildState.GUILD_GROUP_DOUBLE_ASK;
+                                instance.state = global::packet.GuildState.GUILD_HAS_NO_RIGHT;
                                 break;
                             case 12:
-                                instance.state = global::packet.GuildState.GUILD_GROUP_DOUBLE_BAN;
+                                instance.state = global::packet.GuildState.GUILD_NO_DEFENSE_FORCE;
                                 break;
                             case 13:
-                                instance.state = global::packet.GuildState.GUILD_GROUP_DOUBLE_PICK;
+                                instance.state = global::packet.GuildState.GUILD_JOIN_BATTLE;
                                 break;
                             case 100:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT;
+                                instance.state = global::packet.GuildState.GUILD_BATTLE_DISABLED;
                                 break;
                             case 101:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT_RANKUP_BATTLE;
+                                instance.state = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_START;
                                 break;
                             case 102:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT_UNION1_BATTLE;
+                                instance.state = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
                                 break;
                             case 103:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT_UNION2_BATTLE;
+                                instance.state = global::packet.GuildState.GUILD_RECENT_BANNED_HERO;
                                 break;
                             case 104:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT_UNION3_BATTLE;
+                                instance.state = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN;
                                 break;
                             case 105:
-                                instance.state = global::packet.GuildState.GUILD_TOURNAMENT_UNION4_BATTLE;
+                                instance.state = global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::packet.GuildState), num7);

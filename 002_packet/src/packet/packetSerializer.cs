@@ -56,64 +56,64 @@
 					switch (guildStateValue)
 					{
 					case 0:
-						guildState = global::packet.GuildState.PreparationDefense;
+						guildState = global::packet.GuildState.GUILD_UNKNOWN;
 						break;
 					case 1:
-						guildState = global::packet.GuildState.PreparationB;
+						guildState = global::packet.GuildState.GUILD_OK;
 						break;
 					case 2:
-						guildState = global::packet.GuildState.PreparationA;
+						guildState = global::packet.GuildState.GUILD_DENIED;
 						break;
 					case 3:
-						guildState = global::packet.GuildState.Searching;
+						guildState = global::packet.GuildState.GUILD_PENDING;
 						break;
 					case 4:
-						guildState = global::packet.GuildState.Searched;
+						guildState = global::packet.GuildState.GUILD_BANNED;
 						break;
 					case 5:
-						guildState = global::packet.GuildState.Assigned;
+						guildState = global::packet.GuildState.GUILD_FULL;
 						break;
 					case 6:
-						guildState = global::packet.GuildState.Playing;
+						guildState = global::packet.GuildState.GUILD_DUPLICATED;
 						break;
 					case 7:
-						guildState = global::packet.GuildState.End;
+						guildState = global::packet.GuildState.GUILD_MAIL_NOT_FOUND;
 						break;
 					case 8:
-						guildState = global::packet.GuildState.NotCalculated;
+						guildState = global::packet.GuildState.GUILD_NOT_ENOUGH_LEVEL;
 						break;
 					case 9:
-						guildState = global::packet.GuildState.Calculated;
+						guildState = global::packet.GuildState.GUILD_MEMBER_NOT_FOUND;
 						break;
 					case 10:
-						guildState = global::packet.GuildState.BattlePartialTime;
+						guildState = global::packet.GuildState.GUILD_ALREADY_GUILD_MEMBER;
 						break;
 					case 11:
-						guildState = global::packet.GuildState.Battle1;
+						guildState = global::packet.GuildState.GUILD_HAS_NO_RIGHT;
 						break;
 					case 12:
-						guildState = global::packet.GuildState.Limbo;
+						guildState = global::packet.GuildState.GUILD_NO_DEFENSE_FORCE;
 						break;
 					case 13:
-						guildState = global::packet.GuildState.PlayingDefense;
+						guildState = global::packet.GuildState.GUILD_JOIN_BATTLE;
 						break;
 					case 100:
-						guildState = global::packet.GuildState.GuildPreparation;
+						guildState = global::packet.GuildState.GUILD_BATTLE_DISABLED;
 						break;
 					case 101:
-						guildState = global::packet.GuildState.GuildBattle;
+						guildState = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_START;
 						break;
 					case 102:
-						guildState = global::packet.GuildState.GuildBattleWin;
+						guildState = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH;
 						break;
 					case 103:
-						guildState = global::packet.GuildState.GuildEnded;
+						guildState = global::packet.GuildState.GUILD_RECENT_BANNED_HERO;
 						break;
 					case 104:
-						guildState = global::packet.GuildState.SoloBattle;
+						guildState = global::packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN;
 						break;
 					case 105:
-						guildState = global::packet.GuildState.GuildBossBattle;
+						guildState = global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
 						break;
 					default:
 						// A new GuildState member needs a case here with its wire number.
