@@ -541,7 +541,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 case 3: {
                     System.Collections.Generic.List<packet.BattleForce> forces = message.battleForce;
                     if (forces == null) {
-                        forces = new System.Collections.Generic.List<packet.BattleForce>();
+                        message.battleForce = forces = new System.Collections.Generic.List<packet.BattleForce>();
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
