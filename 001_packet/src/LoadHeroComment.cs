@@ -51,8 +51,9 @@ namespace packet {
 			set { _sort = value; }
 		}
 
-		private string _language;
-		[ProtoMember(6, IsRequired = true, Name=@"language", DataFormat = DataFormat.Default)]
+		private string _language = "";
+		[ProtoMember(6, IsRequired = false, Name=@"language", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
 		public string language {
 			get { return _language; }
 			set { _language = value; }

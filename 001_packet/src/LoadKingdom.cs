@@ -6,8 +6,9 @@ namespace packet {
 	[Serializable, ProtoContract(Name=@"LoadKingdom")]
 	public class LoadKingdom : IExtensible {
 
-		private string _accountID;
-		[ProtoMember(1, IsRequired = true, Name=@"accountID", DataFormat = DataFormat.Default)]
+		private string _accountID = "";
+		[ProtoMember(1, IsRequired = false, Name=@"accountID", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
 		public string accountID {
 			get { return _accountID; }
 			set { _accountID = value; }

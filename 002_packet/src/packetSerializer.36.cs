@@ -658,8 +658,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 	}
 
 	/// <summary>
-	/// Writes a GuildBattleBanInfo. Here an empty id, ban or debuff is still written, unlike ban
-	/// and debuff in GuildBattleInfo.
+	/// Writes a GuildBattleBanInfo. An empty id, ban or debuff is still written.
 	/// </summary>
 	private static void Write(packet.GuildBattleBanInfo object_, ProtoBuf.ProtoWriter writer) {
 			if (object_.GetType() != typeof(packet.GuildBattleBanInfo))
@@ -759,8 +758,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 	}
 
 	/// <summary>
-	/// Writes a GuildBattleInfo. Fields 4 to 9 are always written. Fields 11 to 13 are written only
-	/// when non-zero, and fields 14 and 15 only when non-empty.
+	/// Writes a GuildBattleInfo. Fields 4 to 9 and 11 to 13 are written only when non-zero, and
+	/// fields 14 and 15 whenever they are set, even when empty.
 	/// </summary>
 	private static void Write(packet.GuildBattleInfo object_, ProtoBuf.ProtoWriter writer) {
 			if (object_.GetType() != typeof(packet.GuildBattleInfo))
@@ -786,23 +785,41 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteString(mark, writer);
 			}
 			uint level = object_.level;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
+			if (level != 0u)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
+			}
 			uint ranking = object_.ranking;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt32(ranking, writer);
+			if (ranking != 0u)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(ranking, writer);
+			}
 			uint score = object_.score;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt32(score, writer);
+			if (score != 0u)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(score, writer);
+			}
 			uint winCount = object_.winCount;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt32(winCount, writer);
+			if (winCount != 0u)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(winCount, writer);
+			}
 			uint drawCount = object_.drawCount;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt32(drawCount, writer);
+			if (drawCount != 0u)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(drawCount, writer);
+			}
 			uint loseCount = object_.loseCount;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteUInt32(loseCount, writer);
+			if (loseCount != 0u)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(loseCount, writer);
+			}
 			System.Collections.Generic.List<packet.GuildMemberBattleInfo> members = object_.members;
 			if (members != null)
 			{
@@ -840,22 +857,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			string ban = object_.ban;
 			if (ban != null)
 			{
-				// ban and debuff are omitted when null or empty, so those two cases cannot be told
-				// apart after a round trip.
-				if (!(ban == ""))
-				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
-					ProtoBuf.ProtoWriter.WriteString(ban, writer);
-				}
+				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(ban, writer);
 			}
 			string debuff = object_.debuff;
 			if (debuff != null)
 			{
-				if (!(debuff == ""))
-				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
-					ProtoBuf.ProtoWriter.WriteString(debuff, writer);
-				}
+				ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(debuff, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(object_, writer);
 	}

@@ -610,9 +610,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         string campaignKey = message.campaignKey;
-        // Both null and empty campaignKey are left off the wire, unlike battleID and difficulty in
-        // the request, which are written even when empty.
-        if (campaignKey != null && campaignKey != "") {
+        if (campaignKey != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(campaignKey, writer);
         }

@@ -44,6 +44,16 @@ namespace packet.Tests
 			}
 			AssertSame(typeName, value, precompiled.Deserialize(new MemoryStream(fromRuntime), null, type));
 			AssertSame(typeName, value, runtime.Deserialize(new MemoryStream(fromPrecompiled), null, type));
+
+			// A fresh instance with empty strings: what each model leaves out as the default must
+			// agree too.
+			object fresh = Activator.CreateInstance(type);
+			foreach (MemberInfo m in ProtoMembers(type).Where(m => MemberType(m) == typeof(string))) Set(m, fresh, "");
+			byte[] freshPrecompiled;
+			try { freshPrecompiled = Write(precompiled, fresh); }
+			catch (ProtoException) { return; } // an enum left at a number it has no member for
+			Assert.True(freshPrecompiled.SequenceEqual(Write(runtime, fresh)), typeName + ": the models write a fresh instance differently: "
+				+ BitConverter.ToString(freshPrecompiled) + " vs " + BitConverter.ToString(Write(runtime, fresh)));
 		}
 
 		[Fact]
