@@ -86,7 +86,7 @@ namespace packet
         /// <summary>結果コード</summary>
         [ProtoBuf.ProtoMember(2)]
         [System.ComponentModel.DefaultValueAttribute(DungeonCode.DUNGEON_OK)]
-        public DungeonCode code { get; set; }
+        public DungeonCode code { get; set; } = DungeonCode.DUNGEON_OK;
 
         /// <summary>ダンジョンキー</summary>
         [ProtoBuf.ProtoMember(3)]
