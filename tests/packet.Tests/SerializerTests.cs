@@ -52,8 +52,12 @@ namespace packet.Tests
 			byte[] freshPrecompiled;
 			try { freshPrecompiled = Write(precompiled, fresh); }
 			catch (ProtoException) { return; } // an enum left at a number it has no member for
-			Assert.True(freshPrecompiled.SequenceEqual(Write(runtime, fresh)), typeName + ": the models write a fresh instance differently: "
-				+ BitConverter.ToString(freshPrecompiled) + " vs " + BitConverter.ToString(Write(runtime, fresh)));
+			byte[] freshRuntime = Write(runtime, fresh);
+			if (!freshPrecompiled.SequenceEqual(freshRuntime))
+			{
+				Assert.Fail(typeName + ": the models write a fresh instance differently: "
+					+ BitConverter.ToString(freshPrecompiled) + " vs " + BitConverter.ToString(freshRuntime));
+			}
 		}
 
 		[Fact]
