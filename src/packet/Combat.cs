@@ -59,7 +59,7 @@ namespace packet
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
-#if false // DungeonCode is kept in 001_packet/src/packet.3.cs
+#if false // DungeonCode is kept in MessagesAndEnums.cs
     /// <summary>
     /// IgnoreListHandling only affects types that implement IEnumerable, so on an enum it has no
     /// effect; members are written as their integer values.
