@@ -12,7 +12,7 @@ namespace packet {
 			set { _itemID = value; }
 		}
 
-		private uint _count = (uint)1;
+		private uint _count = 1;
 		[ProtoMember(2, IsRequired = false, Name=@"count", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((uint)1)]
 		public uint count {

@@ -35,7 +35,7 @@ namespace packet {
 			set { _offset = value; }
 		}
 
-		private uint _limit = (uint)20;
+		private uint _limit = 20;
 		[ProtoMember(4, IsRequired = false, Name=@"limit", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((uint)20)]
 		public uint limit {

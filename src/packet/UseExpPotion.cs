@@ -19,7 +19,7 @@ namespace packet {
 			set { _itemID = value; }
 		}
 
-		private uint _count = (uint)1;
+		private uint _count = 1;
 		[ProtoMember(3, IsRequired = false, Name=@"count", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((uint)1)]
 		public uint count {
