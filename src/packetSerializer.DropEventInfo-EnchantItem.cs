@@ -14,14 +14,14 @@ public sealed partial class packetSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo created = new packet.DropEventInfo();
                         // The new object is registered with the reader before any of its fields
                         // are read, so that reference tracking can resolve it while nested data is
                         // still being decoded. Every case repeats this lazy creation, because any
                         // field may arrive first.
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // A string field that appears more than once keeps only the last value read.
@@ -34,10 +34,10 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 2:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo created = new packet.DropEventInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string name = reader.ReadString();
@@ -49,10 +49,10 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 3:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo created = new packet.DropEventInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string description = reader.ReadString();
@@ -64,10 +64,10 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 4:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo created = new packet.DropEventInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string itemType = reader.ReadString();
@@ -79,46 +79,43 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 5:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo created = new packet.DropEventInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Fields 5 to 7 use zigzag encoding, so small negative values stay short on
                     // the wire. For example, -1 is sent as 1 and 1 as 2. The writer must use the
                     // same signed wire type, or the values will read back wrong.
                     reader.Hint(WireType.SignedVariant);
-                    int startRemainSeconds = reader.ReadInt32();
-                    instance.startRemainSeconds = startRemainSeconds;
+                    instance.startRemainSeconds = reader.ReadInt32();
                     break;
                 case 6:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo created = new packet.DropEventInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     reader.Hint(WireType.SignedVariant);
-                    int dropEndRemainSeconds = reader.ReadInt32();
-                    instance.dropEndRemainSeconds = dropEndRemainSeconds;
+                    instance.dropEndRemainSeconds = reader.ReadInt32();
                     break;
                 case 7:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo created = new packet.DropEventInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     reader.Hint(WireType.SignedVariant);
-                    int endRemainSeconds = reader.ReadInt32();
-                    instance.endRemainSeconds = endRemainSeconds;
+                    instance.endRemainSeconds = reader.ReadInt32();
                     break;
                 case 8:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo created = new packet.DropEventInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Reads one or more consecutive field-8 entries in a single pass.
@@ -139,24 +136,24 @@ public sealed partial class packetSerializer : TypeModel
                     while (reader.TryReadFieldHeader(shopItemsField));
                     break;
                 default:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo created = new packet.DropEventInfo();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Unrecognised field numbers are stored on the instance instead of being
                     // skipped, which keeps them available for writing back later.
-                    reader.AppendExtensionData((IExtensible) instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
         // A message with no fields still yields a registered, non-null instance. Callers never
         // receive null from this method.
-        if ((object) instance == null)
+        if (instance == null)
         {
             packet.DropEventInfo emptyInstance = new packet.DropEventInfo();
-            ProtoReader.NoteObject((object) emptyInstance, reader);
+            ProtoReader.NoteObject(emptyInstance, reader);
             instance = emptyInstance;
         }
         return instance;
@@ -166,7 +163,7 @@ public sealed partial class packetSerializer : TypeModel
     {
         // Only the exact type is accepted. A derived instance would lose its extra members here,
         // so it raises an exception instead.
-        if ((object) instance.GetType() != typeof (packet.DropEventInfo.EventShopItem))
+        if (instance.GetType() != typeof (packet.DropEventInfo.EventShopItem))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof (packet.DropEventInfo.EventShopItem), instance.GetType());
         }
@@ -187,13 +184,13 @@ public sealed partial class packetSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             // The reward is written as a length-prefixed sub-message. The token closes the length
             // once the nested writer returns.
-            SubItemToken token = ProtoWriter.StartSubItem((object) reward, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reward, writer);
             packetSerializer.Write(reward, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields captured while reading are written back last, so data this model does not
         // know survives a read-write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static packet.DropEventInfo.EventShopItem Read(packet.DropEventInfo.EventShopItem instance, ProtoBuf.ProtoReader reader)
@@ -204,10 +201,10 @@ public sealed partial class packetSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo.EventShopItem created = new packet.DropEventInfo.EventShopItem();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string id = reader.ReadString();
@@ -219,22 +216,21 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 2:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo.EventShopItem created = new packet.DropEventInfo.EventShopItem();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // count is unsigned, so the writer sends it as a plain varint without a zigzag
                     // hint.
-                    uint count = reader.ReadUInt32();
-                    instance.count = count;
+                    instance.count = reader.ReadUInt32();
                     break;
                 case 3:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo.EventShopItem created = new packet.DropEventInfo.EventShopItem();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // An existing reward is passed in so that a second field-3 entry merges into
@@ -252,20 +248,20 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 default:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DropEventInfo.EventShopItem created = new packet.DropEventInfo.EventShopItem();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    reader.AppendExtensionData((IExtensible) instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object) instance == null)
+        if (instance == null)
         {
             packet.DropEventInfo.EventShopItem emptyInstance = new packet.DropEventInfo.EventShopItem();
-            ProtoReader.NoteObject((object) emptyInstance, reader);
+            ProtoReader.NoteObject(emptyInstance, reader);
             instance = emptyInstance;
         }
         return instance;
@@ -273,7 +269,7 @@ public sealed partial class packetSerializer : TypeModel
 
     private static void Write(packet.Dungeon instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object) instance.GetType() != typeof (packet.Dungeon))
+        if (instance.GetType() != typeof (packet.Dungeon))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof (packet.Dungeon), instance.GetType());
         }
@@ -314,7 +310,7 @@ public sealed partial class packetSerializer : TypeModel
                     ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
                     // Each hero becomes its own field-5 entry, so an empty list and a null list
                     // both produce nothing on the wire.
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     packetSerializer.Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
@@ -331,7 +327,7 @@ public sealed partial class packetSerializer : TypeModel
                     // Enemies use field 6 with the same layout as heroes. Swapping the numbers
                     // would swap the two lists on the receiving side.
                     ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     packetSerializer.Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
@@ -343,7 +339,7 @@ public sealed partial class packetSerializer : TypeModel
         uint accumMilliseconds = instance.accumMilliseconds;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(accumMilliseconds, writer);
-        ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static packet.Dungeon Read(packet.Dungeon instance, ProtoBuf.ProtoReader reader)
@@ -354,10 +350,10 @@ public sealed partial class packetSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.Dungeon created = new packet.Dungeon();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string season = reader.ReadString();
@@ -369,30 +365,28 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 2:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.Dungeon created = new packet.Dungeon();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    uint clearedBattleID = reader.ReadUInt32();
-                    instance.clearedBattleID = clearedBattleID;
+                    instance.clearedBattleID = reader.ReadUInt32();
                     break;
                 case 3:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.Dungeon created = new packet.Dungeon();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    uint maxClearedBattleID = reader.ReadUInt32();
-                    instance.maxClearedBattleID = maxClearedBattleID;
+                    instance.maxClearedBattleID = reader.ReadUInt32();
                     break;
                 case 4:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.Dungeon created = new packet.Dungeon();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string tacticResult = reader.ReadString();
@@ -404,10 +398,10 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 5:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.Dungeon created = new packet.Dungeon();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Reads a run of consecutive field-5 hero entries. Any later group of field-5
@@ -424,10 +418,10 @@ public sealed partial class packetSerializer : TypeModel
                     while (reader.TryReadFieldHeader(heroesField));
                     break;
                 case 6:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.Dungeon created = new packet.Dungeon();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Reads a run of consecutive field-6 enemy entries in the same way as the
@@ -444,40 +438,38 @@ public sealed partial class packetSerializer : TypeModel
                     while (reader.TryReadFieldHeader(enemiesField));
                     break;
                 case 7:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.Dungeon created = new packet.Dungeon();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    uint refreshCount = reader.ReadUInt32();
-                    instance.refreshCount = refreshCount;
+                    instance.refreshCount = reader.ReadUInt32();
                     break;
                 case 8:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.Dungeon created = new packet.Dungeon();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    uint accumMilliseconds = reader.ReadUInt32();
-                    instance.accumMilliseconds = accumMilliseconds;
+                    instance.accumMilliseconds = reader.ReadUInt32();
                     break;
                 default:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.Dungeon created = new packet.Dungeon();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    reader.AppendExtensionData((IExtensible) instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object) instance == null)
+        if (instance == null)
         {
             packet.Dungeon emptyInstance = new packet.Dungeon();
-            ProtoReader.NoteObject((object) emptyInstance, reader);
+            ProtoReader.NoteObject(emptyInstance, reader);
             instance = emptyInstance;
         }
         return instance;
@@ -502,7 +494,7 @@ public sealed partial class packetSerializer : TypeModel
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object) value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -529,7 +521,7 @@ public sealed partial class packetSerializer : TypeModel
 
     private static void Write(packet.DungeonTacticResult instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object) instance.GetType() != typeof (packet.DungeonTacticResult))
+        if (instance.GetType() != typeof (packet.DungeonTacticResult))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof (packet.DungeonTacticResult), instance.GetType());
         }
@@ -550,7 +542,7 @@ public sealed partial class packetSerializer : TypeModel
                     // In this message heroes are field 2 and enemies field 3, unlike Dungeon,
                     // which uses fields 5 and 6.
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     packetSerializer.Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
@@ -565,7 +557,7 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     packet.HeroStatus current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     packetSerializer.Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
@@ -581,7 +573,7 @@ public sealed partial class packetSerializer : TypeModel
         uint day = instance.day;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(day, writer);
-        ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static packet.DungeonTacticResult Read(packet.DungeonTacticResult instance, ProtoBuf.ProtoReader reader)
@@ -592,10 +584,10 @@ public sealed partial class packetSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResult created = new packet.DungeonTacticResult();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string result = reader.ReadString();
@@ -607,10 +599,10 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 2:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResult created = new packet.DungeonTacticResult();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Gathers consecutive field-2 hero entries in one pass.
@@ -626,10 +618,10 @@ public sealed partial class packetSerializer : TypeModel
                     while (reader.TryReadFieldHeader(heroesField));
                     break;
                 case 3:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResult created = new packet.DungeonTacticResult();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Gathers consecutive field-3 enemy entries in one pass.
@@ -645,10 +637,10 @@ public sealed partial class packetSerializer : TypeModel
                     while (reader.TryReadFieldHeader(enemiesField));
                     break;
                 case 4:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResult created = new packet.DungeonTacticResult();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string season = reader.ReadString();
@@ -660,30 +652,29 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 5:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResult created = new packet.DungeonTacticResult();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    uint day = reader.ReadUInt32();
-                    instance.day = day;
+                    instance.day = reader.ReadUInt32();
                     break;
                 default:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResult created = new packet.DungeonTacticResult();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    reader.AppendExtensionData((IExtensible) instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object) instance == null)
+        if (instance == null)
         {
             packet.DungeonTacticResult emptyInstance = new packet.DungeonTacticResult();
-            ProtoReader.NoteObject((object) emptyInstance, reader);
+            ProtoReader.NoteObject(emptyInstance, reader);
             instance = emptyInstance;
         }
         return instance;
@@ -691,7 +682,7 @@ public sealed partial class packetSerializer : TypeModel
 
     private static void Write(packet.DungeonTacticResultResponse instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object) instance.GetType() != typeof (packet.DungeonTacticResultResponse))
+        if (instance.GetType() != typeof (packet.DungeonTacticResultResponse))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof (packet.DungeonTacticResultResponse), instance.GetType());
         }
@@ -701,7 +692,7 @@ public sealed partial class packetSerializer : TypeModel
             // The error is sent only when it is present. Its nested writer handles the inner
             // fields.
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object) error, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(error, writer);
             packetSerializer.Write(error, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -724,7 +715,7 @@ public sealed partial class packetSerializer : TypeModel
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object) code);
+                    ProtoWriter.ThrowEnumException(writer, code);
                     break;
             }
         }
@@ -734,7 +725,7 @@ public sealed partial class packetSerializer : TypeModel
             // The nested dungeon is length-prefixed, and its own Write performs the exact-type
             // check.
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object) dungeon, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dungeon, writer);
             packetSerializer.Write(dungeon, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -750,13 +741,13 @@ public sealed partial class packetSerializer : TypeModel
                     // this message fall into the default branch of the reader and are kept as
                     // extension data.
                     ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     packetSerializer.Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static packet.DungeonTacticResultResponse Read(packet.DungeonTacticResultResponse instance, ProtoBuf.ProtoReader reader)
@@ -770,10 +761,10 @@ public sealed partial class packetSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResultResponse created = new packet.DungeonTacticResultResponse();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Merges into the current error for the same reason as other singular
@@ -790,10 +781,10 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 2:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResultResponse created = new packet.DungeonTacticResultResponse();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // The wire numbers 1, 2 and 3 must match the mapping in Write(DungeonCode) and
@@ -817,10 +808,10 @@ public sealed partial class packetSerializer : TypeModel
                     instance.code = code;
                     break;
                 case 3:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResultResponse created = new packet.DungeonTacticResultResponse();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // A repeated field 3 merges into the dungeon already present instead of
@@ -839,10 +830,10 @@ public sealed partial class packetSerializer : TypeModel
                 // Field 99 pairs with the writer above. Any other unmapped number goes to
                 // extension data.
                 case 99:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResultResponse created = new packet.DungeonTacticResultResponse();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     List<packet.GameEvent> events = instance.events ?? new List<packet.GameEvent>();
@@ -857,20 +848,20 @@ public sealed partial class packetSerializer : TypeModel
                     while (reader.TryReadFieldHeader(eventsField));
                     break;
                 default:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.DungeonTacticResultResponse created = new packet.DungeonTacticResultResponse();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    reader.AppendExtensionData((IExtensible) instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object) instance == null)
+        if (instance == null)
         {
             packet.DungeonTacticResultResponse emptyInstance = new packet.DungeonTacticResultResponse();
-            ProtoReader.NoteObject((object) emptyInstance, reader);
+            ProtoReader.NoteObject(emptyInstance, reader);
             instance = emptyInstance;
         }
         return instance;
@@ -878,7 +869,7 @@ public sealed partial class packetSerializer : TypeModel
 
     private static void Write(packet.EnchantItem instance, ProtoBuf.ProtoWriter writer)
     {
-        if ((object) instance.GetType() != typeof (packet.EnchantItem))
+        if (instance.GetType() != typeof (packet.EnchantItem))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof (packet.EnchantItem), instance.GetType());
         }
@@ -903,13 +894,13 @@ public sealed partial class packetSerializer : TypeModel
                     // Each consumed item is a separate field-3 sub-message, and the order of the
                     // list is preserved.
                     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     packetSerializer.Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static packet.EnchantItem Read(packet.EnchantItem instance, ProtoBuf.ProtoReader reader)
@@ -920,10 +911,10 @@ public sealed partial class packetSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.EnchantItem created = new packet.EnchantItem();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     string heroID = reader.ReadString();
@@ -935,20 +926,19 @@ public sealed partial class packetSerializer : TypeModel
                     else
                         break;
                 case 2:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.EnchantItem created = new packet.EnchantItem();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    uint slot = reader.ReadUInt32();
-                    instance.slot = slot;
+                    instance.slot = reader.ReadUInt32();
                     break;
                 case 3:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.EnchantItem created = new packet.EnchantItem();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Collects consecutive field-3 consumed items. Each entry is read fresh rather
@@ -965,20 +955,20 @@ public sealed partial class packetSerializer : TypeModel
                     while (reader.TryReadFieldHeader(itemsField));
                     break;
                 default:
-                    if ((object) instance == null)
+                    if (instance == null)
                     {
                         packet.EnchantItem created = new packet.EnchantItem();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    reader.AppendExtensionData((IExtensible) instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object) instance == null)
+        if (instance == null)
         {
             packet.EnchantItem emptyInstance = new packet.EnchantItem();
-            ProtoReader.NoteObject((object) emptyInstance, reader);
+            ProtoReader.NoteObject(emptyInstance, reader);
             instance = emptyInstance;
         }
         return instance;
