@@ -5,18 +5,18 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 	/// repeated scalar field overwrites the earlier value.
 	/// </summary>
 	private static packet.GradeUpHeroEventInfo.GradeUpHeroEvent Read(packet.GradeUpHeroEventInfo.GradeUpHeroEvent object_, ProtoBuf.ProtoReader reader) {
-			int num;
+			int field;
 			// ReadFieldHeader returns 0 at the end of the current message or sub-item, and that
 			// ends the loop.
-			while ((num = reader.ReadFieldHeader()) > 0)
+			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
-						if (num != 3)
+						if (field != 3)
 						{
-							if (num != 4)
+							if (field != 4)
 							{
 								// An unknown field number is kept as extension data, so that Write
 								// can emit it again unchanged.
@@ -43,13 +43,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 								// prefix. They must stay paired, or the outer loop would go on
 								// reading inside the sub-message.
 								ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-								packet.Reward reward2 = Read(reward, reader);
+								packet.Reward readReward = Read(reward, reader);
 								ProtoBuf.ProtoReader.EndSubItem(token, reader);
-								packet.Reward reward3 = reward2;
+								packet.Reward newReward = readReward;
 								// Only a non-null result replaces the current reward.
-								if (reward3 != null)
+								if (newReward != null)
 								{
-									object_.reward = reward3;
+									object_.reward = newReward;
 								}
 							}
 						}
@@ -60,8 +60,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 								object_ = new packet.GradeUpHeroEventInfo.GradeUpHeroEvent();
 								ProtoBuf.ProtoReader.NoteObject(object_, reader);
 							}
-							uint num2 = reader.ReadUInt32();
-							object_.star = num2;
+							object_.star = reader.ReadUInt32();
 						}
 					}
 					else
@@ -71,11 +70,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 							object_ = new packet.GradeUpHeroEventInfo.GradeUpHeroEvent();
 							ProtoBuf.ProtoReader.NoteObject(object_, reader);
 						}
-						string value = reader.ReadString();
+						string hero = reader.ReadString();
 						// A null string leaves the earlier hero value in place.
-						if (value != null)
+						if (hero != null)
 						{
-							object_.hero = value;
+							object_.hero = hero;
 						}
 					}
 				}
@@ -86,10 +85,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 						object_ = new packet.GradeUpHeroEventInfo.GradeUpHeroEvent();
 						ProtoBuf.ProtoReader.NoteObject(object_, reader);
 					}
-					string value2 = reader.ReadString();
-					if (value2 != null)
+					string id = reader.ReadString();
+					if (id != null)
 					{
-						object_.id = value2;
+						object_.id = id;
 					}
 				}
 			}
@@ -126,9 +125,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			if (kingdom != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(kingdom, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kingdom, writer);
 				Write(kingdom, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			bool isOK = object_.isOK;
 			// isOK goes on the wire only when true. When it is false the field is absent, and Read
@@ -142,36 +141,34 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			if (hero != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(hero, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, writer);
 				Write(hero, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			System.Collections.Generic.List<packet.Item> items = object_.items;
 			if (items != null)
 			{
-				System.Collections.Generic.List<packet.Item> list = items;
 				// Each item becomes its own field-5 entry with its own length prefix. An empty
 				// list writes nothing, exactly like a null list.
-				foreach (packet.Item current in list)
+				foreach (packet.Item current in items)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(token4, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			System.Collections.Generic.List<packet.GameEvent> events = object_.events;
 			if (events != null)
 			{
-				System.Collections.Generic.List<packet.GameEvent> list2 = events;
-				foreach (packet.GameEvent current2 in list2)
+				foreach (packet.GameEvent gameEvent in events)
 				{
 					// The header for field 99 is (99 << 3) | 2 = 794, which encodes as the two
 					// bytes 0x9A 0x06. Fields 1 to 15 need only one header byte.
 					ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(current2, writer);
-					Write(current2, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gameEvent, writer);
+					Write(gameEvent, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			// Extension data goes last, after the known fields, so unknown fields captured by Read
@@ -184,20 +181,20 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 	/// and unknown fields kept as extension data.
 	/// </summary>
 	private static packet.GradeUpHeroResponse Read(packet.GradeUpHeroResponse object_, ProtoBuf.ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
-						if (num != 3)
+						if (field != 3)
 						{
-							if (num != 4)
+							if (field != 4)
 							{
-								if (num != 5)
+								if (field != 5)
 								{
-									if (num != 99)
+									if (field != 99)
 									{
 										if (object_ == null)
 										{
@@ -213,10 +210,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 											object_ = new packet.GradeUpHeroResponse();
 											ProtoBuf.ProtoReader.NoteObject(object_, reader);
 										}
-										System.Collections.Generic.List<packet.GameEvent> list = object_.events;
-										if (list == null)
+										System.Collections.Generic.List<packet.GameEvent> events = object_.events;
+										if (events == null)
 										{
-											list = new System.Collections.Generic.List<packet.GameEvent>();
+											events = new System.Collections.Generic.List<packet.GameEvent>();
 										}
 										// The field number is remembered so the loop below
 										// consumes consecutive entries with the same number in one
@@ -225,7 +222,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 										int fieldNumber = reader.FieldNumber;
 										do
 										{
-											System.Collections.Generic.List<packet.GameEvent> eventTarget = list;
+											System.Collections.Generic.List<packet.GameEvent> eventTarget = events;
 											ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 											// Each element is read into a new instance (null
 											// target) and is never merged with an element already
@@ -244,21 +241,21 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 										object_ = new packet.GradeUpHeroResponse();
 										ProtoBuf.ProtoReader.NoteObject(object_, reader);
 									}
-									System.Collections.Generic.List<packet.Item> list2 = object_.items;
-									if (list2 == null)
+									System.Collections.Generic.List<packet.Item> items = object_.items;
+									if (items == null)
 									{
-										list2 = new System.Collections.Generic.List<packet.Item>();
+										items = new System.Collections.Generic.List<packet.Item>();
 									}
-									int fieldNumber2 = reader.FieldNumber;
+									int fieldNumber = reader.FieldNumber;
 									do
 									{
-										System.Collections.Generic.List<packet.Item> itemTarget = list2;
-										ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-										packet.Item item2 = Read((packet.Item)null, reader);
-										ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-										itemTarget.Add(item2);
+										System.Collections.Generic.List<packet.Item> itemTarget = items;
+										ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+										packet.Item item = Read((packet.Item)null, reader);
+										ProtoBuf.ProtoReader.EndSubItem(token, reader);
+										itemTarget.Add(item);
 									}
-									while (reader.TryReadFieldHeader(fieldNumber2));
+									while (reader.TryReadFieldHeader(fieldNumber));
 								}
 							}
 							else
@@ -269,13 +266,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 									ProtoBuf.ProtoReader.NoteObject(object_, reader);
 								}
 								packet.Hero hero = object_.hero;
-								ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-								packet.Hero hero2 = Read(hero, reader);
-								ProtoBuf.ProtoReader.EndSubItem(token3, reader);
-								packet.Hero hero3 = hero2;
-								if (hero3 != null)
+								ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+								packet.Hero readHero = Read(hero, reader);
+								ProtoBuf.ProtoReader.EndSubItem(token, reader);
+								packet.Hero newHero = readHero;
+								if (newHero != null)
 								{
-									object_.hero = hero3;
+									object_.hero = newHero;
 								}
 							}
 						}
@@ -288,8 +285,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 							}
 							// isOK is set on every field-3 entry, including false, even though
 							// Write only sends true.
-							bool flag = reader.ReadBoolean();
-							object_.isOK = flag;
+							object_.isOK = reader.ReadBoolean();
 						}
 					}
 					else
@@ -300,13 +296,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(object_, reader);
 						}
 						packet.Kingdom kingdom = object_.kingdom;
-						ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-						packet.Kingdom kingdom2 = Read(kingdom, reader);
-						ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-						packet.Kingdom kingdom3 = kingdom2;
-						if (kingdom3 != null)
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+						packet.Kingdom readKingdom = Read(kingdom, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						packet.Kingdom newKingdom = readKingdom;
+						if (newKingdom != null)
 						{
-							object_.kingdom = kingdom3;
+							object_.kingdom = newKingdom;
 						}
 					}
 				}
@@ -318,13 +314,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(object_, reader);
 					}
 					packet.Error error = object_.error;
-					ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					packet.Error error2 = Read(error, reader);
-					ProtoBuf.ProtoReader.EndSubItem(token5, reader);
-					packet.Error error3 = error2;
-					if (error3 != null)
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					packet.Error readError = Read(error, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					packet.Error newError = readError;
+					if (newError != null)
 					{
-						object_.error = error3;
+						object_.error = newError;
 					}
 				}
 			}
@@ -399,10 +395,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			System.Collections.Generic.List<string> excludeMembers = object_.excludeMembers;
 			if (excludeMembers != null)
 			{
-				System.Collections.Generic.List<string> list = excludeMembers;
 				// Each excluded member is written as a separate field-10 string entry. Strings
 				// cannot be packed, so one header is written per element.
-				foreach (string current in list)
+				foreach (string current in excludeMembers)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
 					ProtoBuf.ProtoWriter.WriteString(current, writer);
@@ -432,34 +427,34 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 	/// non-null.
 	/// </summary>
 	private static packet.Guild Read(packet.Guild object_, ProtoBuf.ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
-						if (num != 3)
+						if (field != 3)
 						{
-							if (num != 4)
+							if (field != 4)
 							{
-								if (num != 5)
+								if (field != 5)
 								{
-									if (num != 6)
+									if (field != 6)
 									{
-										if (num != 7)
+										if (field != 7)
 										{
-											if (num != 8)
+											if (field != 8)
 											{
-												if (num != 9)
+												if (field != 9)
 												{
-													if (num != 10)
+													if (field != 10)
 													{
-														if (num != 11)
+														if (field != 11)
 														{
-															if (num != 12)
+															if (field != 12)
 															{
-																if (num != 13)
+																if (field != 13)
 																{
 																	if (object_ == null)
 																	{
@@ -475,8 +470,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 																		object_ = new packet.Guild();
 																		ProtoBuf.ProtoReader.NoteObject(object_, reader);
 																	}
-																	uint num2 = reader.ReadUInt32();
-																	object_.countryChangeRemainSeconds = num2;
+																	object_.countryChangeRemainSeconds = reader.ReadUInt32();
 																}
 															}
 															else
@@ -486,10 +480,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 																	object_ = new packet.Guild();
 																	ProtoBuf.ProtoReader.NoteObject(object_, reader);
 																}
-																string value = reader.ReadString();
-																if (value != null)
+																string country = reader.ReadString();
+																if (country != null)
 																{
-																	object_.country = value;
+																	object_.country = country;
 																}
 															}
 														}
@@ -500,8 +494,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 																object_ = new packet.Guild();
 																ProtoBuf.ProtoReader.NoteObject(object_, reader);
 															}
-															uint num3 = reader.ReadUInt32();
-															object_.rankingScore = num3;
+															object_.rankingScore = reader.ReadUInt32();
 														}
 													}
 													else
@@ -511,10 +504,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 															object_ = new packet.Guild();
 															ProtoBuf.ProtoReader.NoteObject(object_, reader);
 														}
-														System.Collections.Generic.List<string> list = object_.excludeMembers;
-														if (list == null)
+														System.Collections.Generic.List<string> excludeMembers = object_.excludeMembers;
+														if (excludeMembers == null)
 														{
-															list = new System.Collections.Generic.List<string>();
+															excludeMembers = new System.Collections.Generic.List<string>();
 														}
 														// Consecutive field-10 entries are consumed here in
 														// one pass. Entries that come later, after another
@@ -524,7 +517,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 														{
 															// Names are appended in arrival order, and
 															// duplicates are kept.
-															list.Add(reader.ReadString());
+															excludeMembers.Add(reader.ReadString());
 														}
 														while (reader.TryReadFieldHeader(fieldNumber));
 													}
@@ -536,10 +529,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 														object_ = new packet.Guild();
 														ProtoBuf.ProtoReader.NoteObject(object_, reader);
 													}
-													string value2 = reader.ReadString();
-													if (value2 != null)
+													string role = reader.ReadString();
+													if (role != null)
 													{
-														object_.role = value2;
+														object_.role = role;
 													}
 												}
 											}
@@ -556,10 +549,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 												ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 												packet.GuildOption guildOption = Read(options, reader);
 												ProtoBuf.ProtoReader.EndSubItem(token, reader);
-												packet.GuildOption guildOption2 = guildOption;
-												if (guildOption2 != null)
+												packet.GuildOption newOptions = guildOption;
+												if (newOptions != null)
 												{
-													object_.options = guildOption2;
+													object_.options = newOptions;
 												}
 											}
 										}
@@ -570,8 +563,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 												object_ = new packet.Guild();
 												ProtoBuf.ProtoReader.NoteObject(object_, reader);
 											}
-											uint num4 = reader.ReadUInt32();
-											object_.memberCount = num4;
+											object_.memberCount = reader.ReadUInt32();
 										}
 									}
 									else
@@ -581,8 +573,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 											object_ = new packet.Guild();
 											ProtoBuf.ProtoReader.NoteObject(object_, reader);
 										}
-										uint num5 = reader.ReadUInt32();
-										object_.expMax = num5;
+										object_.expMax = reader.ReadUInt32();
 									}
 								}
 								else
@@ -592,8 +583,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 										object_ = new packet.Guild();
 										ProtoBuf.ProtoReader.NoteObject(object_, reader);
 									}
-									uint num6 = reader.ReadUInt32();
-									object_.exp = num6;
+									object_.exp = reader.ReadUInt32();
 								}
 							}
 							else
@@ -603,8 +593,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 									object_ = new packet.Guild();
 									ProtoBuf.ProtoReader.NoteObject(object_, reader);
 								}
-								uint num7 = reader.ReadUInt32();
-								object_.level = num7;
+								object_.level = reader.ReadUInt32();
 							}
 						}
 						else
@@ -614,10 +603,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 								object_ = new packet.Guild();
 								ProtoBuf.ProtoReader.NoteObject(object_, reader);
 							}
-							string value3 = reader.ReadString();
-							if (value3 != null)
+							string description = reader.ReadString();
+							if (description != null)
 							{
-								object_.description = value3;
+								object_.description = description;
 							}
 						}
 					}
@@ -628,10 +617,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 							object_ = new packet.Guild();
 							ProtoBuf.ProtoReader.NoteObject(object_, reader);
 						}
-						string value4 = reader.ReadString();
-						if (value4 != null)
+						string name = reader.ReadString();
+						if (name != null)
 						{
-							object_.name = value4;
+							object_.name = name;
 						}
 					}
 				}
@@ -642,10 +631,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 						object_ = new packet.Guild();
 						ProtoBuf.ProtoReader.NoteObject(object_, reader);
 					}
-					string value5 = reader.ReadString();
-					if (value5 != null)
+					string id = reader.ReadString();
+					if (id != null)
 					{
-						object_.id = value5;
+						object_.id = id;
 					}
 				}
 			}
@@ -691,14 +680,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 	/// empty instance.
 	/// </summary>
 	private static packet.GuildBattleBanInfo Read(packet.GuildBattleBanInfo object_, ProtoBuf.ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
-						if (num != 3)
+						if (field != 3)
 						{
 							if (object_ == null)
 							{
@@ -714,10 +703,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 								object_ = new packet.GuildBattleBanInfo();
 								ProtoBuf.ProtoReader.NoteObject(object_, reader);
 							}
-							string value = reader.ReadString();
-							if (value != null)
+							string debuff = reader.ReadString();
+							if (debuff != null)
 							{
-								object_.debuff = value;
+								object_.debuff = debuff;
 							}
 						}
 					}
@@ -728,10 +717,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 							object_ = new packet.GuildBattleBanInfo();
 							ProtoBuf.ProtoReader.NoteObject(object_, reader);
 						}
-						string value2 = reader.ReadString();
-						if (value2 != null)
+						string ban = reader.ReadString();
+						if (ban != null)
 						{
-							object_.ban = value2;
+							object_.ban = ban;
 						}
 					}
 				}
@@ -742,10 +731,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 						object_ = new packet.GuildBattleBanInfo();
 						ProtoBuf.ProtoReader.NoteObject(object_, reader);
 					}
-					string value3 = reader.ReadString();
-					if (value3 != null)
+					string id = reader.ReadString();
+					if (id != null)
 					{
-						object_.id = value3;
+						object_.id = id;
 					}
 				}
 			}
@@ -823,10 +812,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			System.Collections.Generic.List<packet.GuildMemberBattleInfo> members = object_.members;
 			if (members != null)
 			{
-				System.Collections.Generic.List<packet.GuildMemberBattleInfo> list = members;
 				// Each member record is its own length-prefixed field-10 entry. A null list and an
 				// empty list both write nothing.
-				foreach (packet.GuildMemberBattleInfo current in list)
+				foreach (packet.GuildMemberBattleInfo current in members)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
