@@ -11,45 +11,45 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is written. A subclass throws here rather than being sent with its
         // extra members silently dropped.
-        if(((object)a).GetType() != typeof(global::packet.ClaimHeroCollection)) TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ClaimHeroCollection), ((object)a).GetType());
+        if(a.GetType() != typeof(global::packet.ClaimHeroCollection)) TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ClaimHeroCollection), a.GetType());
         
-        global::System.String c = a.id;
+        global::System.String id = a.id;
         // A null id writes nothing. An empty id is still sent, as header 0x0A (field 1,
         // length-delimited) followed by length 0x00, so the receiver can tell it apart from an
         // absent one.
-        if (c != null)
+        if (id != null)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            ProtoWriter.WriteString(c, b);
+            ProtoWriter.WriteString(id, b);
         }
         
-        global::System.String d = a.heroIDs;
-        if (d != null)
+        global::System.String heroIDs = a.heroIDs;
+        if (heroIDs != null)
         {
             // Unlike id, an empty heroIDs is left off the wire. The reader then keeps whatever
             // heroIDs the target object already held, so "" and null arrive the same way.
-            if(d != "")
+            if(heroIDs != "")
             {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                ProtoWriter.WriteString(d, b);
+                ProtoWriter.WriteString(heroIDs, b);
             }
         }
         
-        global::System.String e = a.letterIDs;
-        if (e != null)
+        global::System.String letterIDs = a.letterIDs;
+        if (letterIDs != null)
         {
             // An empty letterIDs is dropped just like heroIDs. Only a non-empty string produces
             // field 3.
-            if(e != "")
+            if(letterIDs != "")
             {
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-                ProtoWriter.WriteString(e, b);
+                ProtoWriter.WriteString(letterIDs, b);
             }
         }
         
         // Fields that were read but not recognised are stored on the object and re-emitted last.
         // Forwarding a message keeps data from a newer schema.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     /// <summary>
@@ -70,40 +70,40 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     // The instance is created lazily and registered with NoteObject before any
                     // member is filled. This keeps the reader's object tracking consistent when a
                     // is null on entry.
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollection()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollection(), b);
                     
-                    global::System.String x = b.ReadString();
+                    global::System.String id = b.ReadString();
                     // Skipping a null keeps the existing value rather than clearing it.
-                    if (x != null) a.id = x;
+                    if (id != null) a.id = id;
                     break; 
                 }
                 case 2:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollection()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollection(), b);
                     
-                    global::System.String x = b.ReadString();
-                    if (x != null) a.heroIDs = x;
+                    global::System.String heroIDs = b.ReadString();
+                    if (heroIDs != null) a.heroIDs = heroIDs;
                     break; 
                 }
                 case 3:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollection()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollection(), b);
                     
-                    global::System.String x = b.ReadString();
-                    if (x != null) a.letterIDs = x;
+                    global::System.String letterIDs = b.ReadString();
+                    if (letterIDs != null) a.letterIDs = letterIDs;
                     break; 
                 }
                 default:
                     // An unknown field number is kept as extension data rather than skipped. The
                     // same bytes are written back by AppendExtensionData.
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollection()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollection(), b);
                     
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
             }
         }
         // With zero fields on the wire, an empty message still yields an object, never null.
-        if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollection()), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollection(), b);
         return a;
     }
     /// <summary>
@@ -112,85 +112,85 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::packet.ClaimHeroCollectionResponse a, ProtoWriter b)
     {
-        if(((object)a).GetType() != typeof(global::packet.ClaimHeroCollectionResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ClaimHeroCollectionResponse), ((object)a).GetType());
+        if(a.GetType() != typeof(global::packet.ClaimHeroCollectionResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ClaimHeroCollectionResponse), a.GetType());
         
-        global::packet.Error i = a.error;
-        if (i != null)
+        global::packet.Error error = a.error;
+        if (error != null)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(i, b);
-            Write(i, b);
+            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(error, b);
+            Write(error, b);
             ProtoWriter.EndSubItem(token_, b);
         }
         
-        global::packet.Kingdom j = a.kingdom;
-        if (j != null)
+        global::packet.Kingdom kingdom = a.kingdom;
+        if (kingdom != null)
         {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(j, b);
-            Write(j, b);
+            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(kingdom, b);
+            Write(kingdom, b);
             ProtoWriter.EndSubItem(token_, b);
         }
         
-        global::packet.Reward k = a.reward;
-        if (k != null)
+        global::packet.Reward reward = a.reward;
+        if (reward != null)
         {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(k, b);
-            Write(k, b);
+            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(reward, b);
+            Write(reward, b);
             ProtoWriter.EndSubItem(token_, b);
         }
         
-        List<global::packet.HeroLetter> l = a.letters;
-        if (l != null)
+        List<global::packet.HeroLetter> letters = a.letters;
+        if (letters != null)
         {
             // A repeated field is written as one header per element, not packed. Three letters
             // give three field-4 entries.
-            foreach(var c in l)
+            foreach(var letter in letters)
             {
                 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(c, b);
-                Write(c, b);
+                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(letter, b);
+                Write(letter, b);
                 ProtoWriter.EndSubItem(token_, b);
             }
         }
         
-        List<global::packet.Item> m = a.items;
-        if (m != null)
+        List<global::packet.Item> items = a.items;
+        if (items != null)
         {
-            foreach(var d in m)
+            foreach(var item in items)
             {
                 ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(d, b);
-                Write(d, b);
+                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(item, b);
+                Write(item, b);
                 ProtoWriter.EndSubItem(token_, b);
             }
         }
         
-        global::packet.Achievement n = a.achievement;
-        if (n != null)
+        global::packet.Achievement achievement = a.achievement;
+        if (achievement != null)
         {
             ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(n, b);
-            Write(n, b);
+            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(achievement, b);
+            Write(achievement, b);
             ProtoWriter.EndSubItem(token_, b);
         }
         
-        List<global::packet.GameEvent> o = a.events;
-        if (o != null)
+        List<global::packet.GameEvent> events = a.events;
+        if (events != null)
         {
-            foreach(var e in o)
+            foreach(var gameEvent in events)
             {
                 // The header for field 99 needs two bytes: (99 << 3) | 2 = 794, which is 0x9A 0x06
                 // as a varint. Fields 1 to 15 fit in one byte.
                 ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(e, b);
-                Write(e, b);
+                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(gameEvent, b);
+                Write(gameEvent, b);
                 ProtoWriter.EndSubItem(token_, b);
             }
         }
         
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     /// <summary>
@@ -206,113 +206,113 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollectionResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollectionResponse(), b);
                     
-                    var __ta_x = a.error;
-                    var __x_token = ProtoReader.StartSubItem(b);
-                    var __tb_x = Read(__ta_x, b);
-                    ProtoReader.EndSubItem(__x_token, b);
-                    var __tc_x = __tb_x;
-                    if (__tc_x != null) a.error = __tc_x;
+                    var error = a.error;
+                    var token = ProtoReader.StartSubItem(b);
+                    var readError = Read(error, b);
+                    ProtoReader.EndSubItem(token, b);
+                    var newError = readError;
+                    if (newError != null) a.error = newError;
                     break; 
                 }
                 case 2:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollectionResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollectionResponse(), b);
                     
-                    var __ta_x = a.kingdom;
-                    var __x_token = ProtoReader.StartSubItem(b);
-                    var __tb_x = Read(__ta_x, b);
-                    ProtoReader.EndSubItem(__x_token, b);
-                    var __tc_x = __tb_x;
-                    if (__tc_x != null) a.kingdom = __tc_x;
+                    var kingdom = a.kingdom;
+                    var token = ProtoReader.StartSubItem(b);
+                    var readKingdom = Read(kingdom, b);
+                    ProtoReader.EndSubItem(token, b);
+                    var newKingdom = readKingdom;
+                    if (newKingdom != null) a.kingdom = newKingdom;
                     break; 
                 }
                 case 3:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollectionResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollectionResponse(), b);
                     
-                    var __ta_x = a.reward;
-                    var __x_token = ProtoReader.StartSubItem(b);
-                    var __tb_x = Read(__ta_x, b);
-                    ProtoReader.EndSubItem(__x_token, b);
-                    var __tc_x = __tb_x;
-                    if (__tc_x != null) a.reward = __tc_x;
+                    var reward = a.reward;
+                    var token = ProtoReader.StartSubItem(b);
+                    var readReward = Read(reward, b);
+                    ProtoReader.EndSubItem(token, b);
+                    var newReward = readReward;
+                    if (newReward != null) a.reward = newReward;
                     break; 
                 }
                 case 4:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollectionResponse()), b);
-                    List<global::packet.HeroLetter> x = a.letters;
-                    if (x == null) x = new List<global::packet.HeroLetter>();
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollectionResponse(), b);
+                    List<global::packet.HeroLetter> letters = a.letters;
+                    if (letters == null) letters = new List<global::packet.HeroLetter>();
                     // The current field number is saved so the do-while can pull in directly
                     // following entries with the same number. An entry that arrives later, after
                     // another field, re-enters this case.
-                    int c = b.FieldNumber;
+                    int lettersField = b.FieldNumber;
                     do {
                         
-                        var __x_token = ProtoReader.StartSubItem(b);
+                        var token = ProtoReader.StartSubItem(b);
                         // Each element is read with null, so it is always a new instance and never
                         // merged into an existing one.
-                        var __tb_x = Read((global::packet.HeroLetter)null, b);
+                        var letter = Read((global::packet.HeroLetter)null, b);
                         
-                        ProtoReader.EndSubItem(__x_token, b);
-                        x.Add(__tb_x);
-                    } while (b.TryReadFieldHeader(c));
+                        ProtoReader.EndSubItem(token, b);
+                        letters.Add(letter);
+                    } while (b.TryReadFieldHeader(lettersField));
                     break; 
                 }
                 case 5:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollectionResponse()), b);
-                    List<global::packet.Item> x = a.items;
-                    if (x == null) x = new List<global::packet.Item>();
-                    int c = b.FieldNumber;
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollectionResponse(), b);
+                    List<global::packet.Item> items = a.items;
+                    if (items == null) items = new List<global::packet.Item>();
+                    int itemsField = b.FieldNumber;
                     do {
                         
-                        var __x_token = ProtoReader.StartSubItem(b);
-                        var __tb_x = Read((global::packet.Item)null, b);
+                        var token = ProtoReader.StartSubItem(b);
+                        var item = Read((global::packet.Item)null, b);
                         
-                        ProtoReader.EndSubItem(__x_token, b);
-                        x.Add(__tb_x);
-                    } while (b.TryReadFieldHeader(c));
+                        ProtoReader.EndSubItem(token, b);
+                        items.Add(item);
+                    } while (b.TryReadFieldHeader(itemsField));
                     break; 
                 }
                 case 6:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollectionResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollectionResponse(), b);
                     
-                    var __ta_x = a.achievement;
-                    var __x_token = ProtoReader.StartSubItem(b);
-                    var __tb_x = Read(__ta_x, b);
-                    ProtoReader.EndSubItem(__x_token, b);
-                    var __tc_x = __tb_x;
-                    if (__tc_x != null) a.achievement = __tc_x;
+                    var achievement = a.achievement;
+                    var token = ProtoReader.StartSubItem(b);
+                    var readAchievement = Read(achievement, b);
+                    ProtoReader.EndSubItem(token, b);
+                    var newAchievement = readAchievement;
+                    if (newAchievement != null) a.achievement = newAchievement;
                     break; 
                 }
                 case 99:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollectionResponse()), b);
-                    List<global::packet.GameEvent> x = a.events;
-                    if (x == null) x = new List<global::packet.GameEvent>();
-                    int c = b.FieldNumber;
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollectionResponse(), b);
+                    List<global::packet.GameEvent> events = a.events;
+                    if (events == null) events = new List<global::packet.GameEvent>();
+                    int eventsField = b.FieldNumber;
                     do {
                         
-                        var __x_token = ProtoReader.StartSubItem(b);
-                        var __tb_x = Read((global::packet.GameEvent)null, b);
+                        var token = ProtoReader.StartSubItem(b);
+                        var gameEvent = Read((global::packet.GameEvent)null, b);
                         
-                        ProtoReader.EndSubItem(__x_token, b);
-                        x.Add(__tb_x);
-                    } while (b.TryReadFieldHeader(c));
+                        ProtoReader.EndSubItem(token, b);
+                        events.Add(gameEvent);
+                    } while (b.TryReadFieldHeader(eventsField));
                     break; 
                 }
                 default:
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollectionResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollectionResponse(), b);
                     
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimHeroCollectionResponse()), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimHeroCollectionResponse(), b);
         return a;
     }
     /// <summary>
@@ -321,21 +321,21 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::packet.ClaimLevelUpEventReward a, ProtoWriter b)
     {
-        if(((object)a).GetType() != typeof(global::packet.ClaimLevelUpEventReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ClaimLevelUpEventReward), ((object)a).GetType());
+        if(a.GetType() != typeof(global::packet.ClaimLevelUpEventReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ClaimLevelUpEventReward), a.GetType());
         
-        global::System.String c = a.eventID;
-        if (c != null)
+        global::System.String eventID = a.eventID;
+        if (eventID != null)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            ProtoWriter.WriteString(c, b);
+            ProtoWriter.WriteString(eventID, b);
         }
         
-        uint d = a.level;
+        uint level = a.level;
         // Field 2 as a varint has header 0x10. A level of 300 follows as 0xAC 0x02.
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-        ProtoWriter.WriteUInt32(d, b);
+        ProtoWriter.WriteUInt32(level, b);
         // Extension data comes after the known fields, so unknown fields always trail on the wire.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     private static global::packet.ClaimLevelUpEventReward Read(global::packet.ClaimLevelUpEventReward a, ProtoReader b)
@@ -347,166 +347,165 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventReward()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventReward(), b);
                     
-                    global::System.String x = b.ReadString();
-                    if (x != null) a.eventID = x;
+                    global::System.String eventID = b.ReadString();
+                    if (eventID != null) a.eventID = eventID;
                     break; 
                 }
                 case 2:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventReward()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventReward(), b);
                     
-                    uint x = b.ReadUInt32();
                     // A uint is assigned directly, with no null check, so a field 2 on the wire
                     // always overwrites level.
-                    a.level = x;
+                    a.level = b.ReadUInt32();
                     break; 
                 }
                 default:
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventReward()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventReward(), b);
                     
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventReward()), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventReward(), b);
         return a;
     }
     private static void Write(global::packet.ClaimLevelUpEventRewardResponse a, ProtoWriter b)
     {
-        if(((object)a).GetType() != typeof(global::packet.ClaimLevelUpEventRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ClaimLevelUpEventRewardResponse), ((object)a).GetType());
+        if(a.GetType() != typeof(global::packet.ClaimLevelUpEventRewardResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ClaimLevelUpEventRewardResponse), a.GetType());
         
-        global::packet.Error i = a.error;
-        if (i != null)
+        global::packet.Error error = a.error;
+        if (error != null)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(i, b);
-            Write(i, b);
+            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(error, b);
+            Write(error, b);
             ProtoWriter.EndSubItem(token_, b);
         }
         
-        global::packet.Kingdom j = a.kingdom;
-        if (j != null)
+        global::packet.Kingdom kingdom = a.kingdom;
+        if (kingdom != null)
         {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(j, b);
-            Write(j, b);
+            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(kingdom, b);
+            Write(kingdom, b);
             ProtoWriter.EndSubItem(token_, b);
         }
         
-        global::packet.Reward k = a.reward;
-        if (k != null)
+        global::packet.Reward reward = a.reward;
+        if (reward != null)
         {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(k, b);
-            Write(k, b);
+            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(reward, b);
+            Write(reward, b);
             ProtoWriter.EndSubItem(token_, b);
         }
         
-        List<global::packet.HeroLetter> l = a.letters;
-        if (l != null)
+        List<global::packet.HeroLetter> letters = a.letters;
+        if (letters != null)
         {
-            foreach(var c in l)
+            foreach(var letter in letters)
             {
                 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(c, b);
-                Write(c, b);
+                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(letter, b);
+                Write(letter, b);
                 ProtoWriter.EndSubItem(token_, b);
             }
         }
         
-        List<global::packet.Item> m = a.items;
-        if (m != null)
+        List<global::packet.Item> items = a.items;
+        if (items != null)
         {
-            foreach(var d in m)
+            foreach(var item in items)
             {
                 ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(d, b);
-                Write(d, b);
+                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(item, b);
+                Write(item, b);
                 ProtoWriter.EndSubItem(token_, b);
             }
         }
         
-        List<global::packet.Relic> n = a.relics;
-        if (n != null)
+        List<global::packet.Relic> relics = a.relics;
+        if (relics != null)
         {
-            foreach(var e in n)
+            foreach(var relic in relics)
             {
                 ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(e, b);
-                Write(e, b);
+                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(relic, b);
+                Write(relic, b);
                 ProtoWriter.EndSubItem(token_, b);
             }
         }
         
-        global::packet.LevelUpEventData o = a.data;
-        if (o != null)
+        global::packet.LevelUpEventData data = a.data;
+        if (data != null)
         {
             ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(o, b);
-            Write(o, b);
+            global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(data, b);
+            Write(data, b);
             ProtoWriter.EndSubItem(token_, b);
         }
         
         // Success is never written, so a successful response carries no field 8. The reader then
         // leaves a.code as the target object already held it, and a correct decode depends on that
         // value being Success.
-        global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode p = a.code;
-        if (p != global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.Success)
+        global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode code = a.code;
+        if (code != global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.Success)
         {
             // The enum goes out as a fixed wire number rather than as its CLR value. Both sides
             // must keep this table identical: EventEnded, for example, becomes header 0x40 then
             // 0x05.
             ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
-            switch (p)
+            switch (code)
             {
                 case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.Success:
-                    ProtoWriter.WriteInt32((int)1, b);
+                    ProtoWriter.WriteInt32(1, b);
                     break;
                 case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.AlreadyClaimed:
-                    ProtoWriter.WriteInt32((int)2, b);
+                    ProtoWriter.WriteInt32(2, b);
                     break;
                 case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.EventNotFound:
-                    ProtoWriter.WriteInt32((int)3, b);
+                    ProtoWriter.WriteInt32(3, b);
                     break;
                 case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.NotEnoughLevel:
-                    ProtoWriter.WriteInt32((int)4, b);
+                    ProtoWriter.WriteInt32(4, b);
                     break;
                 case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.EventEnded:
-                    ProtoWriter.WriteInt32((int)5, b);
+                    ProtoWriter.WriteInt32(5, b);
                     break;
                 case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.RewardAlreadyClaimed:
-                    ProtoWriter.WriteInt32((int)6, b);
+                    ProtoWriter.WriteInt32(6, b);
                     break;
                 // A code outside the six named members throws instead of writing an unmapped
                 // number.
                 default:
-                    ProtoWriter.ThrowEnumException(b, (object)p);
+                    ProtoWriter.ThrowEnumException(b, code);
                     break;
             }
         }
         
-        List<global::packet.GameEvent> q = a.events;
-        if (q != null)
+        List<global::packet.GameEvent> events = a.events;
+        if (events != null)
         {
-            foreach(var f in q)
+            foreach(var gameEvent in events)
             {
                 ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(f, b);
-                Write(f, b);
+                global::ProtoBuf.SubItemToken token_ = ProtoWriter.StartSubItem(gameEvent, b);
+                Write(gameEvent, b);
                 ProtoWriter.EndSubItem(token_, b);
             }
         }
         
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     private static global::packet.ClaimLevelUpEventRewardResponse Read(global::packet.ClaimLevelUpEventRewardResponse a, ProtoReader b)
     {
-        // f only carries the mapped value from the switch to the assignment below. Its default is
-        // never stored, because a throw on an unknown wire value prevents reaching a.code = f.
-        global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode f = default(global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode);
+        // code only carries the mapped value from the switch to the assignment below. Its default is
+        // never stored, because a throw on an unknown wire value prevents reaching a.code = code.
+        global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode code = default(global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode);
         
         int fieldNumber;
         while ((fieldNumber = b.ReadFieldHeader()) > 0)
@@ -515,162 +514,162 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
                     
-                    var __ta_x = a.error;
-                    var __x_token = ProtoReader.StartSubItem(b);
-                    var __tb_x = Read(__ta_x, b);
-                    ProtoReader.EndSubItem(__x_token, b);
-                    var __tc_x = __tb_x;
-                    if (__tc_x != null) a.error = __tc_x;
+                    var error = a.error;
+                    var token = ProtoReader.StartSubItem(b);
+                    var readError = Read(error, b);
+                    ProtoReader.EndSubItem(token, b);
+                    var newError = readError;
+                    if (newError != null) a.error = newError;
                     break; 
                 }
                 case 2:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
                     
-                    var __ta_x = a.kingdom;
-                    var __x_token = ProtoReader.StartSubItem(b);
-                    var __tb_x = Read(__ta_x, b);
-                    ProtoReader.EndSubItem(__x_token, b);
-                    var __tc_x = __tb_x;
-                    if (__tc_x != null) a.kingdom = __tc_x;
+                    var kingdom = a.kingdom;
+                    var token = ProtoReader.StartSubItem(b);
+                    var readKingdom = Read(kingdom, b);
+                    ProtoReader.EndSubItem(token, b);
+                    var newKingdom = readKingdom;
+                    if (newKingdom != null) a.kingdom = newKingdom;
                     break; 
                 }
                 case 3:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
                     
-                    var __ta_x = a.reward;
-                    var __x_token = ProtoReader.StartSubItem(b);
-                    var __tb_x = Read(__ta_x, b);
-                    ProtoReader.EndSubItem(__x_token, b);
-                    var __tc_x = __tb_x;
-                    if (__tc_x != null) a.reward = __tc_x;
+                    var reward = a.reward;
+                    var token = ProtoReader.StartSubItem(b);
+                    var readReward = Read(reward, b);
+                    ProtoReader.EndSubItem(token, b);
+                    var newReward = readReward;
+                    if (newReward != null) a.reward = newReward;
                     break; 
                 }
                 case 4:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
-                    List<global::packet.HeroLetter> x = a.letters;
-                    if (x == null) x = new List<global::packet.HeroLetter>();
-                    int c = b.FieldNumber;
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
+                    List<global::packet.HeroLetter> letters = a.letters;
+                    if (letters == null) letters = new List<global::packet.HeroLetter>();
+                    int lettersField = b.FieldNumber;
                     do {
                         
-                        var __x_token = ProtoReader.StartSubItem(b);
-                        var __tb_x = Read((global::packet.HeroLetter)null, b);
+                        var token = ProtoReader.StartSubItem(b);
+                        var letter = Read((global::packet.HeroLetter)null, b);
                         
-                        ProtoReader.EndSubItem(__x_token, b);
-                        x.Add(__tb_x);
-                    } while (b.TryReadFieldHeader(c));
+                        ProtoReader.EndSubItem(token, b);
+                        letters.Add(letter);
+                    } while (b.TryReadFieldHeader(lettersField));
                     break; 
                 }
                 case 5:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
-                    List<global::packet.Item> x = a.items;
-                    if (x == null) x = new List<global::packet.Item>();
-                    int c = b.FieldNumber;
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
+                    List<global::packet.Item> items = a.items;
+                    if (items == null) items = new List<global::packet.Item>();
+                    int itemsField = b.FieldNumber;
                     do {
                         
-                        var __x_token = ProtoReader.StartSubItem(b);
-                        var __tb_x = Read((global::packet.Item)null, b);
+                        var token = ProtoReader.StartSubItem(b);
+                        var item = Read((global::packet.Item)null, b);
                         
-                        ProtoReader.EndSubItem(__x_token, b);
-                        x.Add(__tb_x);
-                    } while (b.TryReadFieldHeader(c));
+                        ProtoReader.EndSubItem(token, b);
+                        items.Add(item);
+                    } while (b.TryReadFieldHeader(itemsField));
                     break; 
                 }
                 case 6:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
-                    List<global::packet.Relic> x = a.relics;
-                    if (x == null) x = new List<global::packet.Relic>();
-                    int c = b.FieldNumber;
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
+                    List<global::packet.Relic> relics = a.relics;
+                    if (relics == null) relics = new List<global::packet.Relic>();
+                    int relicsField = b.FieldNumber;
                     do {
                         
-                        var __x_token = ProtoReader.StartSubItem(b);
-                        var __tb_x = Read((global::packet.Relic)null, b);
+                        var token = ProtoReader.StartSubItem(b);
+                        var relic = Read((global::packet.Relic)null, b);
                         
-                        ProtoReader.EndSubItem(__x_token, b);
-                        x.Add(__tb_x);
-                    } while (b.TryReadFieldHeader(c));
+                        ProtoReader.EndSubItem(token, b);
+                        relics.Add(relic);
+                    } while (b.TryReadFieldHeader(relicsField));
                     break; 
                 }
                 case 7:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
                     
-                    var __ta_x = a.data;
-                    var __x_token = ProtoReader.StartSubItem(b);
-                    var __tb_x = Read(__ta_x, b);
-                    ProtoReader.EndSubItem(__x_token, b);
-                    var __tc_x = __tb_x;
-                    if (__tc_x != null) a.data = __tc_x;
+                    var data = a.data;
+                    var token = ProtoReader.StartSubItem(b);
+                    var readData = Read(data, b);
+                    ProtoReader.EndSubItem(token, b);
+                    var newData = readData;
+                    if (newData != null) a.data = newData;
                     break; 
                 }
                 case 8:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
                     
                     // Wire numbers 1 to 6 map back to the same members used by Write. Value 1
                     // decodes to Success even though Write never emits it.
-                    var __x_value = b.ReadInt32();
-                    switch (__x_value)
+                    var codeValue = b.ReadInt32();
+                    switch (codeValue)
                     {
                         case 1:
-                            f = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.Success;
+                            code = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.Success;
                             break;
                         case 2:
-                            f = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.AlreadyClaimed;
+                            code = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.AlreadyClaimed;
                             break;
                         case 3:
-                            f = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.EventNotFound;
+                            code = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.EventNotFound;
                             break;
                         case 4:
-                            f = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.NotEnoughLevel;
+                            code = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.NotEnoughLevel;
                             break;
                         case 5:
-                            f = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.EventEnded;
+                            code = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.EventEnded;
                             break;
                         case 6:
-                            f = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.RewardAlreadyClaimed;
+                            code = global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.RewardAlreadyClaimed;
                             break;
                         default:
                             // An unrecognised wire number throws rather than keeping the raw
                             // value, so a newer code from the other side fails the whole read.
-                            b.ThrowEnumException(typeof(global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode), __x_value);
+                            b.ThrowEnumException(typeof(global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode), codeValue);
                             break;
                     }
                     
                     // The last field 8 on the wire wins when several are present.
-                    a.code = f;
+                    a.code = code;
                     break; 
                 }
                 case 99:
                 {
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
-                    List<global::packet.GameEvent> x = a.events;
-                    if (x == null) x = new List<global::packet.GameEvent>();
-                    int c = b.FieldNumber;
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
+                    List<global::packet.GameEvent> events = a.events;
+                    if (events == null) events = new List<global::packet.GameEvent>();
+                    int eventsField = b.FieldNumber;
                     do {
                         
-                        var __x_token = ProtoReader.StartSubItem(b);
-                        var __tb_x = Read((global::packet.GameEvent)null, b);
+                        var token = ProtoReader.StartSubItem(b);
+                        var gameEvent = Read((global::packet.GameEvent)null, b);
                         
-                        ProtoReader.EndSubItem(__x_token, b);
-                        x.Add(__tb_x);
-                    } while (b.TryReadFieldHeader(c));
+                        ProtoReader.EndSubItem(token, b);
+                        events.Add(gameEvent);
+                    } while (b.TryReadFieldHeader(eventsField));
                     break; 
                 }
                 default:
-                    if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
                     
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) ProtoReader.NoteObject((object)(a = new global::packet.ClaimLevelUpEventRewardResponse()), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::packet.ClaimLevelUpEventRewardResponse(), b);
         return a;
     }
     /// <summary>
@@ -685,26 +684,26 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         switch (a)
         {
             case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.Success:
-                ProtoWriter.WriteInt32((int)1, b);
+                ProtoWriter.WriteInt32(1, b);
                 break;
             case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.AlreadyClaimed:
-                ProtoWriter.WriteInt32((int)2, b);
+                ProtoWriter.WriteInt32(2, b);
                 break;
             case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.EventNotFound:
-                ProtoWriter.WriteInt32((int)3, b);
+                ProtoWriter.WriteInt32(3, b);
                 break;
             case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.NotEnoughLevel:
-                ProtoWriter.WriteInt32((int)4, b);
+                ProtoWriter.WriteInt32(4, b);
                 break;
             case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.EventEnded:
-                ProtoWriter.WriteInt32((int)5, b);
+                ProtoWriter.WriteInt32(5, b);
                 break;
             case global::packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.RewardAlreadyClaimed:
-                ProtoWriter.WriteInt32((int)6, b);
+                ProtoWriter.WriteInt32(6, b);
                 break;
             default:
                 // An undefined enum value throws with the offending value attached.
-                ProtoWriter.ThrowEnumException(b, (object)a);
+                ProtoWriter.ThrowEnumException(b, a);
                 break;
         }
     }
