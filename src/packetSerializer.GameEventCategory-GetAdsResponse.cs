@@ -169,9 +169,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted; a subclass instance throws here instead of being
         // written as this message, because this serializer emits no subtype fields and the
         // receiver would lose the derived data.
-        if (((object)obj).GetType() != typeof(packet.GameEventInfo))
+        if (obj.GetType() != typeof(packet.GameEventInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GameEventInfo), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GameEventInfo), obj.GetType());
         }
         string id = obj.id;
         if (id != null)
@@ -239,18 +239,17 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(showOrder, writer);
         // Extension data captured when the object was read is appended after the known fields, so
         // unknown fields survive a read and write round trip.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static packet.GameEventInfo Read(packet.GameEventInfo obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
+        int field;
         // Fields may arrive in any order and may repeat; for a repeated scalar or string field the
         // last value read wins, since each case simply overwrites the member.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
             string text;
-            int number;
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -261,7 +260,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     text = reader.ReadString();
@@ -276,7 +275,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     text = reader.ReadString();
@@ -291,7 +290,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     text = reader.ReadString();
@@ -306,7 +305,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     text = reader.ReadString();
@@ -321,7 +320,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     text = reader.ReadString();
@@ -336,15 +335,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // The hint makes the reader decode this field as zigzag, matching the
                     // SignedVariant the writer uses for field 6. Without it a negative value would
                     // be misread as a large positive number.
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
-                    number = reader.ReadInt32();
-                    obj.startRemainSeconds = number;
+                    obj.startRemainSeconds = reader.ReadInt32();
                     continue;
                 }
                 case 7:
@@ -352,14 +350,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Same zigzag hint as field 6; endRemainSeconds must be read with the same
                     // encoding it was written with.
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
-                    number = reader.ReadInt32();
-                    obj.endRemainSeconds = number;
+                    obj.endRemainSeconds = reader.ReadInt32();
                     continue;
                 }
                 case 8:
@@ -367,7 +364,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     text = reader.ReadString();
@@ -382,7 +379,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     text = reader.ReadString();
@@ -397,7 +394,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     text = reader.ReadString();
@@ -412,14 +409,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GameEventInfo created = new packet.GameEventInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Same zigzag hint; showOrder is written as a signed variant like the two
                     // timing fields.
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
-                    number = reader.ReadInt32();
-                    obj.showOrder = number;
+                    obj.showOrder = reader.ReadInt32();
                     continue;
                 }
             }
@@ -429,17 +425,17 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 packet.GameEventInfo created = new packet.GameEventInfo();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         // An empty message, with zero field headers, still yields a fresh default instance rather
         // than null, so callers never receive null from this method.
         if (obj == null)
         {
             packet.GameEventInfo created = new packet.GameEventInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -567,7 +563,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                 return;
             }
         }
-        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj);
+        ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
     }
     /// <summary>
     /// Inverse of the GateSlot writer: only 1 to 15, 21 to 26 and 99 are accepted. Wire values 16
@@ -679,9 +675,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(packet.GateSlotInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(packet.GateSlotInfo))
+        if (obj.GetType() != typeof(packet.GateSlotInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GateSlotInfo), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GateSlotInfo), obj.GetType());
         }
         packet.GateSlot SlotID = obj.slotID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -801,7 +797,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             }
             default:
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)SlotID);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, SlotID);
                 break;
             }
         }
@@ -833,7 +829,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             }
             default:
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                 break;
             }
         }
@@ -845,7 +841,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(id, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a GateSlotInfo. An out-of-range slot or force type throws rather than leaving the
@@ -853,18 +849,18 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static packet.GateSlotInfo Read(packet.GateSlotInfo obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
             int value;
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
                     if (obj == null)
                     {
                         packet.GateSlotInfo created = new packet.GateSlotInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // The slot mapping must match the writer exactly: 1 to 15 offense, 21 to 26
@@ -995,7 +991,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GateSlotInfo created = new packet.GateSlotInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // The force type is read with the same numbers the writer uses: 0, 1, 2 and
@@ -1036,7 +1032,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         packet.GateSlotInfo created = new packet.GateSlotInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     string text = reader.ReadString();
@@ -1054,16 +1050,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 packet.GateSlotInfo created = new packet.GateSlotInfo();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         // An empty GateSlotInfo message yields a default instance, never null.
         if (obj == null)
         {
             packet.GateSlotInfo created = new packet.GateSlotInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -1074,11 +1070,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(packet.GetAds obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(packet.GetAds))
+        if (obj.GetType() != typeof(packet.GetAds))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetAds), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetAds), obj.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Every field in a GetAds message is unknown to this schema, so each one is stored as
@@ -1092,25 +1088,25 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 packet.GetAds created = new packet.GetAds();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         // A zero-length GetAds message, the normal request, still produces a non-null instance.
         if (obj == null)
         {
             packet.GetAds created = new packet.GetAds();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
     }
     private static void Write(packet.GetAdsResponse obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(packet.GetAdsResponse))
+        if (obj.GetType() != typeof(packet.GetAdsResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetAdsResponse), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetAdsResponse), obj.GetType());
         }
         // The error is written as a length-delimited sub-message in field 1 only when set; an
         // absent error means the receiver sees null.
@@ -1121,7 +1117,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             // StartSubItem and EndSubItem bracket the nested write so the length prefix can be
             // filled in after the error's bytes are known; the token must be passed back
             // unchanged.
-            ProtoBuf.SubItemToken errorToken = ProtoBuf.ProtoWriter.StartSubItem((object)error, writer);
+            ProtoBuf.SubItemToken errorToken = ProtoBuf.ProtoWriter.StartSubItem(error, writer);
             Write(error, writer);
             ProtoBuf.ProtoWriter.EndSubItem(errorToken, writer);
         }
@@ -1130,20 +1126,19 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<packet.GetAdsResponse.AdItem> ads = obj.ads;
         if (ads != null)
         {
-            System.Collections.Generic.List<packet.GetAdsResponse.AdItem> items = ads;
-            System.Collections.Generic.List<packet.GetAdsResponse.AdItem>.Enumerator enumerator = items.GetEnumerator();
+            System.Collections.Generic.List<packet.GetAdsResponse.AdItem>.Enumerator enumerator = ads.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 packet.GetAdsResponse.AdItem item = enumerator.Current;
                 // The header is written per item because repeated message fields are not packed;
                 // each entry carries its own tag and length.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+                ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken, writer);
             }
         }
         // Extension data is appended last, after the error and all ads.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
