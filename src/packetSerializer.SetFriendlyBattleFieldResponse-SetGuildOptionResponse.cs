@@ -13,32 +13,32 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static SetFriendlyBattleFieldResponse Read(SetFriendlyBattleFieldResponse value, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (value == null)
 				{
-					SetFriendlyBattleFieldResponse o = new SetFriendlyBattleFieldResponse();
+					SetFriendlyBattleFieldResponse created = new SetFriendlyBattleFieldResponse();
 					// Registers the new object with the reader as soon as it exists, so
 					// protobuf-net's object tracking knows about it before its fields are filled.
-					ProtoReader.NoteObject(o, reader);
-					value = o;
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				// The current error is passed in so that a repeated field 1 merges into the
 				// existing object instead of replacing it. A null result leaves the field
 				// unchanged.
 				Error error = value.error;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Error error2 = Read(error, reader);
+				Error readError = Read(error, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Error error3 = error2;
-				if (error3 != null)
+				Error newError = readError;
+				if (newError != null)
 				{
-					value.error = error3;
+					value.error = newError;
 				}
 				continue;
 			}
@@ -46,20 +46,20 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetFriendlyBattleFieldResponse o2 = new SetFriendlyBattleFieldResponse();
-					ProtoReader.NoteObject(o2, reader);
-					value = o2;
+					SetFriendlyBattleFieldResponse created = new SetFriendlyBattleFieldResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				// Same merge rule as error: a second occurrence of field 2 updates the existing
 				// defenseField in place.
 				DefenseField defenseField = value.defenseField;
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				DefenseField defenseField2 = Read(defenseField, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				DefenseField defenseField3 = defenseField2;
-				if (defenseField3 != null)
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				DefenseField readDefenseField = Read(defenseField, reader);
+				ProtoReader.EndSubItem(token, reader);
+				DefenseField newDefenseField = readDefenseField;
+				if (newDefenseField != null)
 				{
-					value.defenseField = defenseField3;
+					value.defenseField = newDefenseField;
 				}
 				continue;
 			}
@@ -67,14 +67,14 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetFriendlyBattleFieldResponse o3 = new SetFriendlyBattleFieldResponse();
-					ProtoReader.NoteObject(o3, reader);
-					value = o3;
+					SetFriendlyBattleFieldResponse created = new SetFriendlyBattleFieldResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
-				List<GameEvent> list = value.events;
-				if (list == null)
+				List<GameEvent> events = value.events;
+				if (events == null)
 				{
-					list = new List<GameEvent>();
+					events = new List<GameEvent>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				// The header of the first element is already consumed. TryReadFieldHeader consumes
@@ -83,12 +83,12 @@ public sealed partial class packetSerializer : TypeModel
 				// case.
 				do
 				{
-					List<GameEvent> target = list;
-					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					List<GameEvent> target = events;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Null is passed so that every list element is a fresh object and never a
 					// merge into a previous one.
 					GameEvent item = Read((GameEvent)null, reader);
-					ProtoReader.EndSubItem(token3, reader);
+					ProtoReader.EndSubItem(token, reader);
 					target.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
@@ -99,17 +99,17 @@ public sealed partial class packetSerializer : TypeModel
 			// can emit it again through AppendExtensionData.
 			if (value == null)
 			{
-				SetFriendlyBattleFieldResponse o4 = new SetFriendlyBattleFieldResponse();
-				ProtoReader.NoteObject(o4, reader);
-				value = o4;
+				SetFriendlyBattleFieldResponse created = new SetFriendlyBattleFieldResponse();
+				ProtoReader.NoteObject(created, reader);
+				value = created;
 			}
 			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			SetFriendlyBattleFieldResponse o5 = new SetFriendlyBattleFieldResponse();
-			ProtoReader.NoteObject(o5, reader);
-			value = o5;
+			SetFriendlyBattleFieldResponse created = new SetFriendlyBattleFieldResponse();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
 		}
 		return value;
 	}
@@ -126,10 +126,10 @@ public sealed partial class packetSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(SetGuildBattleField), value.GetType());
 		}
-		List<DefenseForceUnit> list = value.units;
-		if (list != null)
+		List<DefenseForceUnit> units = value.units;
+		if (units != null)
 		{
-			List<DefenseForceUnit>.Enumerator enumerator = list.GetEnumerator();
+			List<DefenseForceUnit>.Enumerator enumerator = units.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
 				DefenseForceUnit current = enumerator.Current;
@@ -139,15 +139,15 @@ public sealed partial class packetSerializer : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		List<string> list2 = value.relicIDs;
-		if (list2 != null)
+		List<string> relicIDs = value.relicIDs;
+		if (relicIDs != null)
 		{
-			List<string>.Enumerator enumerator2 = list2.GetEnumerator();
-			while (enumerator2.MoveNext())
+			List<string>.Enumerator enumerator = relicIDs.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				string current2 = enumerator2.Current;
+				string relicID = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(current2, writer);
+				ProtoWriter.WriteString(relicID, writer);
 			}
 		}
 		// Unknown fields captured on read are written after the known ones, so data this code does
@@ -160,28 +160,28 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static SetGuildBattleField Read(SetGuildBattleField value, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (value == null)
 				{
-					SetGuildBattleField o = new SetGuildBattleField();
-					ProtoReader.NoteObject(o, reader);
-					value = o;
+					SetGuildBattleField created = new SetGuildBattleField();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
-				List<DefenseForceUnit> list = value.units;
-				if (list == null)
+				List<DefenseForceUnit> units = value.units;
+				if (units == null)
 				{
-					list = new List<DefenseForceUnit>();
+					units = new List<DefenseForceUnit>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<DefenseForceUnit> target = list;
+					List<DefenseForceUnit> target = units;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					DefenseForceUnit item = Read((DefenseForceUnit)null, reader);
 					ProtoReader.EndSubItem(token, reader);
@@ -194,39 +194,39 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetGuildBattleField o2 = new SetGuildBattleField();
-					ProtoReader.NoteObject(o2, reader);
-					value = o2;
+					SetGuildBattleField created = new SetGuildBattleField();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
-				List<string> list2 = value.relicIDs;
-				if (list2 == null)
+				List<string> relicIDs = value.relicIDs;
+				if (relicIDs == null)
 				{
-					list2 = new List<string>();
+					relicIDs = new List<string>();
 				}
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					// Strings are appended in wire order. Consecutive field 2 entries are consumed
 					// by the loop below.
-					list2.Add(reader.ReadString());
+					relicIDs.Add(reader.ReadString());
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			}
 			if (value == null)
 			{
-				SetGuildBattleField o3 = new SetGuildBattleField();
-				ProtoReader.NoteObject(o3, reader);
-				value = o3;
+				SetGuildBattleField created = new SetGuildBattleField();
+				ProtoReader.NoteObject(created, reader);
+				value = created;
 			}
 			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			SetGuildBattleField o4 = new SetGuildBattleField();
-			ProtoReader.NoteObject(o4, reader);
-			value = o4;
+			SetGuildBattleField created = new SetGuildBattleField();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
 		}
 		return value;
 	}
@@ -253,9 +253,9 @@ public sealed partial class packetSerializer : TypeModel
 		if (member != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(member, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(member, writer);
 			Write(member, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		GuildState state = value.state;
 		// GUILD_UNKNOWN (0) is the default and is never written, so the GUILD_UNKNOWN case below cannot run. On
@@ -333,19 +333,19 @@ public sealed partial class packetSerializer : TypeModel
 				break;
 			}
 		}
-		List<GameEvent> list = value.events;
-		if (list != null)
+		List<GameEvent> events = value.events;
+		if (events != null)
 		{
-			List<GameEvent>.Enumerator enumerator = list.GetEnumerator();
+			List<GameEvent>.Enumerator enumerator = events.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
 				GameEvent current = enumerator.Current;
 				// Each event goes out as a separate field 99 entry, which the reader collects with
 				// its consecutive-field loop.
 				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem(current, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
 				Write(current, writer);
-				ProtoWriter.EndSubItem(token3, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -355,27 +355,27 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		// Declared outside the loop, so when field 3 appears more than once the last value wins.
 		GuildState guildState = default(GuildState);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (value == null)
 				{
-					SetGuildBattleFieldResponse o = new SetGuildBattleFieldResponse();
-					ProtoReader.NoteObject(o, reader);
-					value = o;
+					SetGuildBattleFieldResponse created = new SetGuildBattleFieldResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				Error error = value.error;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Error error2 = Read(error, reader);
+				Error readError = Read(error, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Error error3 = error2;
-				if (error3 != null)
+				Error newError = readError;
+				if (newError != null)
 				{
-					value.error = error3;
+					value.error = newError;
 				}
 				continue;
 			}
@@ -383,18 +383,18 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetGuildBattleFieldResponse o2 = new SetGuildBattleFieldResponse();
-					ProtoReader.NoteObject(o2, reader);
-					value = o2;
+					SetGuildBattleFieldResponse created = new SetGuildBattleFieldResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				GuildMember member = value.member;
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				GuildMember guildMember = Read(member, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				GuildMember guildMember2 = guildMember;
-				if (guildMember2 != null)
+				ProtoReader.EndSubItem(token, reader);
+				GuildMember newMember = guildMember;
+				if (newMember != null)
 				{
-					value.member = guildMember2;
+					value.member = newMember;
 				}
 				continue;
 			}
@@ -402,14 +402,14 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetGuildBattleFieldResponse o3 = new SetGuildBattleFieldResponse();
-					ProtoReader.NoteObject(o3, reader);
-					value = o3;
+					SetGuildBattleFieldResponse created = new SetGuildBattleFieldResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				// Each wire number is mapped back one by one. The readers and writers here must be
 				// changed together if a code is added.
-				int num2 = reader.ReadInt32();
-				switch (num2)
+				int stateValue = reader.ReadInt32();
+				switch (stateValue)
 				{
 				case 0:
 					guildState = GuildState.GUILD_UNKNOWN;
@@ -475,7 +475,7 @@ public sealed partial class packetSerializer : TypeModel
 					// An unrecognised state number throws instead of being kept as extension data.
 					// A peer that sends a newer code therefore makes the whole message fail to
 					// parse.
-					reader.ThrowEnumException(typeof(GuildState), num2);
+					reader.ThrowEnumException(typeof(GuildState), stateValue);
 					break;
 				}
 				value.state = guildState;
@@ -485,22 +485,22 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetGuildBattleFieldResponse o4 = new SetGuildBattleFieldResponse();
-					ProtoReader.NoteObject(o4, reader);
-					value = o4;
+					SetGuildBattleFieldResponse created = new SetGuildBattleFieldResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
-				List<GameEvent> list = value.events;
-				if (list == null)
+				List<GameEvent> events = value.events;
+				if (events == null)
 				{
-					list = new List<GameEvent>();
+					events = new List<GameEvent>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<GameEvent> target = list;
-					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					List<GameEvent> target = events;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					GameEvent item = Read((GameEvent)null, reader);
-					ProtoReader.EndSubItem(token3, reader);
+					ProtoReader.EndSubItem(token, reader);
 					target.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
@@ -509,17 +509,17 @@ public sealed partial class packetSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				SetGuildBattleFieldResponse o5 = new SetGuildBattleFieldResponse();
-				ProtoReader.NoteObject(o5, reader);
-				value = o5;
+				SetGuildBattleFieldResponse created = new SetGuildBattleFieldResponse();
+				ProtoReader.NoteObject(created, reader);
+				value = created;
 			}
 			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			SetGuildBattleFieldResponse o6 = new SetGuildBattleFieldResponse();
-			ProtoReader.NoteObject(o6, reader);
-			value = o6;
+			SetGuildBattleFieldResponse created = new SetGuildBattleFieldResponse();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
 		}
 		return value;
 	}
@@ -566,24 +566,24 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static SetGuildOption Read(SetGuildOption value, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (value == null)
 				{
-					SetGuildOption o = new SetGuildOption();
-					ProtoReader.NoteObject(o, reader);
-					value = o;
+					SetGuildOption created = new SetGuildOption();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
-				string text = reader.ReadString();
+				string name = reader.ReadString();
 				// A null string never overwrites a value that is already set.
-				if (text != null)
+				if (name != null)
 				{
-					value.name = text;
+					value.name = name;
 				}
 				continue;
 			}
@@ -591,14 +591,14 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetGuildOption o2 = new SetGuildOption();
-					ProtoReader.NoteObject(o2, reader);
-					value = o2;
+					SetGuildOption created = new SetGuildOption();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string description = reader.ReadString();
+				if (description != null)
 				{
-					value.description = text2;
+					value.description = description;
 				}
 				continue;
 			}
@@ -606,35 +606,35 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetGuildOption o3 = new SetGuildOption();
-					ProtoReader.NoteObject(o3, reader);
-					value = o3;
+					SetGuildOption created = new SetGuildOption();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				GuildOption option = value.option;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				GuildOption guildOption = Read(option, reader);
 				ProtoReader.EndSubItem(token, reader);
-				GuildOption guildOption2 = guildOption;
-				if (guildOption2 != null)
+				GuildOption newOption = guildOption;
+				if (newOption != null)
 				{
-					value.option = guildOption2;
+					value.option = newOption;
 				}
 				continue;
 			}
 			}
 			if (value == null)
 			{
-				SetGuildOption o4 = new SetGuildOption();
-				ProtoReader.NoteObject(o4, reader);
-				value = o4;
+				SetGuildOption created = new SetGuildOption();
+				ProtoReader.NoteObject(created, reader);
+				value = created;
 			}
 			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			SetGuildOption o5 = new SetGuildOption();
-			ProtoReader.NoteObject(o5, reader);
-			value = o5;
+			SetGuildOption created = new SetGuildOption();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
 		}
 		return value;
 	}
@@ -661,9 +661,9 @@ public sealed partial class packetSerializer : TypeModel
 		if (guild != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(guild, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(guild, writer);
 			Write(guild, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		bool isDuplicated = value.isDuplicated;
 		// False is the default and is omitted. Only true is put on the wire.
@@ -745,17 +745,17 @@ public sealed partial class packetSerializer : TypeModel
 				break;
 			}
 		}
-		List<GameEvent> list = value.events;
-		if (list != null)
+		List<GameEvent> events = value.events;
+		if (events != null)
 		{
-			List<GameEvent>.Enumerator enumerator = list.GetEnumerator();
+			List<GameEvent>.Enumerator enumerator = events.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
 				GameEvent current = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem(current, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
 				Write(current, writer);
-				ProtoWriter.EndSubItem(token3, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -765,27 +765,27 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		// As in SetGuildBattleFieldResponse, the last field 4 on the wire decides the state.
 		GuildState guildState = default(GuildState);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (value == null)
 				{
-					SetGuildOptionResponse o = new SetGuildOptionResponse();
-					ProtoReader.NoteObject(o, reader);
-					value = o;
+					SetGuildOptionResponse created = new SetGuildOptionResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				Error error = value.error;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Error error2 = Read(error, reader);
+				Error readError = Read(error, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Error error3 = error2;
-				if (error3 != null)
+				Error newError = readError;
+				if (newError != null)
 				{
-					value.error = error3;
+					value.error = newError;
 				}
 				continue;
 			}
@@ -793,18 +793,18 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetGuildOptionResponse o2 = new SetGuildOptionResponse();
-					ProtoReader.NoteObject(o2, reader);
-					value = o2;
+					SetGuildOptionResponse created = new SetGuildOptionResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				Guild guild = value.guild;
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				Guild guild2 = Read(guild, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				Guild guild3 = guild2;
-				if (guild3 != null)
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				Guild readGuild = Read(guild, reader);
+				ProtoReader.EndSubItem(token, reader);
+				Guild newGuild = readGuild;
+				if (newGuild != null)
 				{
-					value.guild = guild3;
+					value.guild = newGuild;
 				}
 				continue;
 			}
@@ -812,27 +812,26 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetGuildOptionResponse o3 = new SetGuildOptionResponse();
-					ProtoReader.NoteObject(o3, reader);
-					value = o3;
+					SetGuildOptionResponse created = new SetGuildOptionResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				// Assigned directly, so a later field 3 overwrites an earlier one.
-				bool isDuplicated = reader.ReadBoolean();
-				value.isDuplicated = isDuplicated;
+				value.isDuplicated = reader.ReadBoolean();
 				continue;
 			}
 			case 4:
 			{
 				if (value == null)
 				{
-					SetGuildOptionResponse o4 = new SetGuildOptionResponse();
-					ProtoReader.NoteObject(o4, reader);
-					value = o4;
+					SetGuildOptionResponse created = new SetGuildOptionResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
 				// Uses the same number-to-state table as the field 3 reader of
 				// SetGuildBattleFieldResponse. Unknown numbers throw here too.
-				int num2 = reader.ReadInt32();
-				switch (num2)
+				int stateValue = reader.ReadInt32();
+				switch (stateValue)
 				{
 				case 0:
 					guildState = GuildState.GUILD_UNKNOWN;
@@ -895,7 +894,7 @@ public sealed partial class packetSerializer : TypeModel
 					guildState = GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
 					break;
 				default:
-					reader.ThrowEnumException(typeof(GuildState), num2);
+					reader.ThrowEnumException(typeof(GuildState), stateValue);
 					break;
 				}
 				value.state = guildState;
@@ -905,22 +904,22 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					SetGuildOptionResponse o5 = new SetGuildOptionResponse();
-					ProtoReader.NoteObject(o5, reader);
-					value = o5;
+					SetGuildOptionResponse created = new SetGuildOptionResponse();
+					ProtoReader.NoteObject(created, reader);
+					value = created;
 				}
-				List<GameEvent> list = value.events;
-				if (list == null)
+				List<GameEvent> events = value.events;
+				if (events == null)
 				{
-					list = new List<GameEvent>();
+					events = new List<GameEvent>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<GameEvent> target = list;
-					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					List<GameEvent> target = events;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					GameEvent item = Read((GameEvent)null, reader);
-					ProtoReader.EndSubItem(token3, reader);
+					ProtoReader.EndSubItem(token, reader);
 					target.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
@@ -929,17 +928,17 @@ public sealed partial class packetSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				SetGuildOptionResponse o6 = new SetGuildOptionResponse();
-				ProtoReader.NoteObject(o6, reader);
-				value = o6;
+				SetGuildOptionResponse created = new SetGuildOptionResponse();
+				ProtoReader.NoteObject(created, reader);
+				value = created;
 			}
 			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			SetGuildOptionResponse o7 = new SetGuildOptionResponse();
-			ProtoReader.NoteObject(o7, reader);
-			value = o7;
+			SetGuildOptionResponse created = new SetGuildOptionResponse();
+			ProtoReader.NoteObject(created, reader);
+			value = created;
 		}
 		return value;
 	}
