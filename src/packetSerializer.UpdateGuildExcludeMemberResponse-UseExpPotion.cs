@@ -25,9 +25,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
               // of the stream.
               if (a == null)
               {
-                packet.UpdateGuildExcludeMemberResponse updateGuildExcludeMemberResponse;
-                a = (updateGuildExcludeMemberResponse = new packet.UpdateGuildExcludeMemberResponse());
-                ProtoBuf.ProtoReader.NoteObject(updateGuildExcludeMemberResponse, b);
+                packet.UpdateGuildExcludeMemberResponse created;
+                a = (created = new packet.UpdateGuildExcludeMemberResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               // Sub-messages are length-delimited. StartSubItem limits the nested read to that
               // length, and EndSubItem must follow so the outer loop resumes after the nested
@@ -46,9 +46,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 2:
               if (a == null)
               {
-                packet.UpdateGuildExcludeMemberResponse updateGuildExcludeMemberResponse2;
-                a = (updateGuildExcludeMemberResponse2 = new packet.UpdateGuildExcludeMemberResponse());
-                ProtoBuf.ProtoReader.NoteObject(updateGuildExcludeMemberResponse2, b);
+                packet.UpdateGuildExcludeMemberResponse created;
+                a = (created = new packet.UpdateGuildExcludeMemberResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               int value = b.ReadInt32();
               // Wire values run from 0 to 13 and then jump to 100 to 105. Any other number,
@@ -126,13 +126,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 3:
               if (a == null)
               {
-                packet.UpdateGuildExcludeMemberResponse updateGuildExcludeMemberResponse3;
-                a = (updateGuildExcludeMemberResponse3 = new packet.UpdateGuildExcludeMemberResponse());
-                ProtoBuf.ProtoReader.NoteObject(updateGuildExcludeMemberResponse3, b);
+                packet.UpdateGuildExcludeMemberResponse created;
+                a = (created = new packet.UpdateGuildExcludeMemberResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+              SubItemToken guildToken = ProtoBuf.ProtoReader.StartSubItem(b);
               packet.Guild guild = Read(a.guild, b);
-              ProtoBuf.ProtoReader.EndSubItem(token2, b);
+              ProtoBuf.ProtoReader.EndSubItem(guildToken, b);
               if (guild != null)
               {
                 a.guild = guild;
@@ -141,40 +141,40 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 99:
               if (a == null)
               {
-                packet.UpdateGuildExcludeMemberResponse updateGuildExcludeMemberResponse4;
-                a = (updateGuildExcludeMemberResponse4 = new packet.UpdateGuildExcludeMemberResponse());
-                ProtoBuf.ProtoReader.NoteObject(updateGuildExcludeMemberResponse4, b);
+                packet.UpdateGuildExcludeMemberResponse created;
+                a = (created = new packet.UpdateGuildExcludeMemberResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               // Field 99 is the repeated GameEvent list shared by these responses.
-              List<packet.GameEvent> list = a.events;
-              if (list == null)
+              List<packet.GameEvent> events = a.events;
+              if (events == null)
               {
-                list = new List<packet.GameEvent>();
+                events = new List<packet.GameEvent>();
               }
               // Remembers field 99, so the loop below keeps reading while the next header is also
               // 99. A field 99 that arrives after another field re-enters this case and appends to
               // the list again.
-              int num = b.FieldNumber;
+              int eventsField = b.FieldNumber;
               do
               {
-                List<packet.GameEvent> list2 = list;
+                List<packet.GameEvent> target = events;
                 SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
                 // Each element is read into a fresh instance (null passed in), so list entries
                 // never merge into each other.
                 packet.GameEvent gameEvent = Read((packet.GameEvent)null, b);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                list2.Add(gameEvent);
+                target.Add(gameEvent);
               }
-              while (b.TryReadFieldHeader(num));
+              while (b.TryReadFieldHeader(eventsField));
               continue;
             }
             // Any field number not handled above ends up here. Its raw bytes are stored on the
             // object, so an unknown field survives a read and write round trip.
             if (a == null)
             {
-              packet.UpdateGuildExcludeMemberResponse updateGuildExcludeMemberResponse5;
-              a = (updateGuildExcludeMemberResponse5 = new packet.UpdateGuildExcludeMemberResponse());
-              ProtoBuf.ProtoReader.NoteObject(updateGuildExcludeMemberResponse5, b);
+              packet.UpdateGuildExcludeMemberResponse created;
+              a = (created = new packet.UpdateGuildExcludeMemberResponse());
+              ProtoBuf.ProtoReader.NoteObject(created, b);
             }
             b.AppendExtensionData(a);
           }
@@ -182,9 +182,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
           // reader.
           if (a == null)
           {
-            packet.UpdateGuildExcludeMemberResponse updateGuildExcludeMemberResponse6;
-            a = (updateGuildExcludeMemberResponse6 = new packet.UpdateGuildExcludeMemberResponse());
-            ProtoBuf.ProtoReader.NoteObject(updateGuildExcludeMemberResponse6, b);
+            packet.UpdateGuildExcludeMemberResponse created;
+            a = (created = new packet.UpdateGuildExcludeMemberResponse());
+            ProtoBuf.ProtoReader.NoteObject(created, b);
           }
           return a;
         }
@@ -218,10 +218,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
           }
           // A null list writes nothing. Each entry becomes its own field 4 record rather than one
           // packed block, which matches the reader's loop over consecutive field 4 headers.
-          List<string> list = a.requiredItemIDs;
-          if (list != null)
+          List<string> requiredItemIDs = a.requiredItemIDs;
+          if (requiredItemIDs != null)
           {
-            List<string>.Enumerator enumerator = list.GetEnumerator();
+            List<string>.Enumerator enumerator = requiredItemIDs.GetEnumerator();
             while (enumerator.MoveNext())
             {
               string item = enumerator.Current;
@@ -245,9 +245,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 1:
               if (a == null)
               {
-                packet.UpgradeItem upgradeItem;
-                a = (upgradeItem = new packet.UpgradeItem());
-                ProtoBuf.ProtoReader.NoteObject(upgradeItem, b);
+                packet.UpgradeItem created;
+                a = (created = new packet.UpgradeItem());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               string text = b.ReadString();
               // A null result leaves any earlier heroID in place.
@@ -259,19 +259,18 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 2:
               if (a == null)
               {
-                packet.UpgradeItem upgradeItem2;
-                a = (upgradeItem2 = new packet.UpgradeItem());
-                ProtoBuf.ProtoReader.NoteObject(upgradeItem2, b);
+                packet.UpgradeItem created;
+                a = (created = new packet.UpgradeItem());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              uint slot = b.ReadUInt32();
-              a.slot = slot;
+              a.slot = b.ReadUInt32();
               continue;
             case 3:
               if (a == null)
               {
-                packet.UpgradeItem upgradeItem3;
-                a = (upgradeItem3 = new packet.UpgradeItem());
-                ProtoBuf.ProtoReader.NoteObject(upgradeItem3, b);
+                packet.UpgradeItem created;
+                a = (created = new packet.UpgradeItem());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               text = b.ReadString();
               if (text != null)
@@ -282,40 +281,40 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 4:
               if (a == null)
               {
-                packet.UpgradeItem upgradeItem4;
-                a = (upgradeItem4 = new packet.UpgradeItem());
-                ProtoBuf.ProtoReader.NoteObject(upgradeItem4, b);
+                packet.UpgradeItem created;
+                a = (created = new packet.UpgradeItem());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               // Entries are appended, so reading into an existing object adds to its
               // requiredItemIDs instead of replacing them.
-              List<string> list = a.requiredItemIDs;
-              if (list == null)
+              List<string> requiredItemIDs = a.requiredItemIDs;
+              if (requiredItemIDs == null)
               {
-                list = new List<string>();
+                requiredItemIDs = new List<string>();
               }
               // fieldNumber is reused here to hold 4 for TryReadFieldHeader. The for-loop header
               // reassigns it before the next switch.
               fieldNumber = b.FieldNumber;
               do
               {
-                list.Add(b.ReadString());
+                requiredItemIDs.Add(b.ReadString());
               }
               while (b.TryReadFieldHeader(fieldNumber));
               continue;
             }
             if (a == null)
             {
-              packet.UpgradeItem upgradeItem5;
-              a = (upgradeItem5 = new packet.UpgradeItem());
-              ProtoBuf.ProtoReader.NoteObject(upgradeItem5, b);
+              packet.UpgradeItem created;
+              a = (created = new packet.UpgradeItem());
+              ProtoBuf.ProtoReader.NoteObject(created, b);
             }
             b.AppendExtensionData(a);
           }
           if (a == null)
           {
-            packet.UpgradeItem upgradeItem6;
-            a = (upgradeItem6 = new packet.UpgradeItem());
-            ProtoBuf.ProtoReader.NoteObject(upgradeItem6, b);
+            packet.UpgradeItem created;
+            a = (created = new packet.UpgradeItem());
+            ProtoBuf.ProtoReader.NoteObject(created, b);
           }
           return a;
         }
@@ -345,52 +344,52 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
           if (kingdom != null)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(kingdom, b);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kingdom, b);
             Write(kingdom, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+            ProtoBuf.ProtoWriter.EndSubItem(token, b);
           }
           packet.Reward reward = a.reward;
           if (reward != null)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-            SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(reward, b);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, b);
             Write(reward, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token3, b);
+            ProtoBuf.ProtoWriter.EndSubItem(token, b);
           }
           packet.Hero hero = a.hero;
           if (hero != null)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-            SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(hero, b);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, b);
             Write(hero, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token4, b);
+            ProtoBuf.ProtoWriter.EndSubItem(token, b);
           }
-          List<packet.Item> list = a.items;
-          if (list != null)
+          List<packet.Item> items = a.items;
+          if (items != null)
           {
-            List<packet.Item>.Enumerator enumerator = list.GetEnumerator();
+            List<packet.Item>.Enumerator enumerator = items.GetEnumerator();
             while (enumerator.MoveNext())
             {
               packet.Item item = enumerator.Current;
               // Each item becomes its own field 5 record, so a list of 3 items writes 3 headers.
               ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-              SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(item, b);
+              SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
               Write(item, b);
-              ProtoBuf.ProtoWriter.EndSubItem(token5, b);
+              ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
           }
-          List<packet.GameEvent> list2 = a.events;
-          if (list2 != null)
+          List<packet.GameEvent> events = a.events;
+          if (events != null)
           {
-            List<packet.GameEvent>.Enumerator enumerator2 = list2.GetEnumerator();
-            while (enumerator2.MoveNext())
+            List<packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-              packet.GameEvent gameEvent = enumerator2.Current;
+              packet.GameEvent gameEvent = enumerator.Current;
               // Events are written last among the known fields, under field 99.
               ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, b);
-              SubItemToken token6 = ProtoBuf.ProtoWriter.StartSubItem(gameEvent, b);
+              SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gameEvent, b);
               Write(gameEvent, b);
-              ProtoBuf.ProtoWriter.EndSubItem(token6, b);
+              ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
           }
           ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -408,9 +407,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 1:
               if (a == null)
               {
-                packet.UpgradeItemResponse upgradeItemResponse;
-                a = (upgradeItemResponse = new packet.UpgradeItemResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeItemResponse, b);
+                packet.UpgradeItemResponse created;
+                a = (created = new packet.UpgradeItemResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
               packet.Error error = Read(a.error, b);
@@ -423,13 +422,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 2:
               if (a == null)
               {
-                packet.UpgradeItemResponse upgradeItemResponse2;
-                a = (upgradeItemResponse2 = new packet.UpgradeItemResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeItemResponse2, b);
+                packet.UpgradeItemResponse created;
+                a = (created = new packet.UpgradeItemResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+              SubItemToken kingdomToken = ProtoBuf.ProtoReader.StartSubItem(b);
               packet.Kingdom kingdom = Read(a.kingdom, b);
-              ProtoBuf.ProtoReader.EndSubItem(token2, b);
+              ProtoBuf.ProtoReader.EndSubItem(kingdomToken, b);
               if (kingdom != null)
               {
                 a.kingdom = kingdom;
@@ -438,13 +437,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 3:
               if (a == null)
               {
-                packet.UpgradeItemResponse upgradeItemResponse3;
-                a = (upgradeItemResponse3 = new packet.UpgradeItemResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeItemResponse3, b);
+                packet.UpgradeItemResponse created;
+                a = (created = new packet.UpgradeItemResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
+              SubItemToken rewardToken = ProtoBuf.ProtoReader.StartSubItem(b);
               packet.Reward reward = Read(a.reward, b);
-              ProtoBuf.ProtoReader.EndSubItem(token3, b);
+              ProtoBuf.ProtoReader.EndSubItem(rewardToken, b);
               if (reward != null)
               {
                 a.reward = reward;
@@ -453,13 +452,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 4:
               if (a == null)
               {
-                packet.UpgradeItemResponse upgradeItemResponse4;
-                a = (upgradeItemResponse4 = new packet.UpgradeItemResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeItemResponse4, b);
+                packet.UpgradeItemResponse created;
+                a = (created = new packet.UpgradeItemResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
+              SubItemToken heroToken = ProtoBuf.ProtoReader.StartSubItem(b);
               packet.Hero hero = Read(a.hero, b);
-              ProtoBuf.ProtoReader.EndSubItem(token4, b);
+              ProtoBuf.ProtoReader.EndSubItem(heroToken, b);
               if (hero != null)
               {
                 a.hero = hero;
@@ -468,66 +467,66 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 5:
               if (a == null)
               {
-                packet.UpgradeItemResponse upgradeItemResponse5;
-                a = (upgradeItemResponse5 = new packet.UpgradeItemResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeItemResponse5, b);
+                packet.UpgradeItemResponse created;
+                a = (created = new packet.UpgradeItemResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              List<packet.Item> list = a.items;
-              if (list == null)
+              List<packet.Item> items = a.items;
+              if (items == null)
               {
-                list = new List<packet.Item>();
+                items = new List<packet.Item>();
               }
-              // num holds 5 here and is reused for field 99 below.
-              int num = b.FieldNumber;
+              // listField holds 5 here and is reused for field 99 below.
+              int listField = b.FieldNumber;
               do
               {
-                List<packet.Item> list2 = list;
+                List<packet.Item> target = items;
                 SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
                 // Each item is read into a new instance, so entries never share state.
                 packet.Item item = Read((packet.Item)null, b);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                list2.Add(item);
+                target.Add(item);
               }
-              while (b.TryReadFieldHeader(num));
+              while (b.TryReadFieldHeader(listField));
               continue;
             case 99:
               if (a == null)
               {
-                packet.UpgradeItemResponse upgradeItemResponse6;
-                a = (upgradeItemResponse6 = new packet.UpgradeItemResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeItemResponse6, b);
+                packet.UpgradeItemResponse created;
+                a = (created = new packet.UpgradeItemResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              List<packet.GameEvent> list3 = a.events;
-              if (list3 == null)
+              List<packet.GameEvent> events = a.events;
+              if (events == null)
               {
-                list3 = new List<packet.GameEvent>();
+                events = new List<packet.GameEvent>();
               }
-              // num is reassigned to 99 for the event loop.
-              num = b.FieldNumber;
+              // listField is reassigned to 99 for the event loop.
+              listField = b.FieldNumber;
               do
               {
-                List<packet.GameEvent> list4 = list3;
-                SubItemToken subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(b);
+                List<packet.GameEvent> target = events;
+                SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
                 packet.GameEvent gameEvent = Read((packet.GameEvent)null, b);
-                ProtoBuf.ProtoReader.EndSubItem(subItemToken2, b);
-                list4.Add(gameEvent);
+                ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
+                target.Add(gameEvent);
               }
-              while (b.TryReadFieldHeader(num));
+              while (b.TryReadFieldHeader(listField));
               continue;
             }
             if (a == null)
             {
-              packet.UpgradeItemResponse upgradeItemResponse7;
-              a = (upgradeItemResponse7 = new packet.UpgradeItemResponse());
-              ProtoBuf.ProtoReader.NoteObject(upgradeItemResponse7, b);
+              packet.UpgradeItemResponse created;
+              a = (created = new packet.UpgradeItemResponse());
+              ProtoBuf.ProtoReader.NoteObject(created, b);
             }
             b.AppendExtensionData(a);
           }
           if (a == null)
           {
-            packet.UpgradeItemResponse upgradeItemResponse8;
-            a = (upgradeItemResponse8 = new packet.UpgradeItemResponse());
-            ProtoBuf.ProtoReader.NoteObject(upgradeItemResponse8, b);
+            packet.UpgradeItemResponse created;
+            a = (created = new packet.UpgradeItemResponse());
+            ProtoBuf.ProtoReader.NoteObject(created, b);
           }
           return a;
         }
@@ -608,9 +607,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 1:
               if (a == null)
               {
-                packet.UpgradeSkill upgradeSkill;
-                a = (upgradeSkill = new packet.UpgradeSkill());
-                ProtoBuf.ProtoReader.NoteObject(upgradeSkill, b);
+                packet.UpgradeSkill created;
+                a = (created = new packet.UpgradeSkill());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               string text = b.ReadString();
               if (text != null)
@@ -621,9 +620,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 2:
               if (a == null)
               {
-                packet.UpgradeSkill upgradeSkill2;
-                a = (upgradeSkill2 = new packet.UpgradeSkill());
-                ProtoBuf.ProtoReader.NoteObject(upgradeSkill2, b);
+                packet.UpgradeSkill created;
+                a = (created = new packet.UpgradeSkill());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               int value = b.ReadInt32();
               // Accepts exactly 0 to 7, the inverse of the writer's mapping. Any other number
@@ -663,9 +662,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 4:
               if (a == null)
               {
-                packet.UpgradeSkill upgradeSkill3;
-                a = (upgradeSkill3 = new packet.UpgradeSkill());
-                ProtoBuf.ProtoReader.NoteObject(upgradeSkill3, b);
+                packet.UpgradeSkill created;
+                a = (created = new packet.UpgradeSkill());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               text = b.ReadString();
               if (text != null)
@@ -676,17 +675,17 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             }
             if (a == null)
             {
-              packet.UpgradeSkill upgradeSkill4;
-              a = (upgradeSkill4 = new packet.UpgradeSkill());
-              ProtoBuf.ProtoReader.NoteObject(upgradeSkill4, b);
+              packet.UpgradeSkill created;
+              a = (created = new packet.UpgradeSkill());
+              ProtoBuf.ProtoReader.NoteObject(created, b);
             }
             b.AppendExtensionData(a);
           }
           if (a == null)
           {
-            packet.UpgradeSkill upgradeSkill5;
-            a = (upgradeSkill5 = new packet.UpgradeSkill());
-            ProtoBuf.ProtoReader.NoteObject(upgradeSkill5, b);
+            packet.UpgradeSkill created;
+            a = (created = new packet.UpgradeSkill());
+            ProtoBuf.ProtoReader.NoteObject(created, b);
           }
           return a;
         }
@@ -712,38 +711,38 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
           if (kingdom != null)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(kingdom, b);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kingdom, b);
             Write(kingdom, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+            ProtoBuf.ProtoWriter.EndSubItem(token, b);
           }
           packet.Hero hero = a.hero;
           if (hero != null)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-            SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(hero, b);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, b);
             Write(hero, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token3, b);
+            ProtoBuf.ProtoWriter.EndSubItem(token, b);
           }
           // A single item rather than a list. A null item writes nothing.
           packet.Item item = a.item;
           if (item != null)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-            SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(item, b);
+            SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
             Write(item, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token4, b);
+            ProtoBuf.ProtoWriter.EndSubItem(token, b);
           }
-          List<packet.GameEvent> list = a.events;
-          if (list != null)
+          List<packet.GameEvent> events = a.events;
+          if (events != null)
           {
-            List<packet.GameEvent>.Enumerator enumerator = list.GetEnumerator();
+            List<packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
             while (enumerator.MoveNext())
             {
               packet.GameEvent gameEvent = enumerator.Current;
               ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, b);
-              SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(gameEvent, b);
+              SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gameEvent, b);
               Write(gameEvent, b);
-              ProtoBuf.ProtoWriter.EndSubItem(token5, b);
+              ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
           }
           ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -761,9 +760,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 1:
               if (a == null)
               {
-                packet.UpgradeSkillResponse upgradeSkillResponse;
-                a = (upgradeSkillResponse = new packet.UpgradeSkillResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeSkillResponse, b);
+                packet.UpgradeSkillResponse created;
+                a = (created = new packet.UpgradeSkillResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
               packet.Error error = Read(a.error, b);
@@ -776,13 +775,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 2:
               if (a == null)
               {
-                packet.UpgradeSkillResponse upgradeSkillResponse2;
-                a = (upgradeSkillResponse2 = new packet.UpgradeSkillResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeSkillResponse2, b);
+                packet.UpgradeSkillResponse created;
+                a = (created = new packet.UpgradeSkillResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+              SubItemToken kingdomToken = ProtoBuf.ProtoReader.StartSubItem(b);
               packet.Kingdom kingdom = Read(a.kingdom, b);
-              ProtoBuf.ProtoReader.EndSubItem(token2, b);
+              ProtoBuf.ProtoReader.EndSubItem(kingdomToken, b);
               if (kingdom != null)
               {
                 a.kingdom = kingdom;
@@ -791,13 +790,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 3:
               if (a == null)
               {
-                packet.UpgradeSkillResponse upgradeSkillResponse3;
-                a = (upgradeSkillResponse3 = new packet.UpgradeSkillResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeSkillResponse3, b);
+                packet.UpgradeSkillResponse created;
+                a = (created = new packet.UpgradeSkillResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
+              SubItemToken heroToken = ProtoBuf.ProtoReader.StartSubItem(b);
               packet.Hero hero = Read(a.hero, b);
-              ProtoBuf.ProtoReader.EndSubItem(token3, b);
+              ProtoBuf.ProtoReader.EndSubItem(heroToken, b);
               if (hero != null)
               {
                 a.hero = hero;
@@ -806,14 +805,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 4:
               if (a == null)
               {
-                packet.UpgradeSkillResponse upgradeSkillResponse4;
-                a = (upgradeSkillResponse4 = new packet.UpgradeSkillResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeSkillResponse4, b);
+                packet.UpgradeSkillResponse created;
+                a = (created = new packet.UpgradeSkillResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
+              SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(b);
               // The existing item is passed in, so a repeated field 4 merges into the same object.
               packet.Item item = Read(a.item, b);
-              ProtoBuf.ProtoReader.EndSubItem(token4, b);
+              ProtoBuf.ProtoReader.EndSubItem(itemToken, b);
               if (item != null)
               {
                 a.item = item;
@@ -822,40 +821,40 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 99:
               if (a == null)
               {
-                packet.UpgradeSkillResponse upgradeSkillResponse5;
-                a = (upgradeSkillResponse5 = new packet.UpgradeSkillResponse());
-                ProtoBuf.ProtoReader.NoteObject(upgradeSkillResponse5, b);
+                packet.UpgradeSkillResponse created;
+                a = (created = new packet.UpgradeSkillResponse());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
-              List<packet.GameEvent> list = a.events;
-              if (list == null)
+              List<packet.GameEvent> events = a.events;
+              if (events == null)
               {
-                list = new List<packet.GameEvent>();
+                events = new List<packet.GameEvent>();
               }
-              int num = b.FieldNumber;
+              int eventsField = b.FieldNumber;
               do
               {
-                List<packet.GameEvent> list2 = list;
+                List<packet.GameEvent> target = events;
                 SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
                 packet.GameEvent gameEvent = Read((packet.GameEvent)null, b);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                list2.Add(gameEvent);
+                target.Add(gameEvent);
               }
-              while (b.TryReadFieldHeader(num));
+              while (b.TryReadFieldHeader(eventsField));
               continue;
             }
             if (a == null)
             {
-              packet.UpgradeSkillResponse upgradeSkillResponse6;
-              a = (upgradeSkillResponse6 = new packet.UpgradeSkillResponse());
-              ProtoBuf.ProtoReader.NoteObject(upgradeSkillResponse6, b);
+              packet.UpgradeSkillResponse created;
+              a = (created = new packet.UpgradeSkillResponse());
+              ProtoBuf.ProtoReader.NoteObject(created, b);
             }
             b.AppendExtensionData(a);
           }
           if (a == null)
           {
-            packet.UpgradeSkillResponse upgradeSkillResponse7;
-            a = (upgradeSkillResponse7 = new packet.UpgradeSkillResponse());
-            ProtoBuf.ProtoReader.NoteObject(upgradeSkillResponse7, b);
+            packet.UpgradeSkillResponse created;
+            a = (created = new packet.UpgradeSkillResponse());
+            ProtoBuf.ProtoReader.NoteObject(created, b);
           }
           return a;
         }
@@ -903,9 +902,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 1:
               if (a == null)
               {
-                packet.UseExpPotion useExpPotion;
-                a = (useExpPotion = new packet.UseExpPotion());
-                ProtoBuf.ProtoReader.NoteObject(useExpPotion, b);
+                packet.UseExpPotion created;
+                a = (created = new packet.UseExpPotion());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               string text = b.ReadString();
               if (text != null)
@@ -916,9 +915,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 2:
               if (a == null)
               {
-                packet.UseExpPotion useExpPotion2;
-                a = (useExpPotion2 = new packet.UseExpPotion());
-                ProtoBuf.ProtoReader.NoteObject(useExpPotion2, b);
+                packet.UseExpPotion created;
+                a = (created = new packet.UseExpPotion());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               text = b.ReadString();
               if (text != null)
@@ -929,28 +928,27 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             case 3:
               if (a == null)
               {
-                packet.UseExpPotion useExpPotion3;
-                a = (useExpPotion3 = new packet.UseExpPotion());
-                ProtoBuf.ProtoReader.NoteObject(useExpPotion3, b);
+                packet.UseExpPotion created;
+                a = (created = new packet.UseExpPotion());
+                ProtoBuf.ProtoReader.NoteObject(created, b);
               }
               // Any value from 0 to uint.MaxValue is taken as is. No range is checked here.
-              uint count = b.ReadUInt32();
-              a.count = count;
+              a.count = b.ReadUInt32();
               continue;
             }
             if (a == null)
             {
-              packet.UseExpPotion useExpPotion4;
-              a = (useExpPotion4 = new packet.UseExpPotion());
-              ProtoBuf.ProtoReader.NoteObject(useExpPotion4, b);
+              packet.UseExpPotion created;
+              a = (created = new packet.UseExpPotion());
+              ProtoBuf.ProtoReader.NoteObject(created, b);
             }
             b.AppendExtensionData(a);
           }
           if (a == null)
           {
-            packet.UseExpPotion useExpPotion5;
-            a = (useExpPotion5 = new packet.UseExpPotion());
-            ProtoBuf.ProtoReader.NoteObject(useExpPotion5, b);
+            packet.UseExpPotion created;
+            a = (created = new packet.UseExpPotion());
+            ProtoBuf.ProtoReader.NoteObject(created, b);
           }
           return a;
         }
