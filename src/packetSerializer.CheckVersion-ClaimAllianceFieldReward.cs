@@ -13,8 +13,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(packet.CheckVersion message, ProtoWriter writer) {
     // Only the exact type is accepted. A subclass would lose its extra members silently, so it
     // throws instead of being written as its base.
-    if (((object)((object)message).GetType() != (object)typeof(packet.CheckVersion))) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(packet.CheckVersion), ((object)message).GetType());
+    if ((message.GetType() != typeof(packet.CheckVersion))) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(packet.CheckVersion), message.GetType());
     }
 
     string version = message.version;
@@ -32,12 +32,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     // and in both readers.
     switch (platform) {
       case packet.CheckVersion.Platform.ANDROID: {
-        ProtoWriter.WriteInt32(((int)(1)), writer);
+        ProtoWriter.WriteInt32(1, writer);
         break;
       }
 
       case packet.CheckVersion.Platform.IOS: {
-        ProtoWriter.WriteInt32(((int)(2)), writer);
+        ProtoWriter.WriteInt32(2, writer);
         break;
       }
 
@@ -77,7 +77,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 
     // Fields read earlier under unknown numbers are written back after the known ones, so a round
     // trip keeps them.
-    ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(message)), writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   /// <summary>
@@ -121,12 +121,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
           // producing an undefined enum value.
           int rawPlatform = reader.ReadInt32();
           switch (rawPlatform) {
-            case ((int)(1)): {
+            case 1: {
               platform = packet.CheckVersion.Platform.ANDROID;
               break;
             }
 
-            case ((int)(2)): {
+            case 2: {
               platform = packet.CheckVersion.Platform.IOS;
               break;
             }
@@ -180,8 +180,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 
           // A bool is stored even when false, so an explicit false on the wire overwrites a true
           // that a merge target already holds.
-          bool rooted = reader.ReadBoolean();
-          (message).rooted = rooted;
+          (message).rooted = reader.ReadBoolean();
           break;
         }
 
@@ -209,7 +208,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             message = created;
           }
 
-          reader.AppendExtensionData(((ProtoBuf.IExtensible)(message)));
+          reader.AppendExtensionData(message);
           break;
         }
       }
@@ -232,12 +231,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     switch (value) {
       case packet.CheckVersion.Platform.ANDROID: {
-        ProtoWriter.WriteInt32(((int)(1)), writer);
+        ProtoWriter.WriteInt32(1, writer);
         break;
       }
 
       case packet.CheckVersion.Platform.IOS: {
-        ProtoWriter.WriteInt32(((int)(2)), writer);
+        ProtoWriter.WriteInt32(2, writer);
         break;
       }
 
@@ -256,12 +255,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     packet.CheckVersion.Platform result = default(packet.CheckVersion.Platform);
     int rawValue = reader.ReadInt32();
     switch (rawValue) {
-      case ((int)(1)): {
+      case 1: {
         result = packet.CheckVersion.Platform.ANDROID;
         break;
       }
 
-      case ((int)(2)): {
+      case 2: {
         result = packet.CheckVersion.Platform.IOS;
         break;
       }
@@ -276,8 +275,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   }
 
   private static void Write(packet.CheckVersionResponse message, ProtoWriter writer) {
-    if (((object)((object)message).GetType() != (object)typeof(packet.CheckVersionResponse))) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(packet.CheckVersionResponse), ((object)message).GetType());
+    if ((message.GetType() != typeof(packet.CheckVersionResponse))) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(packet.CheckVersionResponse), message.GetType());
     }
 
     // Nested messages are length-prefixed sub-items, which is why they use WireType.String. The
@@ -317,7 +316,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
       ProtoWriter.WriteString(assetBundlePrefix, writer);
     }
 
-    ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(message)), writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static packet.CheckVersionResponse Read(packet.CheckVersionResponse message, ProtoReader reader) {
@@ -412,7 +411,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             message = created;
           }
 
-          reader.AppendExtensionData(((ProtoBuf.IExtensible)(message)));
+          reader.AppendExtensionData(message);
           break;
         }
       }
@@ -432,8 +431,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   /// null is skipped.
   /// </summary>
   private static void Write(packet.CheckVersionResponse.MetaInfo message, ProtoWriter writer) {
-    if (((object)((object)message).GetType() != (object)typeof(packet.CheckVersionResponse.MetaInfo))) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(packet.CheckVersionResponse.MetaInfo), ((object)message).GetType());
+    if ((message.GetType() != typeof(packet.CheckVersionResponse.MetaInfo))) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(packet.CheckVersionResponse.MetaInfo), message.GetType());
     }
 
     string kind = message.kind;
@@ -448,7 +447,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
       ProtoWriter.WriteString(version, writer);
     }
 
-    ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(message)), writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static packet.CheckVersionResponse.MetaInfo Read(packet.CheckVersionResponse.MetaInfo message, ProtoReader reader) {
@@ -492,7 +491,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             message = created;
           }
 
-          reader.AppendExtensionData(((ProtoBuf.IExtensible)(message)));
+          reader.AppendExtensionData(message);
           break;
         }
       }
@@ -511,8 +510,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   /// ClaimAchievement carries only the achievement id as field 1.
   /// </summary>
   private static void Write(packet.ClaimAchievement message, ProtoWriter writer) {
-    if (((object)((object)message).GetType() != (object)typeof(packet.ClaimAchievement))) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimAchievement), ((object)message).GetType());
+    if ((message.GetType() != typeof(packet.ClaimAchievement))) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimAchievement), message.GetType());
     }
 
     string id = message.id;
@@ -521,7 +520,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
       ProtoWriter.WriteString(id, writer);
     }
 
-    ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(message)), writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static packet.ClaimAchievement Read(packet.ClaimAchievement message, ProtoReader reader) {
@@ -550,7 +549,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             message = created;
           }
 
-          reader.AppendExtensionData(((ProtoBuf.IExtensible)(message)));
+          reader.AppendExtensionData(message);
           break;
         }
       }
@@ -570,8 +569,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   /// renumbering, and the reader must use the same 99.
   /// </summary>
   private static void Write(packet.ClaimAchievementResponse message, ProtoWriter writer) {
-    if (((object)((object)message).GetType() != (object)typeof(packet.ClaimAchievementResponse))) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimAchievementResponse), ((object)message).GetType());
+    if ((message.GetType() != typeof(packet.ClaimAchievementResponse))) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimAchievementResponse), message.GetType());
     }
 
     packet.Error error = message.error;
@@ -644,7 +643,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
       }
     }
 
-    ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(message)), writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static packet.ClaimAchievementResponse Read(packet.ClaimAchievementResponse message, ProtoReader reader) {
@@ -813,7 +812,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             message = created;
           }
 
-          reader.AppendExtensionData(((ProtoBuf.IExtensible)(message)));
+          reader.AppendExtensionData(message);
           break;
         }
       }
@@ -833,8 +832,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   /// strings are omitted, but empty strings are sent.
   /// </summary>
   private static void Write(packet.ClaimAllianceFieldReward message, ProtoWriter writer) {
-    if (((object)((object)message).GetType() != (object)typeof(packet.ClaimAllianceFieldReward))) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimAllianceFieldReward), ((object)message).GetType());
+    if ((message.GetType() != typeof(packet.ClaimAllianceFieldReward))) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimAllianceFieldReward), message.GetType());
     }
 
     string allianceID = message.allianceID;
@@ -849,7 +848,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
       ProtoWriter.WriteString(fieldID, writer);
     }
 
-    ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(message)), writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   /// <summary>
@@ -897,7 +896,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             message = created;
           }
 
-          reader.AppendExtensionData(((ProtoBuf.IExtensible)(message)));
+          reader.AppendExtensionData(message);
           break;
         }
       }
