@@ -78,8 +78,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         List<packet.WaveForceUnit> units = gold.units;
         if ((units != null)) {
-            List<packet.WaveForceUnit> list = units;
-            List<packet.WaveForceUnit>.Enumerator enumerator = list.GetEnumerator();
+            List<packet.WaveForceUnit>.Enumerator enumerator = units.GetEnumerator();
             while (enumerator.MoveNext()) {
                 packet.WaveForceUnit item = enumerator.Current;
                 // Each element gets its own header with the same tag, so a list of three units
@@ -95,8 +94,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         List<packet.BattleRelic> relics = gold.relics;
         if ((relics != null)) {
-            List<packet.BattleRelic> list = relics;
-            List<packet.BattleRelic>.Enumerator enumerator = list.GetEnumerator();
+            List<packet.BattleRelic>.Enumerator enumerator = relics.GetEnumerator();
             while (enumerator.MoveNext()) {
                 packet.BattleRelic item = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
@@ -115,8 +113,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         List<packet.GameEvent> events = gold.events;
         if ((events != null)) {
-            List<packet.GameEvent> list = events;
-            List<packet.GameEvent>.Enumerator enumerator = list.GetEnumerator();
+            List<packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
             while (enumerator.MoveNext()) {
                 packet.GameEvent item = enumerator.Current;
                 // Tag 99 holds events in each response shown here that has them, well apart from
@@ -179,8 +176,7 @@ public sealed partial class packetSerializer : TypeModel {
 
                         // Fields are assigned as they are read, so if a tag appears twice the last
                         // value wins.
-                        bool enable = reader.ReadBoolean();
-                        gold.enable = enable;
+                        gold.enable = reader.ReadBoolean();
                         break;
                     }
 
@@ -228,8 +224,7 @@ public sealed partial class packetSerializer : TypeModel {
                         // This hint must match the zigzag wire type that Write uses for field 5.
                         // Without it the raw varint is taken as is, so -1 would come back as 1.
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
-                        int endRemainSeconds = reader.ReadInt32();
-                        gold.endRemainSeconds = endRemainSeconds;
+                        gold.endRemainSeconds = reader.ReadInt32();
                         break;
                     }
 
@@ -241,8 +236,7 @@ public sealed partial class packetSerializer : TypeModel {
                             gold = created;
                         }
 
-                        uint ranking = reader.ReadUInt32();
-                        gold.ranking = ranking;
+                        gold.ranking = reader.ReadUInt32();
                         break;
                     }
 
@@ -254,8 +248,7 @@ public sealed partial class packetSerializer : TypeModel {
                             gold = created;
                         }
 
-                        uint score = reader.ReadUInt32();
-                        gold.score = score;
+                        gold.score = reader.ReadUInt32();
                         break;
                     }
 
@@ -267,8 +260,7 @@ public sealed partial class packetSerializer : TypeModel {
                             gold = created;
                         }
 
-                        uint serialWin = reader.ReadUInt32();
-                        gold.serialWin = serialWin;
+                        gold.serialWin = reader.ReadUInt32();
                         break;
                     }
 
@@ -288,7 +280,7 @@ public sealed partial class packetSerializer : TypeModel {
                         // The tag is remembered so the loop keeps reading while the next header
                         // repeats it. Elements of the same field that are interleaved with other
                         // fields reach this case again.
-                        int num = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
                             List<packet.WaveForceUnit> target = units;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -298,7 +290,7 @@ public sealed partial class packetSerializer : TypeModel {
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(item);
                         }
-                        while (reader.TryReadFieldHeader(num));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
 
@@ -315,7 +307,7 @@ public sealed partial class packetSerializer : TypeModel {
                             relics = new List<packet.BattleRelic>();
                         }
 
-                        int num = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
                             List<packet.BattleRelic> target = relics;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -323,7 +315,7 @@ public sealed partial class packetSerializer : TypeModel {
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(item);
                         }
-                        while (reader.TryReadFieldHeader(num));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
 
@@ -338,8 +330,7 @@ public sealed partial class packetSerializer : TypeModel {
                         // This is the same zigzag hint as field 5, matching how Write encodes
                         // field 11.
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
-                        int startRemainSeconds = reader.ReadInt32();
-                        gold.startRemainSeconds = startRemainSeconds;
+                        gold.startRemainSeconds = reader.ReadInt32();
                         break;
                     }
 
@@ -356,7 +347,7 @@ public sealed partial class packetSerializer : TypeModel {
                             events = new List<packet.GameEvent>();
                         }
 
-                        int num = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
                             List<packet.GameEvent> target = events;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -364,7 +355,7 @@ public sealed partial class packetSerializer : TypeModel {
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(item);
                         }
-                        while (reader.TryReadFieldHeader(num));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
 
@@ -450,8 +441,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         List<packet.ChatChannel> channels = gold.channels;
         if ((channels != null)) {
-            List<packet.ChatChannel> list = channels;
-            List<packet.ChatChannel>.Enumerator enumerator = list.GetEnumerator();
+            List<packet.ChatChannel>.Enumerator enumerator = channels.GetEnumerator();
             while (enumerator.MoveNext()) {
                 packet.ChatChannel item = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
@@ -506,7 +496,7 @@ public sealed partial class packetSerializer : TypeModel {
                             channels = new List<packet.ChatChannel>();
                         }
 
-                        int num = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
                             List<packet.ChatChannel> target = channels;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -514,7 +504,7 @@ public sealed partial class packetSerializer : TypeModel {
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(item);
                         }
-                        while (reader.TryReadFieldHeader(num));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
 
@@ -633,8 +623,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         List<packet.GameEvent> events = gold.events;
         if ((events != null)) {
-            List<packet.GameEvent> list = events;
-            List<packet.GameEvent>.Enumerator enumerator = list.GetEnumerator();
+            List<packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
             while (enumerator.MoveNext()) {
                 packet.GameEvent item = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
@@ -707,7 +696,7 @@ public sealed partial class packetSerializer : TypeModel {
                             events = new List<packet.GameEvent>();
                         }
 
-                        int num = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
                             List<packet.GameEvent> target = events;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -715,7 +704,7 @@ public sealed partial class packetSerializer : TypeModel {
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(item);
                         }
-                        while (reader.TryReadFieldHeader(num));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
 
@@ -1007,8 +996,7 @@ public sealed partial class packetSerializer : TypeModel {
         // GetArenaStatusResponse, so the two layouts are not interchangeable.
         List<packet.WaveForceUnit> units = gold.units;
         if ((units != null)) {
-            List<packet.WaveForceUnit> list = units;
-            List<packet.WaveForceUnit>.Enumerator enumerator = list.GetEnumerator();
+            List<packet.WaveForceUnit>.Enumerator enumerator = units.GetEnumerator();
             while (enumerator.MoveNext()) {
                 packet.WaveForceUnit item = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
@@ -1021,8 +1009,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         List<packet.BattleRelic> relics = gold.relics;
         if ((relics != null)) {
-            List<packet.BattleRelic> list = relics;
-            List<packet.BattleRelic>.Enumerator enumerator = list.GetEnumerator();
+            List<packet.BattleRelic>.Enumerator enumerator = relics.GetEnumerator();
             while (enumerator.MoveNext()) {
                 packet.BattleRelic item = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
@@ -1042,8 +1029,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         List<packet.GameEvent> events = gold.events;
         if ((events != null)) {
-            List<packet.GameEvent> list = events;
-            List<packet.GameEvent>.Enumerator enumerator = list.GetEnumerator();
+            List<packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
             while (enumerator.MoveNext()) {
                 packet.GameEvent item = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
