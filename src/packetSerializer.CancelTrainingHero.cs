@@ -9,14 +9,14 @@ public sealed partial class packetSerializer
   /// </summary>
   private static void Write(global::packet.CancelTrainingHero obj, ProtoBuf.ProtoWriter writer)
   {
-    global::System.Type type = ((object)obj).GetType();
-    if((object)type != (object)typeof(global::packet.CancelTrainingHero))
+    global::System.Type type = obj.GetType();
+    if(type != typeof(global::packet.CancelTrainingHero))
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.CancelTrainingHero), type);
     }
     string buildingID = obj.buildingID;
     // A null ID is left out entirely. An empty string is still written as a zero-length field 1.
-    if((object)buildingID != null)
+    if(buildingID != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(buildingID, writer);
@@ -33,11 +33,11 @@ public sealed partial class packetSerializer
       {
         case 1:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelTrainingHero _obj = new global::packet.CancelTrainingHero();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelTrainingHero created = new global::packet.CancelTrainingHero();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           string value = reader.ReadString();
           // Each repeated field 1 overwrites the previous one, so the last value read wins.
@@ -49,22 +49,22 @@ public sealed partial class packetSerializer
         }
         default:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelTrainingHero _obj = new global::packet.CancelTrainingHero();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelTrainingHero created = new global::packet.CancelTrainingHero();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           reader.AppendExtensionData(obj);
           continue;
         }
       }
     }
-    if((object)obj == null)
+    if(obj == null)
     {
-      global::packet.CancelTrainingHero _obj = new global::packet.CancelTrainingHero();
-      ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-      obj = _obj;
+      global::packet.CancelTrainingHero created = new global::packet.CancelTrainingHero();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
