@@ -9,14 +9,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     // subclass instance is rejected rather than written with some of its data lost.
     if (obj.GetType() != typeof(packet.BreakFriendResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.BreakFriendResponse), obj.GetType());
     {
-      packet.Error tmp11 = obj.error;
-      if(tmp11 != null)
+      packet.Error error = obj.error;
+      if(error != null)
       {
         // A nested message is written as a length-delimited field. The StartSubItem/EndSubItem
         // pair must enclose exactly the nested Write so that the length prefix is correct.
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken tok = ProtoWriter.StartSubItem(tmp11, dest);
-        Write(tmp11, dest);
+        SubItemToken tok = ProtoWriter.StartSubItem(error, dest);
+        Write(error, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
     }
@@ -29,29 +29,29 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         {
-          packet.FriendCode tmp15 = val;
-          switch (((packet.FriendCode)tmp15))
+          packet.FriendCode code = val;
+          switch (code)
           {
           case ((packet.FriendCode)0): 
-            ProtoWriter.WriteInt32((int)0, dest);
+            ProtoWriter.WriteInt32(0, dest);
             break;
           case ((packet.FriendCode)5): 
-            ProtoWriter.WriteInt32((int)5, dest);
+            ProtoWriter.WriteInt32(5, dest);
             break;
           case ((packet.FriendCode)1): 
-            ProtoWriter.WriteInt32((int)1, dest);
+            ProtoWriter.WriteInt32(1, dest);
             break;
           case ((packet.FriendCode)2): 
-            ProtoWriter.WriteInt32((int)2, dest);
+            ProtoWriter.WriteInt32(2, dest);
             break;
           case ((packet.FriendCode)3): 
-            ProtoWriter.WriteInt32((int)3, dest);
+            ProtoWriter.WriteInt32(3, dest);
             break;
           case ((packet.FriendCode)4): 
-            ProtoWriter.WriteInt32((int)4, dest);
+            ProtoWriter.WriteInt32(4, dest);
             break;
           // A value outside the listed members throws instead of writing an unknown number.
-          default: ProtoWriter.ThrowEnumException(dest, tmp15); break;
+          default: ProtoWriter.ThrowEnumException(dest, code); break;
           }
 
         }
@@ -59,20 +59,20 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     }
 
     {
-      global::System.Collections.Generic.List<packet.GameEvent> tmp18 = obj.events;
-      if(tmp18 != null)
+      global::System.Collections.Generic.List<packet.GameEvent> events = obj.events;
+      if(events != null)
       {
-        global::System.Collections.Generic.List<packet.GameEvent>.Enumerator en22 = tmp18.GetEnumerator();
-        while (en22.MoveNext())
+        global::System.Collections.Generic.List<packet.GameEvent>.Enumerator en = events.GetEnumerator();
+        while (en.MoveNext())
         {
           // Each event gets its own header because the repeated field is not packed. Field 99
           // needs a two-byte header (99 * 8 + 2 = 794), where fields 1 to 15 need one. A null list
           // and an empty list both write nothing.
           ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
-          packet.GameEvent tmp20 = en22.Current;
-          SubItemToken tok0 = ProtoWriter.StartSubItem(tmp20, dest);
-          Write(tmp20, dest);
-          ProtoWriter.EndSubItem(tok0, dest);
+          packet.GameEvent gameEvent = en.Current;
+          SubItemToken tok = ProtoWriter.StartSubItem(gameEvent, dest);
+          Write(gameEvent, dest);
+          ProtoWriter.EndSubItem(tok, dest);
         }
 
       }
@@ -94,13 +94,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         // instance, the incoming fields merge into it. NoteObject registers the new instance with
         // the reader.
         if (obj == null) ProtoReader.NoteObject(obj = new packet.BreakFriendResponse(), source);
-        packet.Error tmp12 = obj.error;
-        SubItemToken tok11 = ProtoReader.StartSubItem(source);
+        packet.Error error = obj.error;
+        SubItemToken errorTok = ProtoReader.StartSubItem(source);
         // The incoming error is merged into any existing error object, and a null result never
         // clears the field.
-        packet.Error tmp13 = Read(tmp12, source);
-        ProtoReader.EndSubItem(tok11, source);
-        packet.Error newVal = tmp13;
+        packet.Error readError = Read(error, source);
+        ProtoReader.EndSubItem(errorTok, source);
+        packet.Error newVal = readError;
         if ( newVal != null ) obj.error = newVal;
         break;
       case 2: 
@@ -120,15 +120,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
           case 4: val = ((packet.FriendCode)4); break;
           default: source.ThrowEnumException(typeof(packet.FriendCode), enumValueRaw); break;
           }
-          packet.FriendCode enumVal = val;
-          obj.code = enumVal;
+          obj.code = val;
         }
 
         break;
       case 99: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.BreakFriendResponse(), source);
-        global::System.Collections.Generic.List<packet.GameEvent> tmp18 = obj.events;
-        if(tmp18 == null) tmp18 = new global::System.Collections.Generic.List<packet.GameEvent>();
+        global::System.Collections.Generic.List<packet.GameEvent> events = obj.events;
+        if(events == null) events = new global::System.Collections.Generic.List<packet.GameEvent>();
         {
           // Consecutive elements of the same repeated field are read in one loop.
           // TryReadFieldHeader consumes the next header only when it carries this field number,
@@ -136,14 +135,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
           int fieldNum = source.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<packet.GameEvent> tmp25 = tmp18;
+            global::System.Collections.Generic.List<packet.GameEvent> list = events;
             {
-              SubItemToken tok24 = ProtoReader.StartSubItem(source);
+              SubItemToken tok = ProtoReader.StartSubItem(source);
               // Each event is read into a new object, and the new events are appended after any
               // events that are already present.
-              packet.GameEvent tmp26 = Read(default(packet.GameEvent), source);
-              ProtoReader.EndSubItem(tok24, source);
-              tmp25.Add(tmp26);
+              packet.GameEvent gameEvent = Read(default(packet.GameEvent), source);
+              ProtoReader.EndSubItem(tok, source);
+              list.Add(gameEvent);
             }
           }
           
@@ -178,101 +177,100 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     }
 
     {
-      string val0 = obj.category;
-      if(val0 != null)
+      string category = obj.category;
+      if(category != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        ProtoWriter.WriteString(val0, dest);
+        ProtoWriter.WriteString(category, dest);
       }
     }
 
     // x and y are written even when they are 0, so a zero coordinate always appears on the wire.
     // The optional string fields below are skipped instead.
-    uint val1 = obj.x;
+    uint x = obj.x;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteUInt32(val1, dest);
+    ProtoWriter.WriteUInt32(x, dest);
 
-    uint val2 = obj.y;
+    uint y = obj.y;
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-    ProtoWriter.WriteUInt32(val2, dest);
+    ProtoWriter.WriteUInt32(y, dest);
 
     {
-      string val3 = obj.direction;
-      if(val3 != null)
+      string direction = obj.direction;
+      if(direction != null)
       {
         ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-        ProtoWriter.WriteString(val3, dest);
+        ProtoWriter.WriteString(direction, dest);
       }
     }
 
     {
-      string val4 = obj.level;
+      string level = obj.level;
       // A null or an empty level is left out entirely. The reader then leaves level at the value a
       // new Building starts with, so sending null and sending an empty string give the same
       // result.
-      if(val4 != null && val4 != "")
+      if(level != null && level != "")
       {
         ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-        ProtoWriter.WriteString(val4, dest);
+        ProtoWriter.WriteString(level, dest);
       }
     }
 
-    int val5 = obj.constructRemainTime;
+    int constructRemainTime = obj.constructRemainTime;
     // Zigzag encoding keeps small negative values short: -1 is sent as 1 in one byte, where a
     // plain varint of -1 takes ten bytes. The reader must hint the same encoding for field 7.
     ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-    ProtoWriter.WriteInt32(val5, dest);
+    ProtoWriter.WriteInt32(constructRemainTime, dest);
 
     {
-      packet.BuildItem tmp24 = obj.currentItem;
-      if(tmp24 != null)
+      packet.BuildItem currentItem = obj.currentItem;
+      if(currentItem != null)
       {
         ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-        SubItemToken tok23 = ProtoWriter.StartSubItem(tmp24, dest);
-        Write(tmp24, dest);
-        ProtoWriter.EndSubItem(tok23, dest);
+        SubItemToken tok = ProtoWriter.StartSubItem(currentItem, dest);
+        Write(currentItem, dest);
+        ProtoWriter.EndSubItem(tok, dest);
       }
     }
 
     {
-      packet.BuildItem tmp26 = obj.currentBuff;
-      if(tmp26 != null)
+      packet.BuildItem currentBuff = obj.currentBuff;
+      if(currentBuff != null)
       {
         ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-        SubItemToken tok25 = ProtoWriter.StartSubItem(tmp26, dest);
-        Write(tmp26, dest);
-        ProtoWriter.EndSubItem(tok25, dest);
+        SubItemToken tok = ProtoWriter.StartSubItem(currentBuff, dest);
+        Write(currentBuff, dest);
+        ProtoWriter.EndSubItem(tok, dest);
       }
     }
 
     {
-      string val6 = obj.assignID;
-      if(val6 != null && val6 != "")
+      string assignID = obj.assignID;
+      if(assignID != null && assignID != "")
       {
         ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-        ProtoWriter.WriteString(val6, dest);
+        ProtoWriter.WriteString(assignID, dest);
       }
     }
 
     {
-      string val7 = obj.deco;
-      if(val7 != null && val7 != "")
+      string deco = obj.deco;
+      if(deco != null && deco != "")
       {
         ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-        ProtoWriter.WriteString(val7, dest);
+        ProtoWriter.WriteString(deco, dest);
       }
     }
 
     {
-      global::System.Collections.Generic.List<string> tmp33 = obj.decoList;
-      if(tmp33 != null)
+      global::System.Collections.Generic.List<string> decoList = obj.decoList;
+      if(decoList != null)
       {
-        global::System.Collections.Generic.List<string>.Enumerator en37 = tmp33.GetEnumerator();
-        while (en37.MoveNext())
+        global::System.Collections.Generic.List<string>.Enumerator en = decoList.GetEnumerator();
+        while (en.MoveNext())
         {
           ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-          string tmp35 = en37.Current;
-          ProtoWriter.WriteString(tmp35, dest);
+          ProtoWriter.WriteString(en.Current, dest);
         }
 
       }
@@ -296,40 +294,38 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
       case 2: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.Building(), source);
         {
-          string newVal0 = source.ReadString();
-          if ( newVal0 != null ) obj.category = newVal0;
+          string category = source.ReadString();
+          if ( category != null ) obj.category = category;
         }
 
         break;
       case 3: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.Building(), source);
         {
-          uint newVal1 = source.ReadUInt32();
-          obj.x = newVal1;
+          obj.x = source.ReadUInt32();
         }
 
         break;
       case 4: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.Building(), source);
         {
-          uint newVal2 = source.ReadUInt32();
-          obj.y = newVal2;
+          obj.y = source.ReadUInt32();
         }
 
         break;
       case 5: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.Building(), source);
         {
-          string newVal3 = source.ReadString();
-          if ( newVal3 != null ) obj.direction = newVal3;
+          string direction = source.ReadString();
+          if ( direction != null ) obj.direction = direction;
         }
 
         break;
       case 6: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.Building(), source);
         {
-          string newVal4 = source.ReadString();
-          if ( newVal4 != null ) obj.level = newVal4;
+          string level = source.ReadString();
+          if ( level != null ) obj.level = level;
         }
 
         break;
@@ -340,60 +336,59 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
           // encoding used by the writer. Without the hint, a -1 that was sent as 1 would read back
           // as 1.
           source.Hint(WireType.SignedVariant);
-          int newVal5 = source.ReadInt32();
-          obj.constructRemainTime = newVal5;
+          obj.constructRemainTime = source.ReadInt32();
         }
 
         break;
       case 8: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.Building(), source);
-        packet.BuildItem tmp58 = obj.currentItem;
-        SubItemToken tok57 = ProtoReader.StartSubItem(source);
+        packet.BuildItem currentItem = obj.currentItem;
+        SubItemToken itemTok = ProtoReader.StartSubItem(source);
         // An existing currentItem is updated in place with the incoming fields instead of being
         // replaced.
-        packet.BuildItem tmp59 = Read(tmp58, source);
-        ProtoReader.EndSubItem(tok57, source);
-        packet.BuildItem newVal6 = tmp59;
-        if ( newVal6 != null ) obj.currentItem = newVal6;
+        packet.BuildItem readItem = Read(currentItem, source);
+        ProtoReader.EndSubItem(itemTok, source);
+        packet.BuildItem newItem = readItem;
+        if ( newItem != null ) obj.currentItem = newItem;
         break;
       case 9: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.Building(), source);
-        packet.BuildItem tmp61 = obj.currentBuff;
-        SubItemToken tok60 = ProtoReader.StartSubItem(source);
+        packet.BuildItem currentBuff = obj.currentBuff;
+        SubItemToken buffTok = ProtoReader.StartSubItem(source);
         // The buff uses the same BuildItem layout as field 8, but it is stored in a separate slot.
-        packet.BuildItem tmp62 = Read(tmp61, source);
-        ProtoReader.EndSubItem(tok60, source);
-        packet.BuildItem newVal7 = tmp62;
-        if ( newVal7 != null ) obj.currentBuff = newVal7;
+        packet.BuildItem readBuff = Read(currentBuff, source);
+        ProtoReader.EndSubItem(buffTok, source);
+        packet.BuildItem newBuff = readBuff;
+        if ( newBuff != null ) obj.currentBuff = newBuff;
         break;
       case 10: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.Building(), source);
         {
-          string newVal8 = source.ReadString();
-          if ( newVal8 != null ) obj.assignID = newVal8;
+          string assignID = source.ReadString();
+          if ( assignID != null ) obj.assignID = assignID;
         }
 
         break;
       case 11: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.Building(), source);
         {
-          string newVal9 = source.ReadString();
-          if ( newVal9 != null ) obj.deco = newVal9;
+          string deco = source.ReadString();
+          if ( deco != null ) obj.deco = deco;
         }
 
         break;
       case 12: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.Building(), source);
-        global::System.Collections.Generic.List<string> tmp67 = obj.decoList;
-        if(tmp67 == null) tmp67 = new global::System.Collections.Generic.List<string>();
+        global::System.Collections.Generic.List<string> decoList = obj.decoList;
+        if(decoList == null) decoList = new global::System.Collections.Generic.List<string>();
         {
           int fieldNum = source.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<string> tmp68 = tmp67;
+            global::System.Collections.Generic.List<string> list = decoList;
             // Each string in a repeated field arrives under its own header, and the strings are
             // appended in wire order.
-            tmp68.Add(source.ReadString());
+            list.Add(source.ReadString());
           }
           
           while (source.TryReadFieldHeader(fieldNum));
@@ -413,22 +408,22 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
   {
     if (obj.GetType() != typeof(packet.BuildingAssignHero)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.BuildingAssignHero), obj.GetType());
     {
-      string tmp2 = obj.buildingID;
-      if(tmp2 != null)
+      string buildingID = obj.buildingID;
+      if(buildingID != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        ProtoWriter.WriteString(tmp2, dest);
+        ProtoWriter.WriteString(buildingID, dest);
       }
     }
 
     {
       // A hero ID that is null or empty is omitted, while buildingID is omitted only when it is
       // null.
-      string val0 = obj.heroID;
-      if(val0 != null && val0 != "")
+      string heroID = obj.heroID;
+      if(heroID != null && heroID != "")
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        ProtoWriter.WriteString(val0, dest);
+        ProtoWriter.WriteString(heroID, dest);
       }
     }
 
@@ -450,8 +445,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
       case 2: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.BuildingAssignHero(), source);
         {
-          string val0 = source.ReadString();
-          if ( val0 != null ) obj.heroID = val0;
+          string heroID = source.ReadString();
+          if ( heroID != null ) obj.heroID = heroID;
         }
 
         break;
@@ -468,39 +463,39 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
   {
     if (obj.GetType() != typeof(packet.BuildingAssignHeroResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.BuildingAssignHeroResponse), obj.GetType());
     {
-      packet.Error tmp11 = obj.error;
-      if(tmp11 != null)
+      packet.Error error = obj.error;
+      if(error != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken tok = ProtoWriter.StartSubItem(tmp11, dest);
-        Write(tmp11, dest);
+        SubItemToken tok = ProtoWriter.StartSubItem(error, dest);
+        Write(error, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
     }
 
     {
-      packet.Building tmp13 = obj.building;
-      if(tmp13 != null)
+      packet.Building building = obj.building;
+      if(building != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken tok0 = ProtoWriter.StartSubItem(tmp13, dest);
-        Write(tmp13, dest);
-        ProtoWriter.EndSubItem(tok0, dest);
+        SubItemToken tok = ProtoWriter.StartSubItem(building, dest);
+        Write(building, dest);
+        ProtoWriter.EndSubItem(tok, dest);
       }
     }
 
     {
-      global::System.Collections.Generic.List<packet.GameEvent> tmp15 = obj.events;
-      if(tmp15 != null)
+      global::System.Collections.Generic.List<packet.GameEvent> events = obj.events;
+      if(events != null)
       {
-        global::System.Collections.Generic.List<packet.GameEvent>.Enumerator en19 = tmp15.GetEnumerator();
-        while (en19.MoveNext())
+        global::System.Collections.Generic.List<packet.GameEvent>.Enumerator en = events.GetEnumerator();
+        while (en.MoveNext())
         {
           ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
-          packet.GameEvent tmp17 = en19.Current;
-          SubItemToken tok1 = ProtoWriter.StartSubItem(tmp17, dest);
-          Write(tmp17, dest);
-          ProtoWriter.EndSubItem(tok1, dest);
+          packet.GameEvent gameEvent = en.Current;
+          SubItemToken tok = ProtoWriter.StartSubItem(gameEvent, dest);
+          Write(gameEvent, dest);
+          ProtoWriter.EndSubItem(tok, dest);
         }
 
       }
@@ -515,38 +510,38 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
       {
       case 1: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.BuildingAssignHeroResponse(), source);
-        packet.Error tmp12 = obj.error;
-        SubItemToken tok13 = ProtoReader.StartSubItem(source);
-        packet.Error tmp14 = Read(tmp12, source);
-        ProtoReader.EndSubItem(tok13, source);
-        packet.Error newVal = tmp14;
+        packet.Error error = obj.error;
+        SubItemToken errorTok = ProtoReader.StartSubItem(source);
+        packet.Error readError = Read(error, source);
+        ProtoReader.EndSubItem(errorTok, source);
+        packet.Error newVal = readError;
         if ( newVal != null ) obj.error = newVal;
         break;
       case 2: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.BuildingAssignHeroResponse(), source);
-        packet.Building tmp16 = obj.building;
-        SubItemToken tok15 = ProtoReader.StartSubItem(source);
+        packet.Building building = obj.building;
+        SubItemToken buildingTok = ProtoReader.StartSubItem(source);
         // The building is merged into any existing one, so fields that are absent from the message
         // keep their prior values.
-        packet.Building tmp17 = Read(tmp16, source);
-        ProtoReader.EndSubItem(tok15, source);
-        packet.Building newVal0 = tmp17;
-        if ( newVal0 != null ) obj.building = newVal0;
+        packet.Building readBuilding = Read(building, source);
+        ProtoReader.EndSubItem(buildingTok, source);
+        packet.Building newBuilding = readBuilding;
+        if ( newBuilding != null ) obj.building = newBuilding;
         break;
       case 99: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.BuildingAssignHeroResponse(), source);
-        global::System.Collections.Generic.List<packet.GameEvent> tmp18 = obj.events;
-        if(tmp18 == null) tmp18 = new global::System.Collections.Generic.List<packet.GameEvent>();
+        global::System.Collections.Generic.List<packet.GameEvent> events = obj.events;
+        if(events == null) events = new global::System.Collections.Generic.List<packet.GameEvent>();
         {
           int fieldNum = source.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<packet.GameEvent> tmp25 = tmp18;
+            global::System.Collections.Generic.List<packet.GameEvent> list = events;
             {
-              SubItemToken tok24 = ProtoReader.StartSubItem(source);
-              packet.GameEvent tmp26 = Read(default(packet.GameEvent), source);
-              ProtoReader.EndSubItem(tok24, source);
-              tmp25.Add(tmp26);
+              SubItemToken tok = ProtoReader.StartSubItem(source);
+              packet.GameEvent gameEvent = Read(default(packet.GameEvent), source);
+              ProtoReader.EndSubItem(tok, source);
+              list.Add(gameEvent);
             }
           }
           
@@ -576,25 +571,25 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     }
 
     {
-      string val0 = obj.id;
-      if(val0 != null)
+      string id = obj.id;
+      if(id != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        ProtoWriter.WriteString(val0, dest);
+        ProtoWriter.WriteString(id, dest);
       }
     }
 
-    int val1 = obj.currentTime;
+    int currentTime = obj.currentTime;
     ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-    ProtoWriter.WriteInt32(val1, dest);
+    ProtoWriter.WriteInt32(currentTime, dest);
 
-    int val2 = obj.buildTime;
+    int buildTime = obj.buildTime;
     // A buildTime of 0 is omitted while currentTime is always sent. When field 4 is absent, the
     // reader leaves buildTime as the object holds it.
-    if(val2 != 0)
+    if(buildTime != 0)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-      ProtoWriter.WriteInt32(val2, dest);
+      ProtoWriter.WriteInt32(buildTime, dest);
     }
 
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -615,8 +610,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
       case 2: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.BuildItem(), source);
         {
-          string val0 = source.ReadString();
-          if ( val0 != null ) obj.id = val0;
+          string id = source.ReadString();
+          if ( id != null ) obj.id = id;
         }
 
         break;
@@ -626,8 +621,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
           // This hint must match the SignedVariant header written for currentTime, or negative
           // values come back wrong.
           source.Hint(WireType.SignedVariant);
-          int newVal = source.ReadInt32();
-          obj.currentTime = newVal;
+          obj.currentTime = source.ReadInt32();
         }
 
         break;
@@ -635,8 +629,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
         if (obj == null) ProtoReader.NoteObject(obj = new packet.BuildItem(), source);
         {
           source.Hint(WireType.SignedVariant);
-          int newVal0 = source.ReadInt32();
-          obj.buildTime = newVal0;
+          obj.buildTime = source.ReadInt32();
         }
 
         break;
@@ -653,18 +646,18 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
   {
     if (obj.GetType() != typeof(packet.BulkMoveBuilding)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.BulkMoveBuilding), obj.GetType());
     {
-      global::System.Collections.Generic.List<packet.MoveBuilding> tmp2 = obj.moves;
-      if(tmp2 != null)
+      global::System.Collections.Generic.List<packet.MoveBuilding> moves = obj.moves;
+      if(moves != null)
       {
-        global::System.Collections.Generic.List<packet.MoveBuilding>.Enumerator en6 = tmp2.GetEnumerator();
-        while (en6.MoveNext())
+        global::System.Collections.Generic.List<packet.MoveBuilding>.Enumerator en = moves.GetEnumerator();
+        while (en.MoveNext())
         {
           // Each move is written as a separate length-delimited entry under field 1, and list
           // order is preserved on the wire.
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-          packet.MoveBuilding tmp4 = en6.Current;
-          SubItemToken tok = ProtoWriter.StartSubItem(tmp4, dest);
-          Write(tmp4, dest);
+          packet.MoveBuilding move = en.Current;
+          SubItemToken tok = ProtoWriter.StartSubItem(move, dest);
+          Write(move, dest);
           ProtoWriter.EndSubItem(tok, dest);
         }
 
@@ -680,20 +673,20 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
       {
       case 1: 
         if (obj == null) ProtoReader.NoteObject(obj = new packet.BulkMoveBuilding(), source);
-        global::System.Collections.Generic.List<packet.MoveBuilding> tmp19 = obj.moves;
-        if(tmp19 == null) tmp19 = new global::System.Collections.Generic.List<packet.MoveBuilding>();
+        global::System.Collections.Generic.List<packet.MoveBuilding> moves = obj.moves;
+        if(moves == null) moves = new global::System.Collections.Generic.List<packet.MoveBuilding>();
         {
           int fieldNum = source.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<packet.MoveBuilding> tmp26 = tmp19;
+            global::System.Collections.Generic.List<packet.MoveBuilding> list = moves;
             {
-              SubItemToken tok25 = ProtoReader.StartSubItem(source);
+              SubItemToken tok = ProtoReader.StartSubItem(source);
               // Every move is read into a new MoveBuilding and appended after any moves already in
               // the list.
-              packet.MoveBuilding tmp27 = Read(default(packet.MoveBuilding), source);
-              ProtoReader.EndSubItem(tok25, source);
-              tmp26.Add(tmp27);
+              packet.MoveBuilding move = Read(default(packet.MoveBuilding), source);
+              ProtoReader.EndSubItem(tok, source);
+              list.Add(move);
             }
           }
           
@@ -714,49 +707,49 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
   {
     if (obj.GetType() != typeof(packet.BulkMoveBuildingResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.BulkMoveBuildingResponse), obj.GetType());
     {
-      packet.Error tmp11 = obj.error;
-      if(tmp11 != null)
+      packet.Error error = obj.error;
+      if(error != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken tok = ProtoWriter.StartSubItem(tmp11, dest);
-        Write(tmp11, dest);
+        SubItemToken tok = ProtoWriter.StartSubItem(error, dest);
+        Write(error, dest);
         ProtoWriter.EndSubItem(tok, dest);
       }
     }
 
     {
-      global::System.Collections.Generic.List<packet.Building> tmp13 = obj.buildings;
-      if(tmp13 != null)
+      global::System.Collections.Generic.List<packet.Building> buildings = obj.buildings;
+      if(buildings != null)
       {
-        global::System.Collections.Generic.List<packet.Building>.Enumerator en17 = tmp13.GetEnumerator();
-        while (en17.MoveNext())
+        global::System.Collections.Generic.List<packet.Building>.Enumerator en = buildings.GetEnumerator();
+        while (en.MoveNext())
         {
           // Each building is a separate entry under field 2, so a reader rebuilds the list in the
           // same order.
           ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-          packet.Building tmp15 = en17.Current;
-          SubItemToken tok0 = ProtoWriter.StartSubItem(tmp15, dest);
-          Write(tmp15, dest);
-          ProtoWriter.EndSubItem(tok0, dest);
+          packet.Building building = en.Current;
+          SubItemToken tok = ProtoWriter.StartSubItem(building, dest);
+          Write(building, dest);
+          ProtoWriter.EndSubItem(tok, dest);
         }
 
       }
     }
 
     {
-      global::System.Collections.Generic.List<packet.GameEvent> tmp17 = obj.events;
-      if(tmp17 != null)
+      global::System.Collections.Generic.List<packet.GameEvent> events = obj.events;
+      if(events != null)
       {
-        global::System.Collections.Generic.List<packet.GameEvent>.Enumerator en21 = tmp17.GetEnumerator();
-        while (en21.MoveNext())
+        global::System.Collections.Generic.List<packet.GameEvent>.Enumerator en = events.GetEnumerator();
+        while (en.MoveNext())
         {
           // Responses carry their game events under field 99, a number shared by every response
           // type in this file.
           ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
-          packet.GameEvent tmp19 = en21.Current;
-          SubItemToken tok1 = ProtoWriter.StartSubItem(tmp19, dest);
-          Write(tmp19, dest);
-          ProtoWriter.EndSubItem(tok1, dest);
+          packet.GameEvent gameEvent = en.Current;
+          SubItemToken tok = ProtoWriter.StartSubItem(gameEvent, dest);
+          Write(gameEvent, dest);
+          ProtoWriter.EndSubItem(tok, dest);
         }
 
       }
