@@ -21,63 +21,61 @@ public sealed partial class packetSerializer : TypeModel {
 				// StartSubItem and EndSubItem must stay paired around the nested read. EndSubItem
 				// checks that the reader stopped exactly at the end of the length-delimited item.
 				SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-				packet.Error error2 = Read(error, reader);
+				packet.Error readError = Read(error, reader);
 				ProtoReader.EndSubItem(subItemToken, reader);
-				packet.Error error4 = error2;
-				if (error4 != null) {
-					obj.error = error4;
+				packet.Error newError = readError;
+				if (newError != null) {
+					obj.error = newError;
 				}
 				continue;
 			case 2: // arrounds
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildLeaderboardResponse(), reader); }
 				List<packet.GuildRanker> arounds = obj.arrounds;
 				if (arounds == null) { arounds = new List<packet.GuildRanker>(); }
-				int num = reader.FieldNumber;
+				int aroundsField = reader.FieldNumber;
 				// Each element arrives under its own header. TryReadFieldHeader consumes the next
 				// header only if it has the same field number, so a run of consecutive entries is
 				// read in one pass. An entry separated from the run by other fields enters this
 				// case again later.
 				do {
-					List<packet.GuildRanker> object4 = arounds;
-					SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
+					List<packet.GuildRanker> list = arounds;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each element is read into a fresh instance with a null seed, so elements
 					// never merge into each other.
 					packet.GuildRanker guildRanker = Read((packet.GuildRanker)null, reader);
-					ProtoReader.EndSubItem(subItemToken2, reader);
-					object4.Add(guildRanker);
-				} while (reader.TryReadFieldHeader(num));
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(guildRanker);
+				} while (reader.TryReadFieldHeader(aroundsField));
 				continue;
 			case 3: // tops
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildLeaderboardResponse(), reader); }
 				List<packet.GuildRanker> tops = obj.tops;
 				if (tops == null) { tops = new List<packet.GuildRanker>(); }
-				int num2 = reader.FieldNumber;
+				int topsField = reader.FieldNumber;
 				do {
-					List<packet.GuildRanker> object5 = tops;
-					SubItemToken subItemToken3 = ProtoReader.StartSubItem(reader);
-					packet.GuildRanker guildRanker2 = Read((packet.GuildRanker)null, reader);
-					ProtoReader.EndSubItem(subItemToken3, reader);
-					object5.Add(guildRanker2);
-				} while (reader.TryReadFieldHeader(num2));
+					List<packet.GuildRanker> list = tops;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					packet.GuildRanker guildRanker = Read((packet.GuildRanker)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(guildRanker);
+				} while (reader.TryReadFieldHeader(topsField));
 				continue;
 			case 4: // nextTime
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildLeaderboardResponse(), reader); }
-				uint num3 = reader.ReadUInt32();
-				obj.nextTime = num3;
+				obj.nextTime = reader.ReadUInt32();
 				continue;
 			case 5: // prevRanking
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildLeaderboardResponse(), reader); }
-				uint num4 = reader.ReadUInt32();
-				obj.prevRanking = num4;
+				obj.prevRanking = reader.ReadUInt32();
 				continue;
 			case 6: // seasons
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildLeaderboardResponse(), reader); }
 				List<string> seasons = obj.seasons;
 				if (seasons == null) { seasons = new List<string>(); }
-				int num5 = reader.FieldNumber;
+				int seasonsField = reader.FieldNumber;
 				do {
 					seasons.Add(reader.ReadString());
-				} while (reader.TryReadFieldHeader(num5));
+				} while (reader.TryReadFieldHeader(seasonsField));
 				continue;
 			// Field 99 sits far from the others. Readers match fields by number, not by position,
 			// so this number must not change.
@@ -85,14 +83,14 @@ public sealed partial class packetSerializer : TypeModel {
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildLeaderboardResponse(), reader); }
 				List<packet.GameEvent> events = obj.events;
 				if (events == null) { events = new List<packet.GameEvent>(); }
-				int num6 = reader.FieldNumber;
+				int eventsField = reader.FieldNumber;
 				do {
-					List<packet.GameEvent> object6 = events;
-					SubItemToken subItemToken4 = ProtoReader.StartSubItem(reader);
+					List<packet.GameEvent> list = events;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					packet.GameEvent gameEvent = Read((packet.GameEvent)null, reader);
-					ProtoReader.EndSubItem(subItemToken4, reader);
-					object6.Add(gameEvent);
-				} while (reader.TryReadFieldHeader(num6));
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(gameEvent);
+				} while (reader.TryReadFieldHeader(eventsField));
 				continue;
 			// Unknown field numbers are kept as extension data on obj, so a later Write sends them
 			// out again instead of dropping them.
@@ -177,9 +175,9 @@ public sealed partial class packetSerializer : TypeModel {
 				continue;
 			case 2: // category
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMail(), reader); }
-				string text2 = reader.ReadString();
-				if (text2 != null) {
-					obj.category = text2;
+				string category = reader.ReadString();
+				if (category != null) {
+					obj.category = category;
 				}
 				continue;
 			case 3: // sender
@@ -188,45 +186,43 @@ public sealed partial class packetSerializer : TypeModel {
 				SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
 				packet.User user = Read(sender, reader);
 				ProtoReader.EndSubItem(subItemToken, reader);
-				packet.User user3 = user;
-				if (user3 != null) {
-					obj.sender = user3;
+				packet.User newSender = user;
+				if (newSender != null) {
+					obj.sender = newSender;
 				}
 				continue;
 			case 4: // title
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMail(), reader); }
-				string text3 = reader.ReadString();
-				if (text3 != null) {
-					obj.title = text3;
+				string title = reader.ReadString();
+				if (title != null) {
+					obj.title = title;
 				}
 				continue;
 			case 5: // content
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMail(), reader); }
-				string text4 = reader.ReadString();
-				if (text4 != null) {
-					obj.content = text4;
+				string content = reader.ReadString();
+				if (content != null) {
+					obj.content = content;
 				}
 				continue;
 			case 6: // reward
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMail(), reader); }
 				packet.Reward reward = obj.reward;
-				SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
-				packet.Reward reward2 = Read(reward, reader);
-				ProtoReader.EndSubItem(subItemToken2, reader);
-				packet.Reward reward4 = reward2;
-				if (reward4 != null) {
-					obj.reward = reward4;
+				SubItemToken rewardToken = ProtoReader.StartSubItem(reader);
+				packet.Reward readReward = Read(reward, reader);
+				ProtoReader.EndSubItem(rewardToken, reader);
+				packet.Reward newReward = readReward;
+				if (newReward != null) {
+					obj.reward = newReward;
 				}
 				continue;
 			case 7: // isAccepted
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMail(), reader); }
-				bool flag = reader.ReadBoolean();
-				obj.isAccepted = flag;
+				obj.isAccepted = reader.ReadBoolean();
 				continue;
 			case 8: // minutes
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMail(), reader); }
-				uint num = reader.ReadUInt32();
-				obj.minutes = num;
+				obj.minutes = reader.ReadUInt32();
 				continue;
 			default:
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMail(), reader); }
@@ -268,10 +264,10 @@ public sealed partial class packetSerializer : TypeModel {
 		}
 		List<packet.BattleRelic> relics = obj.relics;
 		if (relics != null) {
-			foreach (packet.BattleRelic current2 in relics) {
+			foreach (packet.BattleRelic current in relics) {
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-				value = ProtoWriter.StartSubItem(current2, writer);
-				Write(current2, writer);
+				value = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
 				ProtoWriter.EndSubItem(value, writer);
 			}
 		}
@@ -305,11 +301,11 @@ public sealed partial class packetSerializer : TypeModel {
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMember(), reader); }
 				packet.User user = obj.user;
 				SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-				packet.User user2 = Read(user, reader);
+				packet.User readUser = Read(user, reader);
 				ProtoReader.EndSubItem(subItemToken, reader);
-				packet.User user4 = user2;
-				if (user4 != null) {
-					obj.user = user4;
+				packet.User newUser = readUser;
+				if (newUser != null) {
+					obj.user = newUser;
 				}
 				continue;
 			case 2: // role
@@ -321,54 +317,49 @@ public sealed partial class packetSerializer : TypeModel {
 				continue;
 			case 3: // refuseGuildBattle
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMember(), reader); }
-				bool flag = reader.ReadBoolean();
-				obj.refuseGuildBattle = flag;
+				obj.refuseGuildBattle = reader.ReadBoolean();
 				continue;
 			case 4: // units
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMember(), reader); }
 				List<packet.WaveForceUnit> units = obj.units;
 				if (units == null) { units = new List<packet.WaveForceUnit>(); }
-				int num = reader.FieldNumber;
+				int unitsField = reader.FieldNumber;
 				do {
-					List<packet.WaveForceUnit> object4 = units;
-					SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
+					List<packet.WaveForceUnit> list = units;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					packet.WaveForceUnit waveForceUnit = Read((packet.WaveForceUnit)null, reader);
-					ProtoReader.EndSubItem(subItemToken2, reader);
-					object4.Add(waveForceUnit);
-				} while (reader.TryReadFieldHeader(num));
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(waveForceUnit);
+				} while (reader.TryReadFieldHeader(unitsField));
 				continue;
 			case 5: // relics
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMember(), reader); }
 				List<packet.BattleRelic> relics = obj.relics;
 				if (relics == null) { relics = new List<packet.BattleRelic>(); }
-				int num2 = reader.FieldNumber;
+				int relicsField = reader.FieldNumber;
 				do {
-					List<packet.BattleRelic> object5 = relics;
-					SubItemToken subItemToken3 = ProtoReader.StartSubItem(reader);
+					List<packet.BattleRelic> list = relics;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					packet.BattleRelic battleRelic = Read((packet.BattleRelic)null, reader);
-					ProtoReader.EndSubItem(subItemToken3, reader);
-					object5.Add(battleRelic);
-				} while (reader.TryReadFieldHeader(num2));
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(battleRelic);
+				} while (reader.TryReadFieldHeader(relicsField));
 				continue;
 			case 6: // guildPoint
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMember(), reader); }
-				uint num3 = reader.ReadUInt32();
-				obj.guildPoint = num3;
+				obj.guildPoint = reader.ReadUInt32();
 				continue;
 			case 7: // star
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMember(), reader); }
-				uint num4 = reader.ReadUInt32();
-				obj.star = num4;
+				obj.star = reader.ReadUInt32();
 				continue;
 			case 8: // afterJoinMinutes
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMember(), reader); }
-				uint num5 = reader.ReadUInt32();
-				obj.afterJoinMinutes = num5;
+				obj.afterJoinMinutes = reader.ReadUInt32();
 				continue;
 			case 9: // ranking
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMember(), reader); }
-				uint num6 = reader.ReadUInt32();
-				obj.ranking = num6;
+				obj.ranking = reader.ReadUInt32();
 				continue;
 			default:
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMember(), reader); }
@@ -412,30 +403,29 @@ public sealed partial class packetSerializer : TypeModel {
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMemberBattleInfo(), reader); }
 				packet.User user = obj.user;
 				SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-				packet.User user2 = Read(user, reader);
+				packet.User readUser = Read(user, reader);
 				ProtoReader.EndSubItem(subItemToken, reader);
-				packet.User user4 = user2;
-				if (user4 != null) {
-					obj.user = user4;
+				packet.User newUser = readUser;
+				if (newUser != null) {
+					obj.user = newUser;
 				}
 				continue;
 			case 2: // order
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMemberBattleInfo(), reader); }
-				uint num = reader.ReadUInt32();
-				obj.order = num;
+				obj.order = reader.ReadUInt32();
 				continue;
 			case 3: // records
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMemberBattleInfo(), reader); }
 				List<packet.GuildBattleRecord> records = obj.records;
 				if (records == null) { records = new List<packet.GuildBattleRecord>(); }
-				int num2 = reader.FieldNumber;
+				int recordsField = reader.FieldNumber;
 				do {
-					List<packet.GuildBattleRecord> object4 = records;
-					SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
+					List<packet.GuildBattleRecord> list = records;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					packet.GuildBattleRecord guildBattleRecord = Read((packet.GuildBattleRecord)null, reader);
-					ProtoReader.EndSubItem(subItemToken2, reader);
-					object4.Add(guildBattleRecord);
-				} while (reader.TryReadFieldHeader(num2));
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(guildBattleRecord);
+				} while (reader.TryReadFieldHeader(recordsField));
 				continue;
 			default:
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMemberBattleInfo(), reader); }
@@ -476,29 +466,26 @@ public sealed partial class packetSerializer : TypeModel {
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMemberInfo(), reader); }
 				packet.User user = obj.user;
 				SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-				packet.User user2 = Read(user, reader);
+				packet.User readUser = Read(user, reader);
 				ProtoReader.EndSubItem(subItemToken, reader);
-				packet.User user4 = user2;
-				if (user4 != null) {
-					obj.user = user4;
+				packet.User newUser = readUser;
+				if (newUser != null) {
+					obj.user = newUser;
 				}
 				continue;
 			// Only fields 1, 3, 5 and 6 are known here. Any other number, including 2 and 4, falls
 			// to the default case.
 			case 3: // refuseGuildBattle
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMemberInfo(), reader); }
-				bool flag = reader.ReadBoolean();
-				obj.refuseGuildBattle = flag;
+				obj.refuseGuildBattle = reader.ReadBoolean();
 				continue;
 			case 5: // guildPoint
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMemberInfo(), reader); }
-				uint num = reader.ReadUInt32();
-				obj.guildPoint = num;
+				obj.guildPoint = reader.ReadUInt32();
 				continue;
 			case 6: // star
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMemberInfo(), reader); }
-				uint num2 = reader.ReadUInt32();
-				obj.star = num2;
+				obj.star = reader.ReadUInt32();
 				continue;
 			default:
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildMemberInfo(), reader); }
@@ -544,23 +531,19 @@ public sealed partial class packetSerializer : TypeModel {
 				continue;
 			case 2: // minJoinLevel
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildOption(), reader); }
-				uint num = reader.ReadUInt32();
-				obj.minJoinLevel = num;
+				obj.minJoinLevel = reader.ReadUInt32();
 				continue;
 			case 3: // allowJoin
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildOption(), reader); }
-				bool flag = reader.ReadBoolean();
-				obj.allowJoin = flag;
+				obj.allowJoin = reader.ReadBoolean();
 				continue;
 			case 4: // autoJoin
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildOption(), reader); }
-				bool flag2 = reader.ReadBoolean();
-				obj.autoJoin = flag2;
+				obj.autoJoin = reader.ReadBoolean();
 				continue;
 			case 5: // joinGuildBattle
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildOption(), reader); }
-				bool flag3 = reader.ReadBoolean();
-				obj.joinGuildBattle = flag3;
+				obj.joinGuildBattle = reader.ReadBoolean();
 				continue;
 			default:
 				if (obj == null) { ProtoReader.NoteObject(obj = new packet.GuildOption(), reader); }
