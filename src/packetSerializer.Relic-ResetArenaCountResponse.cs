@@ -7,12 +7,12 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static packet.Relic Read(packet.Relic __pb__Relic, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing length-prefixed
         // block, which ends the loop.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 // When the caller passes null, the instance is created on the first field and
                 // registered with the reader through NoteObject right away. When an existing
@@ -23,7 +23,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 if ((relicType = source.ReadString()) != null) __pb__Relic.relicType = relicType;
                 continue;
             }
-            if (num == 2)
+            if (field == 2)
             {
                 if (__pb__Relic == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__Relic = new packet.Relic(), source);
                 // Scalars simply overwrite, so when field 2 or 3 repeats, the last value wins.
@@ -31,7 +31,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 __pb__Relic.level = source.ReadUInt32();
                 continue;
             }
-            if (num == 3)
+            if (field == 3)
             {
                 if (__pb__Relic == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__Relic = new packet.Relic(), source);
                 __pb__Relic.exp = source.ReadUInt32();
@@ -52,7 +52,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.Type expected;
         // An instance of a subclass raises an error rather than being written in the base shape,
         // since only the fields of this exact type are handled.
-        if ((object)(expected = __pb__Request.GetType()) != typeof(packet.Request)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.Request), expected);
+        if ((expected = __pb__Request.GetType()) != typeof(packet.Request)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.Request), expected);
         packet.Request.Category category;
         // Category is always written, with no default-skip, so every Request carries field 2. A
         // category other than LOGOUT or DEV raises an error during Write instead of being
@@ -92,10 +92,10 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static packet.Request Read(packet.Request __pb__Request, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num == 2)
+            if (field == 2)
             {
                 if (__pb__Request == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__Request = new packet.Request(), source);
                 // The category varint is decoded by the Category reader, which raises an error for
@@ -103,7 +103,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 __pb__Request.category = Read(__pb__Request.category, source);
                 continue;
             }
-            if (num == 3)
+            if (field == 3)
             {
                 if (__pb__Request == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__Request = new packet.Request(), source);
                 string value;
@@ -165,7 +165,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(packet.RequestFriend __pb__RequestFriend, global::ProtoBuf.ProtoWriter dest)
     {
         global::System.Type expected;
-        if ((object)(expected = __pb__RequestFriend.GetType()) != typeof(packet.RequestFriend)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.RequestFriend), expected);
+        if ((expected = __pb__RequestFriend.GetType()) != typeof(packet.RequestFriend)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.RequestFriend), expected);
         string accountID;
         // Only null is skipped here: an empty accountID is still written, as a zero-length string.
         if ((accountID = __pb__RequestFriend.accountID) != null)
@@ -178,10 +178,10 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static packet.RequestFriend Read(packet.RequestFriend __pb__RequestFriend, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 if (__pb__RequestFriend == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__RequestFriend = new packet.RequestFriend(), source);
                 string accountID;
@@ -201,7 +201,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(packet.RequestFriendResponse __pb__RequestFriendResponse, global::ProtoBuf.ProtoWriter dest)
     {
         global::System.Type expected;
-        if ((object)(expected = __pb__RequestFriendResponse.GetType()) != typeof(packet.RequestFriendResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.RequestFriendResponse), expected);
+        if ((expected = __pb__RequestFriendResponse.GetType()) != typeof(packet.RequestFriendResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.RequestFriendResponse), expected);
         global::ProtoBuf.SubItemToken token;
         packet.Error error;
         if ((error = __pb__RequestFriendResponse.error) != null)
@@ -278,10 +278,10 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
         // when the field repeats, the last occurrence wins. An unknown number raises an error
         // before anything is assigned.
         packet.FriendCode __pb__RequestFriendResponse_code = default(packet.FriendCode);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 if (__pb__RequestFriendResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__RequestFriendResponse = new packet.RequestFriendResponse(), source);
                 packet.Error error;
@@ -292,7 +292,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 continue;
             }
-            if (num == 2)
+            if (field == 2)
             {
                 if (__pb__RequestFriendResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__RequestFriendResponse = new packet.RequestFriendResponse(), source);
                 int codeValue;
@@ -323,7 +323,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 __pb__RequestFriendResponse.code = __pb__RequestFriendResponse_code;
                 continue;
             }
-            if (num == 3)
+            if (field == 3)
             {
                 if (__pb__RequestFriendResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__RequestFriendResponse = new packet.RequestFriendResponse(), source);
                 packet.Friend friend;
@@ -334,7 +334,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 continue;
             }
-            if (num == 99)
+            if (field == 99)
             {
                 if (__pb__RequestFriendResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__RequestFriendResponse = new packet.RequestFriendResponse(), source);
                 global::System.Collections.Generic.List<packet.GameEvent> events = __pb__RequestFriendResponse.events;
@@ -366,7 +366,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(packet.ResetAllianceHero __pb__ResetAllianceHero, global::ProtoBuf.ProtoWriter dest)
     {
         global::System.Type expected;
-        if ((object)(expected = __pb__ResetAllianceHero.GetType()) != typeof(packet.ResetAllianceHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ResetAllianceHero), expected);
+        if ((expected = __pb__ResetAllianceHero.GetType()) != typeof(packet.ResetAllianceHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ResetAllianceHero), expected);
         string allianceID;
         if ((allianceID = __pb__ResetAllianceHero.allianceID) != null)
         {
@@ -395,17 +395,17 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static packet.ResetAllianceHero Read(packet.ResetAllianceHero __pb__ResetAllianceHero, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             string text;
-            if (num == 1)
+            if (field == 1)
             {
                 if (__pb__ResetAllianceHero == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetAllianceHero = new packet.ResetAllianceHero(), source);
                 if ((text = source.ReadString()) != null) __pb__ResetAllianceHero.allianceID = text;
                 continue;
             }
-            if (num == 2)
+            if (field == 2)
             {
                 if (__pb__ResetAllianceHero == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetAllianceHero = new packet.ResetAllianceHero(), source);
                 // A null string result leaves any earlier itemID in place, and a repeated field 2
@@ -413,7 +413,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 if ((text = source.ReadString()) != null) __pb__ResetAllianceHero.itemID = text;
                 continue;
             }
-            if (num == 3)
+            if (field == 3)
             {
                 if (__pb__ResetAllianceHero == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetAllianceHero = new packet.ResetAllianceHero(), source);
                 global::System.Collections.Generic.List<uint> heroServerIDs = __pb__ResetAllianceHero.heroServerIDs;
@@ -458,7 +458,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(packet.ResetAllianceHeroResponse __pb__ResetAllianceHeroResponse, global::ProtoBuf.ProtoWriter dest)
     {
         global::System.Type expected;
-        if ((object)(expected = __pb__ResetAllianceHeroResponse.GetType()) != typeof(packet.ResetAllianceHeroResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ResetAllianceHeroResponse), expected);
+        if ((expected = __pb__ResetAllianceHeroResponse.GetType()) != typeof(packet.ResetAllianceHeroResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ResetAllianceHeroResponse), expected);
         global::ProtoBuf.SubItemToken token;
         packet.Error error;
         if ((error = __pb__ResetAllianceHeroResponse.error) != null)
@@ -545,10 +545,10 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
         // The code is decoded into this local and copied over after each field 2; the last
         // occurrence wins, and a number outside 0 to 8 raises an error before assignment.
         packet.AllianceCode __pb__ResetAllianceHeroResponse_code = default(packet.AllianceCode);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 if (__pb__ResetAllianceHeroResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetAllianceHeroResponse = new packet.ResetAllianceHeroResponse(), source);
                 packet.Error error;
@@ -557,7 +557,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 continue;
             }
-            if (num == 2)
+            if (field == 2)
             {
                 if (__pb__ResetAllianceHeroResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetAllianceHeroResponse = new packet.ResetAllianceHeroResponse(), source);
                 int codeValue;
@@ -597,7 +597,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 __pb__ResetAllianceHeroResponse.code = __pb__ResetAllianceHeroResponse_code;
                 continue;
             }
-            if (num == 3)
+            if (field == 3)
             {
                 if (__pb__ResetAllianceHeroResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetAllianceHeroResponse = new packet.ResetAllianceHeroResponse(), source);
                 packet.Item item;
@@ -608,7 +608,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 continue;
             }
-            if (num == 4)
+            if (field == 4)
             {
                 if (__pb__ResetAllianceHeroResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetAllianceHeroResponse = new packet.ResetAllianceHeroResponse(), source);
                 packet.AllianceBattle battle;
@@ -619,7 +619,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 continue;
             }
-            if (num == 99)
+            if (field == 99)
             {
                 if (__pb__ResetAllianceHeroResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetAllianceHeroResponse = new packet.ResetAllianceHeroResponse(), source);
                 global::System.Collections.Generic.List<packet.GameEvent> events = __pb__ResetAllianceHeroResponse.events;
@@ -647,7 +647,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(packet.ResetArenaCount __pb__ResetArenaCount, global::ProtoBuf.ProtoWriter dest)
     {
         global::System.Type expected;
-        if ((object)(expected = __pb__ResetArenaCount.GetType()) != typeof(packet.ResetArenaCount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ResetArenaCount), expected);
+        if ((expected = __pb__ResetArenaCount.GetType()) != typeof(packet.ResetArenaCount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ResetArenaCount), expected);
         // This message has no fields of its own, so only kept unknown fields are written, and an
         // instance without any serializes to zero bytes.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(__pb__ResetArenaCount, dest);
@@ -655,8 +655,8 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static packet.ResetArenaCount Read(packet.ResetArenaCount __pb__ResetArenaCount, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             // Every field lands in extension data, so the message round-trips whatever a sender
             // puts in it.
@@ -673,7 +673,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(packet.ResetArenaCountResponse __pb__ResetArenaCountResponse, global::ProtoBuf.ProtoWriter dest)
     {
         global::System.Type expected;
-        if ((object)(expected = __pb__ResetArenaCountResponse.GetType()) != typeof(packet.ResetArenaCountResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ResetArenaCountResponse), expected);
+        if ((expected = __pb__ResetArenaCountResponse.GetType()) != typeof(packet.ResetArenaCountResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ResetArenaCountResponse), expected);
         global::ProtoBuf.SubItemToken token;
         packet.Error error;
         if ((error = __pb__ResetArenaCountResponse.error) != null)
@@ -707,10 +707,10 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static packet.ResetArenaCountResponse Read(packet.ResetArenaCountResponse __pb__ResetArenaCountResponse, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 if (__pb__ResetArenaCountResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetArenaCountResponse = new packet.ResetArenaCountResponse(), source);
                 packet.Error error;
@@ -719,7 +719,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 continue;
             }
-            if (num == 2)
+            if (field == 2)
             {
                 if (__pb__ResetArenaCountResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetArenaCountResponse = new packet.ResetArenaCountResponse(), source);
                 packet.Kingdom kingdom;
@@ -730,7 +730,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 continue;
             }
-            if (num == 99)
+            if (field == 99)
             {
                 if (__pb__ResetArenaCountResponse == null) global::ProtoBuf.ProtoReader.NoteObject(__pb__ResetArenaCountResponse = new packet.ResetArenaCountResponse(), source);
                 global::System.Collections.Generic.List<packet.GameEvent> events = __pb__ResetArenaCountResponse.events;
