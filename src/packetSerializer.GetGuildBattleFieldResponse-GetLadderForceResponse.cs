@@ -11,15 +11,15 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// list.
     /// </summary>
     private static packet.GetGuildBattleFieldResponse Read(packet.GetGuildBattleFieldResponse instance, ProtoBuf.ProtoReader source) {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or the current sub-item, which ends
         // the loop.
-        while ((num = source.ReadFieldHeader()) > 0) {
+        while ((field = source.ReadFieldHeader()) > 0) {
             SubItemToken token;
             // Field 1 (error) is handled in the final else branch; every other number is tested
             // here first.
-            if (num != 1) {
-                if (num == 2) {
+            if (field != 1) {
+                if (field == 2) {
                     // The object is created only when the first field arrives, so a
                     // caller-supplied instance is filled in place. Each branch repeats the check
                     // because any field may come first.
@@ -37,7 +37,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     if (!Enum.IsDefined(typeof(packet.GuildState), stateValue))
                         source.ThrowEnumException(typeof(packet.GuildState), stateValue);
                     instance.state = (packet.GuildState)stateValue;
-                } else if (num == 3) {
+                } else if (field == 3) {
                     if (instance == null) {
                         packet.GetGuildBattleFieldResponse created;
                         instance = created = new packet.GetGuildBattleFieldResponse();
@@ -62,7 +62,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                         units.Add(unit);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
-                } else if (num == 4) {
+                } else if (field == 4) {
                     if (instance == null) {
                         packet.GetGuildBattleFieldResponse created;
                         instance = created = new packet.GetGuildBattleFieldResponse();
@@ -79,7 +79,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                         relics.Add(relic);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
-                } else if (num == 5) {
+                } else if (field == 5) {
                     if (instance == null) {
                         packet.GetGuildBattleFieldResponse created;
                         instance = created = new packet.GetGuildBattleFieldResponse();
@@ -89,7 +89,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     // A null string leaves the current buff untouched rather than clearing it.
                     if (buff != null)
                         instance.buff = buff;
-                } else if (num == 99) {
+                } else if (field == 99) {
                     if (instance == null) {
                         packet.GetGuildBattleFieldResponse created;
                         instance = created = new packet.GetGuildBattleFieldResponse();
@@ -161,9 +161,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// extension data.
     /// </summary>
     private static packet.GetGuildFriendlyMatchForce Read(packet.GetGuildFriendlyMatchForce instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 if (instance == null) {
                     packet.GetGuildFriendlyMatchForce created;
                     instance = created = new packet.GetGuildFriendlyMatchForce();
@@ -242,11 +242,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// member, and 99 appends.
     /// </summary>
     private static packet.GetGuildFriendlyMatchForceResponse Read(packet.GetGuildFriendlyMatchForceResponse instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
             SubItemToken token;
-            if (num != 1) {
-                if (num == 2) {
+            if (field != 1) {
+                if (field == 2) {
                     if (instance == null) {
                         packet.GetGuildFriendlyMatchForceResponse created;
                         instance = created = new packet.GetGuildFriendlyMatchForceResponse();
@@ -256,7 +256,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     if (!Enum.IsDefined(typeof(packet.GuildState), stateValue))
                         source.ThrowEnumException(typeof(packet.GuildState), stateValue);
                     instance.state = (packet.GuildState)stateValue;
-                } else if (num == 3) {
+                } else if (field == 3) {
                     if (instance == null) {
                         packet.GetGuildFriendlyMatchForceResponse created;
                         instance = created = new packet.GetGuildFriendlyMatchForceResponse();
@@ -270,7 +270,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (member != null)
                         instance.member = member;
-                } else if (num == 99) {
+                } else if (field == 99) {
                     if (instance == null) {
                         packet.GetGuildFriendlyMatchForceResponse created;
                         instance = created = new packet.GetGuildFriendlyMatchForceResponse();
@@ -331,9 +331,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static packet.GetKingdomInfo Read(packet.GetKingdomInfo instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 if (instance == null) {
                     packet.GetKingdomInfo created;
                     instance = created = new packet.GetKingdomInfo();
@@ -407,10 +407,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// data.
     /// </summary>
     private static packet.GetKingdomInfoResponse Read(packet.GetKingdomInfoResponse instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
             SubItemToken token;
-            if (num == 1) {
+            if (field == 1) {
                 if (instance == null) {
                     packet.GetKingdomInfoResponse created;
                     instance = created = new packet.GetKingdomInfoResponse();
@@ -422,7 +422,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 if (error != null)
                     instance.error = error;
-            } else if (num == 2) {
+            } else if (field == 2) {
                 if (instance == null) {
                     packet.GetKingdomInfoResponse created;
                     instance = created = new packet.GetKingdomInfoResponse();
@@ -430,9 +430,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 // The flag is assigned unconditionally, so a later field-2 entry overrides an
                 // earlier one, including a true overridden by false.
-                bool isFound = source.ReadBoolean();
-                instance.isFound = isFound;
-            } else if (num == 8) {
+                instance.isFound = source.ReadBoolean();
+            } else if (field == 8) {
                 if (instance == null) {
                     packet.GetKingdomInfoResponse created;
                     instance = created = new packet.GetKingdomInfoResponse();
@@ -449,7 +448,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     users.Add(user);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
-            } else if (num == 99) {
+            } else if (field == 99) {
                 if (instance == null) {
                     packet.GetKingdomInfoResponse created;
                     instance = created = new packet.GetKingdomInfoResponse();
@@ -502,12 +501,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static packet.GetLadderForce Read(packet.GetLadderForce instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
             // One local serves both string fields. It is always assigned from ReadString before it
             // is used.
             string value;
-            if (num == 1) {
+            if (field == 1) {
                 if (instance == null) {
                     packet.GetLadderForce created;
                     instance = created = new packet.GetLadderForce();
@@ -517,7 +516,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 // A null read keeps any accountID already on a caller-supplied instance.
                 if (value != null)
                     instance.accountID = value;
-            } else if (num == 2) {
+            } else if (field == 2) {
                 if (instance == null) {
                     packet.GetLadderForce created;
                     instance = created = new packet.GetLadderForce();
