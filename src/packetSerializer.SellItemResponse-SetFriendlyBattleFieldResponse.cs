@@ -11,7 +11,7 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static packet.SellItemResponse Read(packet.SellItemResponse instance, ProtoReader _reader)
 	{
-		int num;
+		int field;
 		if (instance == null)
 		{
 			instance = new packet.SellItemResponse();
@@ -22,9 +22,9 @@ public sealed partial class packetSerializer : TypeModel
 
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
 		// ends the loop.
-		while ((num = _reader.ReadFieldHeader()) > 0)
+		while ((field = _reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					{
@@ -150,16 +150,16 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static packet.SellLetter Read(packet.SellLetter instance, ProtoReader _reader)
 	{
-		int num;
+		int field;
 		if (instance == null)
 		{
 			instance = new packet.SellLetter();
 			ProtoReader.NoteObject(instance, _reader);
 		}
 
-		while ((num = _reader.ReadFieldHeader()) > 0)
+		while ((field = _reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					{
@@ -247,16 +247,16 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static packet.SellLetterResponse Read(packet.SellLetterResponse instance, ProtoReader _reader)
 	{
-		int num;
+		int field;
 		if (instance == null)
 		{
 			instance = new packet.SellLetterResponse();
 			ProtoReader.NoteObject(instance, _reader);
 		}
 
-		while ((num = _reader.ReadFieldHeader()) > 0)
+		while ((field = _reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					{
@@ -348,16 +348,16 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static packet.SetAccountOption Read(packet.SetAccountOption instance, ProtoReader _reader)
 	{
-		int num;
+		int field;
 		if (instance == null)
 		{
 			instance = new packet.SetAccountOption();
 			ProtoReader.NoteObject(instance, _reader);
 		}
 
-		while ((num = _reader.ReadFieldHeader()) > 0)
+		while ((field = _reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					{
@@ -410,16 +410,16 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static packet.SetAccountOptionResponse Read(packet.SetAccountOptionResponse instance, ProtoReader _reader)
 	{
-		int num;
+		int field;
 		if (instance == null)
 		{
 			instance = new packet.SetAccountOptionResponse();
 			ProtoReader.NoteObject(instance, _reader);
 		}
 
-		while ((num = _reader.ReadFieldHeader()) > 0)
+		while ((field = _reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					{
@@ -492,16 +492,16 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static packet.SetDefenseTower Read(packet.SetDefenseTower instance, ProtoReader _reader)
 	{
-		int num;
+		int field;
 		if (instance == null)
 		{
 			instance = new packet.SetDefenseTower();
 			ProtoReader.NoteObject(instance, _reader);
 		}
 
-		while ((num = _reader.ReadFieldHeader()) > 0)
+		while ((field = _reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					{
@@ -578,16 +578,16 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static packet.SetDefenseTowerResponse Read(packet.SetDefenseTowerResponse instance, ProtoReader _reader)
 	{
-		int num;
+		int field;
 		if (instance == null)
 		{
 			instance = new packet.SetDefenseTowerResponse();
 			ProtoReader.NoteObject(instance, _reader);
 		}
 
-		while ((num = _reader.ReadFieldHeader()) > 0)
+		while ((field = _reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					{
@@ -690,16 +690,16 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static packet.SetFriendlyBattleField Read(packet.SetFriendlyBattleField instance, ProtoReader _reader)
 	{
-		int num;
+		int field;
 		if (instance == null)
 		{
 			instance = new packet.SetFriendlyBattleField();
 			ProtoReader.NoteObject(instance, _reader);
 		}
 
-		while ((num = _reader.ReadFieldHeader()) > 0)
+		while ((field = _reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					{
