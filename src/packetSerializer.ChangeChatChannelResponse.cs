@@ -9,25 +9,25 @@ public sealed partial class packetSerializer
   /// </summary>
   private static void Write(global::packet.ChangeChatChannelResponse obj, ProtoBuf.ProtoWriter writer)
   {
-    global::System.Type type = ((object)obj).GetType();
-    if((object)type != (object)typeof(global::packet.ChangeChatChannelResponse))
+    global::System.Type type = obj.GetType();
+    if(type != typeof(global::packet.ChangeChatChannelResponse))
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ChangeChatChannelResponse), type);
     }
     global::packet.Error error = obj.error;
     ProtoBuf.SubItemToken token;
-    if((object)error != null)
+    if(error != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)error, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(error, writer);
       Write(error, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     global::packet.ChatChannel channel = obj.channel;
-    if((object)channel != null)
+    if(channel != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)channel, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(channel, writer);
       Write(channel, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -48,11 +48,11 @@ public sealed partial class packetSerializer
         case 1:
         {
           // Created lazily and registered with NoteObject before its sub-messages are read.
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeChatChannelResponse _obj = new global::packet.ChangeChatChannelResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeChatChannelResponse created = new global::packet.ChangeChatChannelResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Error current = obj.error;
           ProtoBuf.SubItemToken token;
@@ -60,7 +60,7 @@ public sealed partial class packetSerializer
           global::packet.Error read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Error value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.error = value;
           }
@@ -68,11 +68,11 @@ public sealed partial class packetSerializer
         }
         case 2:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeChatChannelResponse _obj = new global::packet.ChangeChatChannelResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeChatChannelResponse created = new global::packet.ChangeChatChannelResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.ChatChannel current = obj.channel;
           ProtoBuf.SubItemToken token;
@@ -81,7 +81,7 @@ public sealed partial class packetSerializer
           global::packet.ChatChannel read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.ChatChannel value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.channel = value;
           }
@@ -89,11 +89,11 @@ public sealed partial class packetSerializer
         }
         default:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeChatChannelResponse _obj = new global::packet.ChangeChatChannelResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeChatChannelResponse created = new global::packet.ChangeChatChannelResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           // Field numbers other than 1 and 2 go into extension data.
           reader.AppendExtensionData(obj);
@@ -102,11 +102,11 @@ public sealed partial class packetSerializer
       }
     }
     // With no fields at all, a default response is returned, never null.
-    if((object)obj == null)
+    if(obj == null)
     {
-      global::packet.ChangeChatChannelResponse _obj = new global::packet.ChangeChatChannelResponse();
-      ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-      obj = _obj;
+      global::packet.ChangeChatChannelResponse created = new global::packet.ChangeChatChannelResponse();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
