@@ -88,7 +88,7 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
     // Only the exact type is accepted. A subclass instance throws here rather than being written
     // with this layout.
     if (obj.GetType() != typeof(global::packet.InstantFinishCampaignResponse)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.InstantFinishCampaignResponse), obj.GetType());
-    if((global::packet.Error)obj.error != null)
+    if(obj.error != null)
     {
       // WireType.String marks a length-delimited field. StartSubItem and EndSubItem frame the
       // nested message so its length prefix matches the bytes Write produces.
@@ -97,21 +97,21 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
       Write(obj.error, writer);
       pb::ProtoWriter.EndSubItem(_token, writer);
     }
-    if((global::packet.Kingdom)obj.kingdom != null)
+    if(obj.kingdom != null)
     {
       pb::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
       var _token = pb::ProtoWriter.StartSubItem(obj.kingdom, writer);
       Write(obj.kingdom, writer);
       pb::ProtoWriter.EndSubItem(_token, writer);
     }
-    if((global::packet.Reward)obj.reward != null)
+    if(obj.reward != null)
     {
       pb::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       var _token = pb::ProtoWriter.StartSubItem(obj.reward, writer);
       Write(obj.reward, writer);
       pb::ProtoWriter.EndSubItem(_token, writer);
     }
-    if((global::packet.Reward)obj.extraReward != null)
+    if(obj.extraReward != null)
     {
       pb::ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
       var _token = pb::ProtoWriter.StartSubItem(obj.extraReward, writer);
@@ -120,10 +120,9 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
     }
     // The cast to object makes this a reference null check. Each letter gets its own field 5
     // header, so element order on the wire follows list order.
-    if((object)obj.letters != null)
+    if(obj.letters != null)
       {
-        global::System.Collections.Generic.List<global::packet.HeroLetter> vals = obj.letters;
-        foreach(var val in vals)
+        foreach(var val in obj.letters)
         {
           pb::ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
           var _token = pb::ProtoWriter.StartSubItem(val, writer);
@@ -131,10 +130,9 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
           pb::ProtoWriter.EndSubItem(_token, writer);
         }
       }
-    if((object)obj.items != null)
+    if(obj.items != null)
       {
-        global::System.Collections.Generic.List<global::packet.Item> vals = obj.items;
-        foreach(var val in vals)
+        foreach(var val in obj.items)
         {
           pb::ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
           var _token = pb::ProtoWriter.StartSubItem(val, writer);
@@ -142,17 +140,16 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
           pb::ProtoWriter.EndSubItem(_token, writer);
         }
       }
-    if((global::packet.Campaign)obj.campaign != null)
+    if(obj.campaign != null)
     {
       pb::ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
       var _token = pb::ProtoWriter.StartSubItem(obj.campaign, writer);
       Write(obj.campaign, writer);
       pb::ProtoWriter.EndSubItem(_token, writer);
     }
-    if((object)obj.events != null)
+    if(obj.events != null)
       {
-        global::System.Collections.Generic.List<global::packet.GameEvent> vals = obj.events;
-        foreach(var val in vals)
+        foreach(var val in obj.events)
         {
           // Events use field number 99, apart from the numbers 1 to 7. Readers must match 99
           // exactly.
@@ -226,7 +223,7 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
         {
           if(obj == null) { obj = new global::packet.InstantFinishCampaignResponse(); pb::ProtoReader.NoteObject(obj, reader); }
           var list = obj.letters;
-          if((object)list == null) list = new global::System.Collections.Generic.List<global::packet.HeroLetter>();
+          if(list == null) list = new global::System.Collections.Generic.List<global::packet.HeroLetter>();
           // The field number is captured so that TryReadFieldHeader consumes the next header only
           // if it repeats the same field. Any other header is left for the outer loop.
           int _fieldNumber = reader.FieldNumber;
@@ -247,7 +244,7 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
         {
           if(obj == null) { obj = new global::packet.InstantFinishCampaignResponse(); pb::ProtoReader.NoteObject(obj, reader); }
           var list = obj.items;
-          if((object)list == null) list = new global::System.Collections.Generic.List<global::packet.Item>();
+          if(list == null) list = new global::System.Collections.Generic.List<global::packet.Item>();
           int _fieldNumber = reader.FieldNumber;
           do {
             
@@ -275,7 +272,7 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
         {
           if(obj == null) { obj = new global::packet.InstantFinishCampaignResponse(); pb::ProtoReader.NoteObject(obj, reader); }
           var list = obj.events;
-          if((object)list == null) list = new global::System.Collections.Generic.List<global::packet.GameEvent>();
+          if(list == null) list = new global::System.Collections.Generic.List<global::packet.GameEvent>();
           int _fieldNumber = reader.FieldNumber;
           do {
             
@@ -469,10 +466,9 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
   /// </summary>
   private static void Write(global::packet.ItemPayload obj, global::ProtoBuf.ProtoWriter writer) {
     if (obj.GetType() != typeof(global::packet.ItemPayload)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ItemPayload), obj.GetType());
-    if((object)obj.itemCounts != null)
+    if(obj.itemCounts != null)
       {
-        global::System.Collections.Generic.List<global::packet.ItemCount> vals = obj.itemCounts;
-        foreach(var val in vals)
+        foreach(var val in obj.itemCounts)
         {
           pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
           var _token = pb::ProtoWriter.StartSubItem(val, writer);
@@ -491,7 +487,7 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
         {
           if(obj == null) { obj = new global::packet.ItemPayload(); pb::ProtoReader.NoteObject(obj, reader); }
           var list = obj.itemCounts;
-          if((object)list == null) list = new global::System.Collections.Generic.List<global::packet.ItemCount>();
+          if(list == null) list = new global::System.Collections.Generic.List<global::packet.ItemCount>();
           // Consecutive field 1 entries are read in this inner loop. Entries split by other fields
           // are picked up on later passes of the outer switch.
           int _fieldNumber = reader.FieldNumber;
@@ -558,7 +554,7 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
   /// </summary>
   private static void Write(global::packet.JoinAllianceResponse obj, global::ProtoBuf.ProtoWriter writer) {
     if (obj.GetType() != typeof(global::packet.JoinAllianceResponse)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.JoinAllianceResponse), obj.GetType());
-    if((global::packet.Error)obj.error != null)
+    if(obj.error != null)
     {
       pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
       var _token = pb::ProtoWriter.StartSubItem(obj.error, writer);
@@ -578,24 +574,23 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
       else
         pb::ProtoWriter.ThrowEnumException(writer, obj.code);
     }
-    if((global::packet.AllianceBattle)obj.allianceBattle != null)
+    if(obj.allianceBattle != null)
     {
       pb::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       var _token = pb::ProtoWriter.StartSubItem(obj.allianceBattle, writer);
       Write(obj.allianceBattle, writer);
       pb::ProtoWriter.EndSubItem(_token, writer);
     }
-    if((global::packet.ChatChannel)obj.channel != null)
+    if(obj.channel != null)
     {
       pb::ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
       var _token = pb::ProtoWriter.StartSubItem(obj.channel, writer);
       Write(obj.channel, writer);
       pb::ProtoWriter.EndSubItem(_token, writer);
     }
-    if((object)obj.events != null)
+    if(obj.events != null)
       {
-        global::System.Collections.Generic.List<global::packet.GameEvent> vals = obj.events;
-        foreach(var val in vals)
+        foreach(var val in obj.events)
         {
           // Events share field number 99 with InstantFinishCampaignResponse, so both responses
           // carry game events at the same position.
