@@ -134,11 +134,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static packet.AppOption.Kind Read(packet.AppOption.Kind value, ProtoReader reader)
     {
-        int num = reader.ReadInt32();
-        switch (num)
+        int kindValue = reader.ReadInt32();
+        switch (kindValue)
         {
             default:
-                reader.ThrowEnumException(typeof(packet.AppOption.Kind), num);
+                reader.ThrowEnumException(typeof(packet.AppOption.Kind), kindValue);
                 break;
         }
         return value;
@@ -332,8 +332,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode Read(packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode value, ProtoReader reader)
     {
-        int num = reader.ReadInt32();
-        switch (num)
+        int codeValue = reader.ReadInt32();
+        switch (codeValue)
         {
             case 1:
                 value = packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.Success;
@@ -354,7 +354,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                 value = packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode.RewardAlreadyClaimed;
                 break;
             default:
-                reader.ThrowEnumException(typeof(packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode), num);
+                reader.ThrowEnumException(typeof(packet.ClaimLevelUpEventRewardResponse.ClaimLevelUpEventRewardCode), codeValue);
                 break;
         }
         return value;
