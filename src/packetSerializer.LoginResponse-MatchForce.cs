@@ -40,9 +40,9 @@ public sealed partial class packetSerializer : TypeModel
 		if (me != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(me, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(me, writer);
 			packetSerializer.Write(me, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		string headline = obj.headline;
 		if (headline != null && headline != "")
@@ -53,15 +53,14 @@ public sealed partial class packetSerializer : TypeModel
 		List<packet.GameEvent> events = obj.events;
 		if (events != null)
 		{
-			List<packet.GameEvent> list = events;
 			// Each element gets its own field-99 header (unpacked repeated field). An empty list
 			// writes nothing and reads back the same as a null list.
-			foreach (packet.GameEvent current in list)
+			foreach (packet.GameEvent current in events)
 			{
 				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem(current, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
 				packetSerializer.Write(current, writer);
-				ProtoWriter.EndSubItem(token3, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// Unknown fields captured by Read are emitted last, so data from a newer peer survives a
@@ -75,18 +74,18 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static packet.LoginResponse Read(packet.LoginResponse obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 4)
+				if (field != 4)
 				{
-					if (num != 5)
+					if (field != 5)
 					{
-						if (num != 6)
+						if (field != 6)
 						{
-							if (num != 99)
+							if (field != 99)
 							{
 								// The target is created only when the first field arrives. It is
 								// registered with NoteObject before any nested read so reference
@@ -105,9 +104,9 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									packet.LoginResponse loginResponse2 = new packet.LoginResponse();
-									ProtoReader.NoteObject(loginResponse2, reader);
-									obj = loginResponse2;
+									packet.LoginResponse loginResponse = new packet.LoginResponse();
+									ProtoReader.NoteObject(loginResponse, reader);
+									obj = loginResponse;
 								}
 								List<packet.GameEvent> list = obj.events;
 								if (list == null)
@@ -136,9 +135,9 @@ public sealed partial class packetSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								packet.LoginResponse loginResponse3 = new packet.LoginResponse();
-								ProtoReader.NoteObject(loginResponse3, reader);
-								obj = loginResponse3;
+								packet.LoginResponse loginResponse = new packet.LoginResponse();
+								ProtoReader.NoteObject(loginResponse, reader);
+								obj = loginResponse;
 							}
 							string text = reader.ReadString();
 							if (text != null)
@@ -151,20 +150,20 @@ public sealed partial class packetSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							packet.LoginResponse loginResponse4 = new packet.LoginResponse();
-							ProtoReader.NoteObject(loginResponse4, reader);
-							obj = loginResponse4;
+							packet.LoginResponse loginResponse = new packet.LoginResponse();
+							ProtoReader.NoteObject(loginResponse, reader);
+							obj = loginResponse;
 						}
 						// The existing Me is passed in, so a repeated field 5 merges into it
 						// instead of replacing it. A null result leaves the current value.
 						packet.Me me = obj.me;
-						SubItemToken token2 = ProtoReader.StartSubItem(reader);
-						packet.Me me2 = packetSerializer.Read(me, reader);
-						ProtoReader.EndSubItem(token2, reader);
-						packet.Me me3 = me2;
-						if (me3 != null)
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						packet.Me read = packetSerializer.Read(me, reader);
+						ProtoReader.EndSubItem(token, reader);
+						packet.Me result = read;
+						if (result != null)
 						{
-							obj.me = me3;
+							obj.me = result;
 						}
 					}
 				}
@@ -172,14 +171,14 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						packet.LoginResponse loginResponse5 = new packet.LoginResponse();
-						ProtoReader.NoteObject(loginResponse5, reader);
-						obj = loginResponse5;
+						packet.LoginResponse loginResponse = new packet.LoginResponse();
+						ProtoReader.NoteObject(loginResponse, reader);
+						obj = loginResponse;
 					}
-					string text2 = reader.ReadString();
-					if (text2 != null)
+					string text = reader.ReadString();
+					if (text != null)
 					{
-						obj.accessToken = text2;
+						obj.accessToken = text;
 					}
 				}
 			}
@@ -187,27 +186,27 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					packet.LoginResponse loginResponse6 = new packet.LoginResponse();
-					ProtoReader.NoteObject(loginResponse6, reader);
-					obj = loginResponse6;
+					packet.LoginResponse loginResponse = new packet.LoginResponse();
+					ProtoReader.NoteObject(loginResponse, reader);
+					obj = loginResponse;
 				}
 				packet.Error error = obj.error;
-				SubItemToken token3 = ProtoReader.StartSubItem(reader);
-				packet.Error error2 = packetSerializer.Read(error, reader);
-				ProtoReader.EndSubItem(token3, reader);
-				packet.Error error3 = error2;
-				if (error3 != null)
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				packet.Error read = packetSerializer.Read(error, reader);
+				ProtoReader.EndSubItem(token, reader);
+				packet.Error result = read;
+				if (result != null)
 				{
-					obj.error = error3;
+					obj.error = result;
 				}
 			}
 		}
 		// With no fields at all, an empty message still yields a new instance instead of null.
 		if (obj == null)
 		{
-			packet.LoginResponse loginResponse7 = new packet.LoginResponse();
-			ProtoReader.NoteObject(loginResponse7, reader);
-			obj = loginResponse7;
+			packet.LoginResponse loginResponse = new packet.LoginResponse();
+			ProtoReader.NoteObject(loginResponse, reader);
+			obj = loginResponse;
 		}
 		return obj;
 	}
@@ -288,9 +287,9 @@ public sealed partial class packetSerializer : TypeModel
 		if (user != null)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(user, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(user, writer);
 			packetSerializer.Write(user, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -301,30 +300,30 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static packet.Mail Read(packet.Mail obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
-								if (num != 6)
+								if (field != 6)
 								{
-									if (num != 7)
+									if (field != 7)
 									{
-										if (num != 8)
+										if (field != 8)
 										{
-											if (num != 9)
+											if (field != 9)
 											{
-												if (num != 10)
+												if (field != 10)
 												{
-													if (num != 11)
+													if (field != 11)
 													{
 														// Anything outside 1 to 11 is kept as extension
 														// data.
@@ -340,20 +339,20 @@ public sealed partial class packetSerializer : TypeModel
 													{
 														if (obj == null)
 														{
-															packet.Mail mail2 = new packet.Mail();
-															ProtoReader.NoteObject(mail2, reader);
-															obj = mail2;
+															packet.Mail mail = new packet.Mail();
+															ProtoReader.NoteObject(mail, reader);
+															obj = mail;
 														}
 														// An existing User is merged into. A null result
 														// from the nested read keeps the current one.
 														packet.User user = obj.user;
 														SubItemToken token = ProtoReader.StartSubItem(reader);
-														packet.User user2 = packetSerializer.Read(user, reader);
+														packet.User read = packetSerializer.Read(user, reader);
 														ProtoReader.EndSubItem(token, reader);
-														packet.User user3 = user2;
-														if (user3 != null)
+														packet.User result = read;
+														if (result != null)
 														{
-															obj.user = user3;
+															obj.user = result;
 														}
 													}
 												}
@@ -361,9 +360,9 @@ public sealed partial class packetSerializer : TypeModel
 												{
 													if (obj == null)
 													{
-														packet.Mail mail3 = new packet.Mail();
-														ProtoReader.NoteObject(mail3, reader);
-														obj = mail3;
+														packet.Mail mail = new packet.Mail();
+														ProtoReader.NoteObject(mail, reader);
+														obj = mail;
 													}
 													string text = reader.ReadString();
 													if (text != null)
@@ -376,45 +375,43 @@ public sealed partial class packetSerializer : TypeModel
 											{
 												if (obj == null)
 												{
-													packet.Mail mail4 = new packet.Mail();
-													ProtoReader.NoteObject(mail4, reader);
-													obj = mail4;
+													packet.Mail mail = new packet.Mail();
+													ProtoReader.NoteObject(mail, reader);
+													obj = mail;
 												}
 												// A varint larger than uint range fails inside
 												// ReadUInt32 rather than being cut down here.
-												uint minutes = reader.ReadUInt32();
-												obj.minutes = minutes;
+												obj.minutes = reader.ReadUInt32();
 											}
 										}
 										else
 										{
 											if (obj == null)
 											{
-												packet.Mail mail5 = new packet.Mail();
-												ProtoReader.NoteObject(mail5, reader);
-												obj = mail5;
+												packet.Mail mail = new packet.Mail();
+												ProtoReader.NoteObject(mail, reader);
+												obj = mail;
 											}
-											bool isAccepted = reader.ReadBoolean();
-											obj.isAccepted = isAccepted;
+											obj.isAccepted = reader.ReadBoolean();
 										}
 									}
 									else
 									{
 										if (obj == null)
 										{
-											packet.Mail mail6 = new packet.Mail();
-											ProtoReader.NoteObject(mail6, reader);
-											obj = mail6;
+											packet.Mail mail = new packet.Mail();
+											ProtoReader.NoteObject(mail, reader);
+											obj = mail;
 										}
 										// Reward follows the same merge rule as User.
 										packet.Reward reward = obj.reward;
-										SubItemToken token2 = ProtoReader.StartSubItem(reader);
-										packet.Reward reward2 = packetSerializer.Read(reward, reader);
-										ProtoReader.EndSubItem(token2, reader);
-										packet.Reward reward3 = reward2;
-										if (reward3 != null)
+										SubItemToken token = ProtoReader.StartSubItem(reader);
+										packet.Reward read = packetSerializer.Read(reward, reader);
+										ProtoReader.EndSubItem(token, reader);
+										packet.Reward result = read;
+										if (result != null)
 										{
-											obj.reward = reward3;
+											obj.reward = result;
 										}
 									}
 								}
@@ -422,14 +419,14 @@ public sealed partial class packetSerializer : TypeModel
 								{
 									if (obj == null)
 									{
-										packet.Mail mail7 = new packet.Mail();
-										ProtoReader.NoteObject(mail7, reader);
-										obj = mail7;
+										packet.Mail mail = new packet.Mail();
+										ProtoReader.NoteObject(mail, reader);
+										obj = mail;
 									}
-									string text2 = reader.ReadString();
-									if (text2 != null)
+									string text = reader.ReadString();
+									if (text != null)
 									{
-										obj.content = text2;
+										obj.content = text;
 									}
 								}
 							}
@@ -437,14 +434,14 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									packet.Mail mail8 = new packet.Mail();
-									ProtoReader.NoteObject(mail8, reader);
-									obj = mail8;
+									packet.Mail mail = new packet.Mail();
+									ProtoReader.NoteObject(mail, reader);
+									obj = mail;
 								}
-								string text3 = reader.ReadString();
-								if (text3 != null)
+								string text = reader.ReadString();
+								if (text != null)
 								{
-									obj.title = text3;
+									obj.title = text;
 								}
 							}
 						}
@@ -452,14 +449,14 @@ public sealed partial class packetSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								packet.Mail mail9 = new packet.Mail();
-								ProtoReader.NoteObject(mail9, reader);
-								obj = mail9;
+								packet.Mail mail = new packet.Mail();
+								ProtoReader.NoteObject(mail, reader);
+								obj = mail;
 							}
-							string text4 = reader.ReadString();
-							if (text4 != null)
+							string text = reader.ReadString();
+							if (text != null)
 							{
-								obj.category = text4;
+								obj.category = text;
 							}
 						}
 					}
@@ -467,14 +464,14 @@ public sealed partial class packetSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							packet.Mail mail10 = new packet.Mail();
-							ProtoReader.NoteObject(mail10, reader);
-							obj = mail10;
+							packet.Mail mail = new packet.Mail();
+							ProtoReader.NoteObject(mail, reader);
+							obj = mail;
 						}
-						string text5 = reader.ReadString();
-						if (text5 != null)
+						string text = reader.ReadString();
+						if (text != null)
 						{
-							obj.senderName = text5;
+							obj.senderName = text;
 						}
 					}
 				}
@@ -482,14 +479,14 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						packet.Mail mail11 = new packet.Mail();
-						ProtoReader.NoteObject(mail11, reader);
-						obj = mail11;
+						packet.Mail mail = new packet.Mail();
+						ProtoReader.NoteObject(mail, reader);
+						obj = mail;
 					}
-					string text6 = reader.ReadString();
-					if (text6 != null)
+					string text = reader.ReadString();
+					if (text != null)
 					{
-						obj.sender = text6;
+						obj.sender = text;
 					}
 				}
 			}
@@ -497,24 +494,24 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					packet.Mail mail12 = new packet.Mail();
-					ProtoReader.NoteObject(mail12, reader);
-					obj = mail12;
+					packet.Mail mail = new packet.Mail();
+					ProtoReader.NoteObject(mail, reader);
+					obj = mail;
 				}
 				// A null string leaves the previous id. An empty string replaces it.
-				string text7 = reader.ReadString();
-				if (text7 != null)
+				string text = reader.ReadString();
+				if (text != null)
 				{
-					obj.id = text7;
+					obj.id = text;
 				}
 			}
 		}
 		// Guarantees a non-null Mail even for a zero-length message.
 		if (obj == null)
 		{
-			packet.Mail mail13 = new packet.Mail();
-			ProtoReader.NoteObject(mail13, reader);
-			obj = mail13;
+			packet.Mail mail = new packet.Mail();
+			ProtoReader.NoteObject(mail, reader);
+			obj = mail;
 		}
 		return obj;
 	}
@@ -561,10 +558,9 @@ public sealed partial class packetSerializer : TypeModel
 		List<packet.WaveForceUnit> units = obj.units;
 		if (units != null)
 		{
-			List<packet.WaveForceUnit> list = units;
 			// Units go out as repeated field 6 and relics as repeated field 7, one header per
 			// element. Element order is kept.
-			foreach (packet.WaveForceUnit current in list)
+			foreach (packet.WaveForceUnit current in units)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
@@ -575,13 +571,12 @@ public sealed partial class packetSerializer : TypeModel
 		List<packet.BattleRelic> relics = obj.relics;
 		if (relics != null)
 		{
-			List<packet.BattleRelic> list2 = relics;
-			foreach (packet.BattleRelic current2 in list2)
+			foreach (packet.BattleRelic current in relics)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem(current2, writer);
-				packetSerializer.Write(current2, writer);
-				ProtoWriter.EndSubItem(token2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+				packetSerializer.Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		uint ranking = obj.ranking;
@@ -614,28 +609,28 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static packet.MatchForce Read(packet.MatchForce obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
-								if (num != 6)
+								if (field != 6)
 								{
-									if (num != 7)
+									if (field != 7)
 									{
-										if (num != 8)
+										if (field != 8)
 										{
-											if (num != 9)
+											if (field != 9)
 											{
-												if (num != 10)
+												if (field != 10)
 												{
 													// Field numbers above 10, or any not handled above,
 													// are kept as extension data.
@@ -651,9 +646,9 @@ public sealed partial class packetSerializer : TypeModel
 												{
 													if (obj == null)
 													{
-														packet.MatchForce matchForce2 = new packet.MatchForce();
-														ProtoReader.NoteObject(matchForce2, reader);
-														obj = matchForce2;
+														packet.MatchForce matchForce = new packet.MatchForce();
+														ProtoReader.NoteObject(matchForce, reader);
+														obj = matchForce;
 													}
 													string text = reader.ReadString();
 													if (text != null)
@@ -666,33 +661,31 @@ public sealed partial class packetSerializer : TypeModel
 											{
 												if (obj == null)
 												{
-													packet.MatchForce matchForce3 = new packet.MatchForce();
-													ProtoReader.NoteObject(matchForce3, reader);
-													obj = matchForce3;
+													packet.MatchForce matchForce = new packet.MatchForce();
+													ProtoReader.NoteObject(matchForce, reader);
+													obj = matchForce;
 												}
-												uint score = reader.ReadUInt32();
-												obj.score = score;
+												obj.score = reader.ReadUInt32();
 											}
 										}
 										else
 										{
 											if (obj == null)
 											{
-												packet.MatchForce matchForce4 = new packet.MatchForce();
-												ProtoReader.NoteObject(matchForce4, reader);
-												obj = matchForce4;
+												packet.MatchForce matchForce = new packet.MatchForce();
+												ProtoReader.NoteObject(matchForce, reader);
+												obj = matchForce;
 											}
-											uint ranking = reader.ReadUInt32();
-											obj.ranking = ranking;
+											obj.ranking = reader.ReadUInt32();
 										}
 									}
 									else
 									{
 										if (obj == null)
 										{
-											packet.MatchForce matchForce5 = new packet.MatchForce();
-											ProtoReader.NoteObject(matchForce5, reader);
-											obj = matchForce5;
+											packet.MatchForce matchForce = new packet.MatchForce();
+											ProtoReader.NoteObject(matchForce, reader);
+											obj = matchForce;
 										}
 										List<packet.BattleRelic> list = obj.relics;
 										if (list == null)
@@ -718,41 +711,41 @@ public sealed partial class packetSerializer : TypeModel
 								{
 									if (obj == null)
 									{
-										packet.MatchForce matchForce6 = new packet.MatchForce();
-										ProtoReader.NoteObject(matchForce6, reader);
-										obj = matchForce6;
+										packet.MatchForce matchForce = new packet.MatchForce();
+										ProtoReader.NoteObject(matchForce, reader);
+										obj = matchForce;
 									}
-									List<packet.WaveForceUnit> list2 = obj.units;
-									if (list2 == null)
+									List<packet.WaveForceUnit> units = obj.units;
+									if (units == null)
 									{
-										list2 = new List<packet.WaveForceUnit>();
+										units = new List<packet.WaveForceUnit>();
 									}
 									// Same handling for the run of field-6 units.
-									int fieldNumber2 = reader.FieldNumber;
+									int fieldNumber = reader.FieldNumber;
 									do
 									{
-										List<packet.WaveForceUnit> unitList = list2;
-										SubItemToken token2 = ProtoReader.StartSubItem(reader);
-										packet.WaveForceUnit value2 = null;
-										value2 = packetSerializer.Read(value2, reader);
-										ProtoReader.EndSubItem(token2, reader);
-										unitList.Add(value2);
+										List<packet.WaveForceUnit> unitList = units;
+										SubItemToken token = ProtoReader.StartSubItem(reader);
+										packet.WaveForceUnit value = null;
+										value = packetSerializer.Read(value, reader);
+										ProtoReader.EndSubItem(token, reader);
+										unitList.Add(value);
 									}
-									while (reader.TryReadFieldHeader(fieldNumber2));
+									while (reader.TryReadFieldHeader(fieldNumber));
 								}
 							}
 							else
 							{
 								if (obj == null)
 								{
-									packet.MatchForce matchForce7 = new packet.MatchForce();
-									ProtoReader.NoteObject(matchForce7, reader);
-									obj = matchForce7;
+									packet.MatchForce matchForce = new packet.MatchForce();
+									ProtoReader.NoteObject(matchForce, reader);
+									obj = matchForce;
 								}
-								string text2 = reader.ReadString();
-								if (text2 != null)
+								string text = reader.ReadString();
+								if (text != null)
 								{
-									obj.portrait = text2;
+									obj.portrait = text;
 								}
 							}
 						}
@@ -760,28 +753,27 @@ public sealed partial class packetSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								packet.MatchForce matchForce8 = new packet.MatchForce();
-								ProtoReader.NoteObject(matchForce8, reader);
-								obj = matchForce8;
+								packet.MatchForce matchForce = new packet.MatchForce();
+								ProtoReader.NoteObject(matchForce, reader);
+								obj = matchForce;
 							}
 							// level is read as uint. A negative or oversized varint is handled by
 							// ReadUInt32.
-							uint level = reader.ReadUInt32();
-							obj.level = level;
+							obj.level = reader.ReadUInt32();
 						}
 					}
 					else
 					{
 						if (obj == null)
 						{
-							packet.MatchForce matchForce9 = new packet.MatchForce();
-							ProtoReader.NoteObject(matchForce9, reader);
-							obj = matchForce9;
+							packet.MatchForce matchForce = new packet.MatchForce();
+							ProtoReader.NoteObject(matchForce, reader);
+							obj = matchForce;
 						}
-						string text3 = reader.ReadString();
-						if (text3 != null)
+						string text = reader.ReadString();
+						if (text != null)
 						{
-							obj.nickname = text3;
+							obj.nickname = text;
 						}
 					}
 				}
@@ -789,14 +781,14 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						packet.MatchForce matchForce10 = new packet.MatchForce();
-						ProtoReader.NoteObject(matchForce10, reader);
-						obj = matchForce10;
+						packet.MatchForce matchForce = new packet.MatchForce();
+						ProtoReader.NoteObject(matchForce, reader);
+						obj = matchForce;
 					}
-					string text4 = reader.ReadString();
-					if (text4 != null)
+					string text = reader.ReadString();
+					if (text != null)
 					{
-						obj.accountID = text4;
+						obj.accountID = text;
 					}
 				}
 			}
@@ -804,23 +796,23 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					packet.MatchForce matchForce11 = new packet.MatchForce();
-					ProtoReader.NoteObject(matchForce11, reader);
-					obj = matchForce11;
+					packet.MatchForce matchForce = new packet.MatchForce();
+					ProtoReader.NoteObject(matchForce, reader);
+					obj = matchForce;
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string text = reader.ReadString();
+				if (text != null)
 				{
-					obj.userID = text5;
+					obj.userID = text;
 				}
 			}
 		}
 		// Ensures a non-null MatchForce when the input has no fields.
 		if (obj == null)
 		{
-			packet.MatchForce matchForce12 = new packet.MatchForce();
-			ProtoReader.NoteObject(matchForce12, reader);
-			obj = matchForce12;
+			packet.MatchForce matchForce = new packet.MatchForce();
+			ProtoReader.NoteObject(matchForce, reader);
+			obj = matchForce;
 		}
 		return obj;
 	}
