@@ -12,11 +12,11 @@ public sealed partial class packetSerializer : TypeModel {
   /// existing instance passed in is merged into rather than replaced.
   /// </summary>
   private static BulkMoveBuildingResponse Read(BulkMoveBuildingResponse instance, ProtoReader __reader) {
-    int num;
+    int fieldNumber;
     // ReadFieldHeader returns zero at the end of this message's bytes, which ends the loop. Known
     // fields may arrive in any order.
-    while ((num = __reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    while ((fieldNumber = __reader.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1: {
             // The instance is created only when the first field arrives. It is registered with the
             // reader through NoteObject before anything is read into it.
@@ -28,10 +28,10 @@ public sealed partial class packetSerializer : TypeModel {
             SubItemToken token = ProtoReader.StartSubItem(__reader);
             Error value = Read(error, __reader);
             ProtoReader.EndSubItem(token, __reader);
-            Error error2;
+            Error result;
             // A null result leaves the existing error as it was.
-            if ((error2 = value) != null)
-              instance.error = error2;
+            if ((result = value) != null)
+              instance.error = result;
             continue;
           }
         case 2: {
@@ -45,28 +45,28 @@ public sealed partial class packetSerializer : TypeModel {
             // next header only when it carries the same field number; otherwise it leaves the
             // header for the outer loop.
             do {
-              var list2 = list;
+              var target = list;
               SubItemToken token = ProtoReader.StartSubItem(__reader);
               // Each element starts from default, so Read builds a fresh Building instead of
               // merging into the one read before it.
               Building item = Read(default(Building), __reader);
               ProtoReader.EndSubItem(token, __reader);
-              list2.Add(item);
+              target.Add(item);
             } while (__reader.TryReadFieldHeader(field));
             continue;
           }
         case 99: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BulkMoveBuildingResponse(), __reader);
-            var list3 = instance.events ?? new List<GameEvent>();
-            int field2 = __reader.FieldNumber;
+            var list = instance.events ?? new List<GameEvent>();
+            int field = __reader.FieldNumber;
             do {
-              var list4 = list3;
+              var target = list;
               SubItemToken token = ProtoReader.StartSubItem(__reader);
-              GameEvent item2 = Read(default(GameEvent), __reader);
+              GameEvent item = Read(default(GameEvent), __reader);
               ProtoReader.EndSubItem(token, __reader);
-              list4.Add(item2);
-            } while (__reader.TryReadFieldHeader(field2));
+              target.Add(item);
+            } while (__reader.TryReadFieldHeader(field));
             continue;
           }
       }
@@ -90,10 +90,10 @@ public sealed partial class packetSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(BuyBuildingDeco), type);
     // A null string writes no field, and the reader then leaves id unset. Null and absent
     // therefore read back the same way.
-    string id2 = instance.id;
-    if (id2 != null) {
+    string id = instance.id;
+    if (id != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-      ProtoWriter.WriteString(id2, dest);
+      ProtoWriter.WriteString(id, dest);
     }
     string deco = instance.deco;
     if (deco != null) {
@@ -124,39 +124,37 @@ public sealed partial class packetSerializer : TypeModel {
   /// non-null; numeric and boolean fields are assigned directly.
   /// </summary>
   private static BuyBuildingDeco Read(BuyBuildingDeco instance, ProtoReader __reader) {
-    int num;
-    while ((num = __reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = __reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BuyBuildingDeco(), __reader);
             string text = __reader.ReadString();
-            string text2;
-            if ((text2 = text) != null)
-              instance.id = text2;
+            string id;
+            if ((id = text) != null)
+              instance.id = id;
             continue;
           }
         case 2: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BuyBuildingDeco(), __reader);
             string text = __reader.ReadString();
-            string text3;
-            if ((text3 = text) != null)
-              instance.deco = text3;
+            string deco;
+            if ((deco = text) != null)
+              instance.deco = deco;
             continue;
           }
         case 3: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BuyBuildingDeco(), __reader);
-            uint num2 = __reader.ReadUInt32();
-            instance.cash = num2;
+            instance.cash = __reader.ReadUInt32();
             continue;
           }
         case 4: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BuyBuildingDeco(), __reader);
-            bool flag = __reader.ReadBoolean();
-            instance.apply = flag;
+            instance.apply = __reader.ReadBoolean();
             continue;
           }
       }
@@ -200,12 +198,12 @@ public sealed partial class packetSerializer : TypeModel {
     if (events != null) {
       // Each event is written as its own field 99 entry, in list order. A null list and an empty
       // list both write nothing, and the reader cannot tell them apart.
-      foreach (GameEvent instance2 in events) {
+      foreach (GameEvent item in events) {
         // Events are written last, which keeps fields in ascending number order on the wire. The
         // reader does not depend on that order.
         ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(instance2, dest);
-        Write(instance2, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -213,9 +211,9 @@ public sealed partial class packetSerializer : TypeModel {
   }
 
   private static BuyBuildingDecoResponse Read(BuyBuildingDecoResponse instance, ProtoReader __reader) {
-    int num;
-    while ((num = __reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = __reader.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BuyBuildingDecoResponse(), __reader);
@@ -223,9 +221,9 @@ public sealed partial class packetSerializer : TypeModel {
             SubItemToken token = ProtoReader.StartSubItem(__reader);
             Error value = Read(error, __reader);
             ProtoReader.EndSubItem(token, __reader);
-            Error error2;
-            if ((error2 = value) != null)
-              instance.error = error2;
+            Error result;
+            if ((result = value) != null)
+              instance.error = result;
             continue;
           }
         case 2: {
@@ -237,9 +235,9 @@ public sealed partial class packetSerializer : TypeModel {
             // with error in field 1.
             Kingdom value = Read(kingdom, __reader);
             ProtoReader.EndSubItem(token, __reader);
-            Kingdom kingdom2;
-            if ((kingdom2 = value) != null)
-              instance.kingdom = kingdom2;
+            Kingdom result;
+            if ((result = value) != null)
+              instance.kingdom = result;
             continue;
           }
         case 3: {
@@ -249,9 +247,9 @@ public sealed partial class packetSerializer : TypeModel {
             SubItemToken token = ProtoReader.StartSubItem(__reader);
             Building value = Read(building, __reader);
             ProtoReader.EndSubItem(token, __reader);
-            Building building2;
-            if ((building2 = value) != null)
-              instance.building = building2;
+            Building result;
+            if ((result = value) != null)
+              instance.building = result;
             continue;
           }
         case 99: {
@@ -261,11 +259,11 @@ public sealed partial class packetSerializer : TypeModel {
             var list = instance.events ?? new List<GameEvent>();
             int field = __reader.FieldNumber;
             do {
-              var list2 = list;
+              var target = list;
               SubItemToken token = ProtoReader.StartSubItem(__reader);
               GameEvent item = Read(default(GameEvent), __reader);
               ProtoReader.EndSubItem(token, __reader);
-              list2.Add(item);
+              target.Add(item);
             } while (__reader.TryReadFieldHeader(field));
             continue;
           }
@@ -301,25 +299,25 @@ public sealed partial class packetSerializer : TypeModel {
   /// new BuyCostume.
   /// </summary>
   private static BuyCostume Read(BuyCostume instance, ProtoReader __reader) {
-    int num;
-    while ((num = __reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = __reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BuyCostume(), __reader);
             string text = __reader.ReadString();
-            string text2;
-            if ((text2 = text) != null)
-              instance.costumeID = text2;
+            string costumeID;
+            if ((costumeID = text) != null)
+              instance.costumeID = costumeID;
             continue;
           }
         case 2: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BuyCostume(), __reader);
             string text = __reader.ReadString();
-            string text3;
-            if ((text3 = text) != null)
-              instance.heroType = text3;
+            string heroType;
+            if ((heroType = text) != null)
+              instance.heroType = heroType;
             continue;
           }
       }
@@ -359,10 +357,10 @@ public sealed partial class packetSerializer : TypeModel {
     }
     var events = instance.events;
     if (events != null) {
-      foreach (GameEvent instance2 in events) {
+      foreach (GameEvent item in events) {
         ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(instance2, dest);
-        Write(instance2, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -370,9 +368,9 @@ public sealed partial class packetSerializer : TypeModel {
   }
 
   private static BuyCostumeResponse Read(BuyCostumeResponse instance, ProtoReader __reader) {
-    int num;
-    while ((num = __reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = __reader.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BuyCostumeResponse(), __reader);
@@ -380,9 +378,9 @@ public sealed partial class packetSerializer : TypeModel {
             SubItemToken token = ProtoReader.StartSubItem(__reader);
             Error value = Read(error, __reader);
             ProtoReader.EndSubItem(token, __reader);
-            Error error2;
-            if ((error2 = value) != null)
-              instance.error = error2;
+            Error result;
+            if ((result = value) != null)
+              instance.error = result;
             continue;
           }
         case 2: {
@@ -392,9 +390,9 @@ public sealed partial class packetSerializer : TypeModel {
             SubItemToken token = ProtoReader.StartSubItem(__reader);
             Kingdom value = Read(kingdom, __reader);
             ProtoReader.EndSubItem(token, __reader);
-            Kingdom kingdom2;
-            if ((kingdom2 = value) != null)
-              instance.kingdom = kingdom2;
+            Kingdom result;
+            if ((result = value) != null)
+              instance.kingdom = result;
             continue;
           }
         case 3: {
@@ -404,9 +402,9 @@ public sealed partial class packetSerializer : TypeModel {
             SubItemToken token = ProtoReader.StartSubItem(__reader);
             Unlock value = Read(unlock, __reader);
             ProtoReader.EndSubItem(token, __reader);
-            Unlock unlock2;
-            if ((unlock2 = value) != null)
-              instance.unlock = unlock2;
+            Unlock result;
+            if ((result = value) != null)
+              instance.unlock = result;
             continue;
           }
         case 99: {
@@ -415,11 +413,11 @@ public sealed partial class packetSerializer : TypeModel {
             var list = instance.events ?? new List<GameEvent>();
             int field = __reader.FieldNumber;
             do {
-              var list2 = list;
+              var target = list;
               SubItemToken token = ProtoReader.StartSubItem(__reader);
               GameEvent item = Read(default(GameEvent), __reader);
               ProtoReader.EndSubItem(token, __reader);
-              list2.Add(item);
+              target.Add(item);
             } while (__reader.TryReadFieldHeader(field));
             continue;
           }
@@ -454,25 +452,25 @@ public sealed partial class packetSerializer : TypeModel {
   }
 
   private static BuyDropEventShopItem Read(BuyDropEventShopItem instance, ProtoReader __reader) {
-    int num;
-    while ((num = __reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = __reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BuyDropEventShopItem(), __reader);
             string text = __reader.ReadString();
-            string text2;
-            if ((text2 = text) != null)
-              instance.eventID = text2;
+            string eventID;
+            if ((eventID = text) != null)
+              instance.eventID = eventID;
             continue;
           }
         case 2: {
             if (instance == null)
               ProtoReader.NoteObject(instance = new BuyDropEventShopItem(), __reader);
             string text = __reader.ReadString();
-            string text3;
-            if ((text3 = text) != null)
-              instance.shopID = text3;
+            string shopID;
+            if ((shopID = text) != null)
+              instance.shopID = shopID;
             continue;
           }
       }
@@ -518,19 +516,19 @@ public sealed partial class packetSerializer : TypeModel {
     if (letters != null) {
       // Each HeroLetter becomes its own field 4 entry, so the reader rebuilds the list in the same
       // order.
-      foreach (HeroLetter instance2 in letters) {
+      foreach (HeroLetter item in letters) {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(instance2, dest);
-        Write(instance2, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
     var items = instance.items;
     if (items != null) {
-      foreach (Item instance3 in items) {
+      foreach (Item item in items) {
         ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(instance3, dest);
-        Write(instance3, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -568,19 +566,19 @@ public sealed partial class packetSerializer : TypeModel {
     }
     var relics = instance.relics;
     if (relics != null) {
-      foreach (Relic instance4 in relics) {
+      foreach (Relic item in relics) {
         ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(instance4, dest);
-        Write(instance4, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
     var events = instance.events;
     if (events != null) {
-      foreach (GameEvent instance5 in events) {
+      foreach (GameEvent item in events) {
         ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(instance5, dest);
-        Write(instance5, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
