@@ -27,17 +27,16 @@
 					// The existing error is passed in as the target, so a second error field
 					// merges into the same object instead of replacing it.
 					global::packet.Error error = instance.error;
-					global::packet.Error error2 = error;
 					// StartSubItem and EndSubItem bracket the length-prefixed sub-message. The
 					// nested Read stops at its end, and EndSubItem checks that exactly that many
 					// bytes were consumed.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::packet.Error error3 = global::packetSerializer.Read(error2, source);
+					global::packet.Error read = global::packetSerializer.Read(error, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					global::packet.Error error4 = error3;
-					if (error4 != null)
+					global::packet.Error result = read;
+					if (result != null)
 					{
-						instance.error = error4;
+						instance.error = result;
 					}
 					break;
 				}
@@ -152,19 +151,19 @@
 					}
 					// Repeated elements share one field number. The do-while reads the first
 					// element, whose header is already consumed. TryReadFieldHeader then consumes
-					// the next header only if it matches num, so a run of three events with field
+					// the next header only if it matches fieldNumber, so a run of three events with field
 					// 99 takes three iterations.
-					int num = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each element is read into a fresh object (null target), so elements
 						// never merge with each other.
 						global::packet.GameEvent gameEvent = global::packetSerializer.Read((global::packet.GameEvent)null, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list.Add(gameEvent);
 					}
-					while (source.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				default:
@@ -210,10 +209,10 @@
 				global::System.Collections.Generic.List<global::packet.BattleForce>.Enumerator enumerator = battleForce.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
-					global::packet.BattleForce battleForce2 = enumerator.Current;
+					global::packet.BattleForce force = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(battleForce2, dest);
-					global::packetSerializer.Write(battleForce2, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(force, dest);
+					global::packetSerializer.Write(force, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -243,11 +242,11 @@
 				global::System.Collections.Generic.List<global::packet.BattleForce>.Enumerator enumerator = enemyForce.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
-					global::packet.BattleForce battleForce3 = enumerator.Current;
+					global::packet.BattleForce enemy = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(battleForce3, dest);
-					global::packetSerializer.Write(battleForce3, dest);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(enemy, dest);
+					global::packetSerializer.Write(enemy, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			uint playSeconds = instance.playSeconds;
@@ -282,10 +281,10 @@
 			global::System.Collections.Generic.List<string> relicIDs = instance.relicIDs;
 			if (relicIDs != null)
 			{
-				global::System.Collections.Generic.List<string>.Enumerator enumerator2 = relicIDs.GetEnumerator();
-				while (enumerator2.MoveNext())
+				global::System.Collections.Generic.List<string>.Enumerator enumerator = relicIDs.GetEnumerator();
+				while (enumerator.MoveNext())
 				{
-					string value = enumerator2.Current;
+					string value = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.ProtoWriter.WriteString(value, dest);
 				}
@@ -321,7 +320,7 @@
 					// Consecutive field-1 entries are read in one pass. An entry with the same
 					// number that appears later, after another field, is handled by a new visit to
 					// this case.
-					int num = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -329,7 +328,7 @@
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list.Add(battleForce);
 					}
-					while (source.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				case 2:
@@ -353,10 +352,10 @@
 						instance = new global::packet.FinishLadder();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					string text2 = source.ReadString();
-					if (text2 != null)
+					string text = source.ReadString();
+					if (text != null)
 					{
-						instance.result = text2;
+						instance.result = text;
 					}
 					break;
 				}
@@ -383,20 +382,20 @@
 						instance = new global::packet.FinishLadder();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					global::System.Collections.Generic.List<global::packet.BattleForce> list2 = instance.enemyForce;
-					if (list2 == null)
+					global::System.Collections.Generic.List<global::packet.BattleForce> enemyForce = instance.enemyForce;
+					if (enemyForce == null)
 					{
-						list2 = new global::System.Collections.Generic.List<global::packet.BattleForce>();
+						enemyForce = new global::System.Collections.Generic.List<global::packet.BattleForce>();
 					}
-					int num = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::packet.BattleForce enemy = global::packetSerializer.Read((global::packet.BattleForce)null, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						list2.Add(enemy);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+						enemyForce.Add(enemy);
 					}
-					while (source.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				case 6:
@@ -408,8 +407,7 @@
 					}
 					// A value outside the uint range on the wire makes the reader throw rather
 					// than wrap.
-					uint playSeconds = source.ReadUInt32();
-					instance.playSeconds = playSeconds;
+					instance.playSeconds = source.ReadUInt32();
 					break;
 				}
 				case 7:
@@ -419,8 +417,7 @@
 						instance = new global::packet.FinishLadder();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					uint realSeconds = source.ReadUInt32();
-					instance.realSeconds = realSeconds;
+					instance.realSeconds = source.ReadUInt32();
 					break;
 				}
 				case 8:
@@ -430,8 +427,7 @@
 						instance = new global::packet.FinishLadder();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					uint battleSeconds = source.ReadUInt32();
-					instance.battleSeconds = battleSeconds;
+					instance.battleSeconds = source.ReadUInt32();
 					break;
 				}
 				case 9:
@@ -441,10 +437,10 @@
 						instance = new global::packet.FinishLadder();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string text = source.ReadString();
+					if (text != null)
 					{
-						instance.mode = text3;
+						instance.mode = text;
 					}
 					break;
 				}
@@ -455,19 +451,19 @@
 						instance = new global::packet.FinishLadder();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					global::System.Collections.Generic.List<string> list3 = instance.relicIDs;
-					if (list3 == null)
+					global::System.Collections.Generic.List<string> relicIDs = instance.relicIDs;
+					if (relicIDs == null)
 					{
-						list3 = new global::System.Collections.Generic.List<string>();
+						relicIDs = new global::System.Collections.Generic.List<string>();
 					}
-					int num = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
 						// Strings are read directly with no sub-item bracket, matching the plain
 						// WriteString used per element on write.
-						list3.Add(source.ReadString());
+						relicIDs.Add(source.ReadString());
 					}
-					while (source.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				default:
@@ -499,33 +495,30 @@
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.FinishLadderResponse), instance.GetType());
 			}
 			global::packet.Error error = instance.error;
-			global::packet.Error error2 = error;
-			if (error2 != null)
+			if (error != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 				// StartSubItem reserves the length prefix. EndSubItem fills it in once the nested
 				// Write has finished, so the pairs must stay balanced in order.
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error2, dest);
-				global::packetSerializer.Write(error2, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error, dest);
+				global::packetSerializer.Write(error, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::packet.Kingdom kingdom = instance.kingdom;
-			global::packet.Kingdom kingdom2 = kingdom;
-			if (kingdom2 != null)
+			if (kingdom != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom2, dest);
-				global::packetSerializer.Write(kingdom2, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom, dest);
+				global::packetSerializer.Write(kingdom, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::packet.Reward reward = instance.reward;
-			global::packet.Reward reward2 = reward;
-			if (reward2 != null)
+			if (reward != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(reward2, dest);
-				global::packetSerializer.Write(reward2, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+				global::packetSerializer.Write(reward, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::System.Collections.Generic.List<global::packet.Hero> heroes = instance.heroes;
 			if (heroes != null)
@@ -535,22 +528,22 @@
 				{
 					global::packet.Hero hero = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
 					global::packetSerializer.Write(hero, dest);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			global::System.Collections.Generic.List<global::packet.Item> items = instance.items;
 			if (items != null)
 			{
-				global::System.Collections.Generic.List<global::packet.Item>.Enumerator enumerator2 = items.GetEnumerator();
-				while (enumerator2.MoveNext())
+				global::System.Collections.Generic.List<global::packet.Item>.Enumerator enumerator = items.GetEnumerator();
+				while (enumerator.MoveNext())
 				{
-					global::packet.Item item = enumerator2.Current;
+					global::packet.Item item = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 					global::packetSerializer.Write(item, dest);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			uint beforeRanking = instance.beforeRanking;
@@ -579,17 +572,17 @@
 			global::System.Collections.Generic.List<global::packet.GameEvent> events = instance.events;
 			if (events != null)
 			{
-				global::System.Collections.Generic.List<global::packet.GameEvent>.Enumerator enumerator3 = events.GetEnumerator();
-				while (enumerator3.MoveNext())
+				global::System.Collections.Generic.List<global::packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
+				while (enumerator.MoveNext())
 				{
-					global::packet.GameEvent gameEvent = enumerator3.Current;
+					global::packet.GameEvent gameEvent = enumerator.Current;
 					// Events use field 99, far from the other numbers, so new fields can be added
 					// below it without clashing. It is still written after field 8 to keep the
 					// order ascending.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(gameEvent, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(gameEvent, dest);
 					global::packetSerializer.Write(gameEvent, dest);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -614,17 +607,16 @@
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					global::packet.Error error = instance.error;
-					global::packet.Error error2 = error;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// The nested Read receives the current error and may return the same object or
 					// a new one. It is stored only when non-null, so an existing value is never
 					// cleared.
-					global::packet.Error error3 = global::packetSerializer.Read(error2, source);
+					global::packet.Error read = global::packetSerializer.Read(error, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					global::packet.Error error4 = error3;
-					if (error4 != null)
+					global::packet.Error result = read;
+					if (result != null)
 					{
-						instance.error = error4;
+						instance.error = result;
 					}
 					break;
 				}
@@ -636,16 +628,15 @@
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					global::packet.Kingdom kingdom = instance.kingdom;
-					global::packet.Kingdom kingdom2 = kingdom;
-					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Kingdom uses the same merge-into-existing pattern as error. A repeated field
 					// 2 adds to one Kingdom instead of replacing it.
-					global::packet.Kingdom kingdom3 = global::packetSerializer.Read(kingdom2, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-					global::packet.Kingdom kingdom4 = kingdom3;
-					if (kingdom4 != null)
+					global::packet.Kingdom read = global::packetSerializer.Read(kingdom, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+					global::packet.Kingdom result = read;
+					if (result != null)
 					{
-						instance.kingdom = kingdom4;
+						instance.kingdom = result;
 					}
 					break;
 				}
@@ -657,14 +648,13 @@
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					global::packet.Reward reward = instance.reward;
-					global::packet.Reward reward2 = reward;
-					global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::packet.Reward reward3 = global::packetSerializer.Read(reward2, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-					global::packet.Reward reward4 = reward3;
-					if (reward4 != null)
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::packet.Reward read = global::packetSerializer.Read(reward, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+					global::packet.Reward result = read;
+					if (result != null)
 					{
-						instance.reward = reward4;
+						instance.reward = result;
 					}
 					break;
 				}
@@ -680,17 +670,17 @@
 					{
 						list = new global::System.Collections.Generic.List<global::packet.Hero>();
 					}
-					int num = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// A new Hero is created for every entry so that list elements stay
 						// independent.
 						global::packet.Hero hero = global::packetSerializer.Read((global::packet.Hero)null, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list.Add(hero);
 					}
-					while (source.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				case 5:
@@ -700,20 +690,20 @@
 						instance = new global::packet.FinishLadderResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					global::System.Collections.Generic.List<global::packet.Item> list2 = instance.items;
-					if (list2 == null)
+					global::System.Collections.Generic.List<global::packet.Item> items = instance.items;
+					if (items == null)
 					{
-						list2 = new global::System.Collections.Generic.List<global::packet.Item>();
+						items = new global::System.Collections.Generic.List<global::packet.Item>();
 					}
-					int num = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::packet.Item item = global::packetSerializer.Read((global::packet.Item)null, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-						list2.Add(item);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+						items.Add(item);
 					}
-					while (source.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				case 6:
@@ -725,8 +715,7 @@
 					}
 					// Rankings absent from the wire keep their current value on instance. For a
 					// new instance, that is the default.
-					uint beforeRanking = source.ReadUInt32();
-					instance.beforeRanking = beforeRanking;
+					instance.beforeRanking = source.ReadUInt32();
 					break;
 				}
 				case 7:
@@ -736,8 +725,7 @@
 						instance = new global::packet.FinishLadderResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					uint afterRanking = source.ReadUInt32();
-					instance.afterRanking = afterRanking;
+					instance.afterRanking = source.ReadUInt32();
 					break;
 				}
 				case 8:
@@ -761,20 +749,20 @@
 						instance = new global::packet.FinishLadderResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					global::System.Collections.Generic.List<global::packet.GameEvent> list3 = instance.events;
-					if (list3 == null)
+					global::System.Collections.Generic.List<global::packet.GameEvent> events = instance.events;
+					if (events == null)
 					{
-						list3 = new global::System.Collections.Generic.List<global::packet.GameEvent>();
+						events = new global::System.Collections.Generic.List<global::packet.GameEvent>();
 					}
-					int num = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::packet.GameEvent gameEvent = global::packetSerializer.Read((global::packet.GameEvent)null, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
-						list3.Add(gameEvent);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+						events.Add(gameEvent);
 					}
-					while (source.TryReadFieldHeader(num));
+					while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				default:
@@ -831,16 +819,15 @@
 		{
 			for (;;)
 			{
-				int num = source.ReadFieldHeader();
-				int num2 = num;
+				int field = source.ReadFieldHeader();
 				// A header of 0 or below marks the end of the message and leaves the loop.
-				if (num2 <= 0)
+				if (field <= 0)
 				{
 					break;
 				}
-				if (num2 != 1)
+				if (field != 1)
 				{
-					if (num2 != 2)
+					if (field != 2)
 					{
 						if (instance == null)
 						{
@@ -858,8 +845,7 @@
 						}
 						// ReadBoolean takes a varint. A repeated field 2 simply overwrites, so the
 						// last value on the wire wins.
-						bool cancel = source.ReadBoolean();
-						instance.cancel = cancel;
+						instance.cancel = source.ReadBoolean();
 					}
 				}
 				else
@@ -899,31 +885,28 @@
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.FinishRegionEventResponse), instance.GetType());
 			}
 			global::packet.Error error = instance.error;
-			global::packet.Error error2 = error;
-			if (error2 != null)
+			if (error != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error2, dest);
-				global::packetSerializer.Write(error2, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error, dest);
+				global::packetSerializer.Write(error, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::packet.Kingdom kingdom = instance.kingdom;
-			global::packet.Kingdom kingdom2 = kingdom;
-			if (kingdom2 != null)
+			if (kingdom != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom2, dest);
-				global::packetSerializer.Write(kingdom2, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom, dest);
+				global::packetSerializer.Write(kingdom, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::packet.Reward reward = instance.reward;
-			global::packet.Reward reward2 = reward;
-			if (reward2 != null)
+			if (reward != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(reward2, dest);
-				global::packetSerializer.Write(reward2, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+				global::packetSerializer.Write(reward, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::System.Collections.Generic.List<global::packet.Hero> heroes = instance.heroes;
 			if (heroes != null)
@@ -933,60 +916,59 @@
 				{
 					global::packet.Hero hero = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
 					global::packetSerializer.Write(hero, dest);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			// Each letter is length-prefixed on its own under field 5, in list order.
 			global::System.Collections.Generic.List<global::packet.HeroLetter> letters = instance.letters;
 			if (letters != null)
 			{
-				global::System.Collections.Generic.List<global::packet.HeroLetter>.Enumerator enumerator2 = letters.GetEnumerator();
-				while (enumerator2.MoveNext())
+				global::System.Collections.Generic.List<global::packet.HeroLetter>.Enumerator enumerator = letters.GetEnumerator();
+				while (enumerator.MoveNext())
 				{
-					global::packet.HeroLetter heroLetter = enumerator2.Current;
+					global::packet.HeroLetter heroLetter = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(heroLetter, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(heroLetter, dest);
 					global::packetSerializer.Write(heroLetter, dest);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			global::System.Collections.Generic.List<global::packet.Item> items = instance.items;
 			if (items != null)
 			{
-				global::System.Collections.Generic.List<global::packet.Item>.Enumerator enumerator3 = items.GetEnumerator();
-				while (enumerator3.MoveNext())
+				global::System.Collections.Generic.List<global::packet.Item>.Enumerator enumerator = items.GetEnumerator();
+				while (enumerator.MoveNext())
 				{
-					global::packet.Item item = enumerator3.Current;
+					global::packet.Item item = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 					global::packetSerializer.Write(item, dest);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			// A single optional sub-message: null writes nothing, and any non-null Spot is written
 			// even if all its fields are default.
 			global::packet.Spot spot = instance.spot;
-			global::packet.Spot spot2 = spot;
-			if (spot2 != null)
+			if (spot != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoWriter.StartSubItem(spot2, dest);
-				global::packetSerializer.Write(spot2, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(spot, dest);
+				global::packetSerializer.Write(spot, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::System.Collections.Generic.List<global::packet.GameEvent> events = instance.events;
 			if (events != null)
 			{
-				global::System.Collections.Generic.List<global::packet.GameEvent>.Enumerator enumerator4 = events.GetEnumerator();
-				while (enumerator4.MoveNext())
+				global::System.Collections.Generic.List<global::packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
+				while (enumerator.MoveNext())
 				{
-					global::packet.GameEvent gameEvent = enumerator4.Current;
+					global::packet.GameEvent gameEvent = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem(gameEvent, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(gameEvent, dest);
 					global::packetSerializer.Write(gameEvent, dest);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			// Unknown fields retained from reading are appended after field 99, keeping them after
