@@ -6,12 +6,12 @@ public sealed partial class packetSerializer : TypeModel
 {
     private static packet.FinishRegionEventResponse Read(packet.FinishRegionEventResponse finishRegionEventResponse, ProtoReader protoReader0)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns zero at the end of the current message or sub-item, which ends
         // the loop; fields may arrive in any order and each case handles one field number.
-        while ((num = protoReader0.ReadFieldHeader()) > 0)
+        while ((fieldNumber = protoReader0.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -27,9 +27,9 @@ public sealed partial class packetSerializer : TypeModel
                     // bytes; EndSubItem must follow to check the bound and restore the outer
                     // limit, or later fields would be read from the wrong position.
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Error error2 = Read(error, protoReader0);
+                    packet.Error read = Read(error, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    error = error2;
+                    error = read;
                     // A null result leaves the field as it was; the nested Read in this file never
                     // returns null, so in practice the field is always set.
                     if (error != null) { finishRegionEventResponse.error = error; }
@@ -40,9 +40,9 @@ public sealed partial class packetSerializer : TypeModel
                     if (finishRegionEventResponse == null) { finishRegionEventResponse = new packet.FinishRegionEventResponse(); ProtoReader.NoteObject(finishRegionEventResponse, protoReader0); }
                     packet.Kingdom kingdom = finishRegionEventResponse.kingdom;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Kingdom kingdom2 = Read(kingdom, protoReader0);
+                    packet.Kingdom read = Read(kingdom, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    kingdom = kingdom2;
+                    kingdom = read;
                     if (kingdom != null) { finishRegionEventResponse.kingdom = kingdom; }
                     break;
                 }
@@ -51,9 +51,9 @@ public sealed partial class packetSerializer : TypeModel
                     if (finishRegionEventResponse == null) { finishRegionEventResponse = new packet.FinishRegionEventResponse(); ProtoReader.NoteObject(finishRegionEventResponse, protoReader0); }
                     packet.Reward reward = finishRegionEventResponse.reward;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Reward reward2 = Read(reward, protoReader0);
+                    packet.Reward read = Read(reward, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    reward = reward2;
+                    reward = read;
                     if (reward != null) { finishRegionEventResponse.reward = reward; }
                     break;
                 }
@@ -85,15 +85,15 @@ public sealed partial class packetSerializer : TypeModel
                 case 5:
                 {
                     if (finishRegionEventResponse == null) { finishRegionEventResponse = new packet.FinishRegionEventResponse(); ProtoReader.NoteObject(finishRegionEventResponse, protoReader0); }
-                    System.Collections.Generic.List<packet.HeroLetter> list2 = finishRegionEventResponse.letters;
-                    if (list2 == null) { list2 = new System.Collections.Generic.List<packet.HeroLetter>(); }
+                    System.Collections.Generic.List<packet.HeroLetter> letters = finishRegionEventResponse.letters;
+                    if (letters == null) { letters = new System.Collections.Generic.List<packet.HeroLetter>(); }
                     int field = protoReader0.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(protoReader0);
                         packet.HeroLetter heroLetter = Read((packet.HeroLetter)null, protoReader0);
                         ProtoReader.EndSubItem(token, protoReader0);
-                        list2.Add(heroLetter);
+                        letters.Add(heroLetter);
                     }
                     while (protoReader0.TryReadFieldHeader(field));
                     break;
@@ -101,15 +101,15 @@ public sealed partial class packetSerializer : TypeModel
                 case 6:
                 {
                     if (finishRegionEventResponse == null) { finishRegionEventResponse = new packet.FinishRegionEventResponse(); ProtoReader.NoteObject(finishRegionEventResponse, protoReader0); }
-                    System.Collections.Generic.List<packet.Item> list3 = finishRegionEventResponse.items;
-                    if (list3 == null) { list3 = new System.Collections.Generic.List<packet.Item>(); }
+                    System.Collections.Generic.List<packet.Item> items = finishRegionEventResponse.items;
+                    if (items == null) { items = new System.Collections.Generic.List<packet.Item>(); }
                     int field = protoReader0.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(protoReader0);
                         packet.Item item = Read((packet.Item)null, protoReader0);
                         ProtoReader.EndSubItem(token, protoReader0);
-                        list3.Add(item);
+                        items.Add(item);
                     }
                     while (protoReader0.TryReadFieldHeader(field));
                     break;
@@ -122,24 +122,24 @@ public sealed partial class packetSerializer : TypeModel
                     if (finishRegionEventResponse == null) { finishRegionEventResponse = new packet.FinishRegionEventResponse(); ProtoReader.NoteObject(finishRegionEventResponse, protoReader0); }
                     packet.Spot spot = finishRegionEventResponse.spot;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Spot spot2 = Read(spot, protoReader0);
+                    packet.Spot read = Read(spot, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    packet.Spot spot3 = spot2;
-                    if (spot3 != null) { finishRegionEventResponse.spot = spot3; }
+                    packet.Spot result = read;
+                    if (result != null) { finishRegionEventResponse.spot = result; }
                     break;
                 }
                 case 99:
                 {
                     if (finishRegionEventResponse == null) { finishRegionEventResponse = new packet.FinishRegionEventResponse(); ProtoReader.NoteObject(finishRegionEventResponse, protoReader0); }
-                    System.Collections.Generic.List<packet.GameEvent> list4 = finishRegionEventResponse.events;
-                    if (list4 == null) { list4 = new System.Collections.Generic.List<packet.GameEvent>(); }
+                    System.Collections.Generic.List<packet.GameEvent> events = finishRegionEventResponse.events;
+                    if (events == null) { events = new System.Collections.Generic.List<packet.GameEvent>(); }
                     int field = protoReader0.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(protoReader0);
                         packet.GameEvent gameEvent = Read((packet.GameEvent)null, protoReader0);
                         ProtoReader.EndSubItem(token, protoReader0);
-                        list4.Add(gameEvent);
+                        events.Add(gameEvent);
                     }
                     while (protoReader0.TryReadFieldHeader(field));
                     break;
@@ -178,11 +178,11 @@ public sealed partial class packetSerializer : TypeModel
     
     private static packet.FinishTrainingHero Read(packet.FinishTrainingHero finishTrainingHero, ProtoReader protoReader0)
     {
-        int num;
-        while ((num = protoReader0.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = protoReader0.ReadFieldHeader()) > 0)
         {
             // Only field 1 is known here; every other number goes to extension data.
-            if (num != 1)
+            if (field != 1)
             {
                 if (finishTrainingHero == null) { finishTrainingHero = new packet.FinishTrainingHero(); ProtoReader.NoteObject(finishTrainingHero, protoReader0); }
                 protoReader0.AppendExtensionData(finishTrainingHero);
@@ -258,19 +258,19 @@ public sealed partial class packetSerializer : TypeModel
     
     private static packet.FinishTrainingHeroResponse Read(packet.FinishTrainingHeroResponse finishTrainingHeroResponse, ProtoReader protoReader0)
     {
-        int num;
-        while ((num = protoReader0.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = protoReader0.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
                     if (finishTrainingHeroResponse == null) { finishTrainingHeroResponse = new packet.FinishTrainingHeroResponse(); ProtoReader.NoteObject(finishTrainingHeroResponse, protoReader0); }
                     packet.Error error = finishTrainingHeroResponse.error;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Error error2 = Read(error, protoReader0);
+                    packet.Error read = Read(error, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    error = error2;
+                    error = read;
                     if (error != null) { finishTrainingHeroResponse.error = error; }
                     break;
                 }
@@ -279,9 +279,9 @@ public sealed partial class packetSerializer : TypeModel
                     if (finishTrainingHeroResponse == null) { finishTrainingHeroResponse = new packet.FinishTrainingHeroResponse(); ProtoReader.NoteObject(finishTrainingHeroResponse, protoReader0); }
                     packet.Kingdom kingdom = finishTrainingHeroResponse.kingdom;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Kingdom kingdom2 = Read(kingdom, protoReader0);
+                    packet.Kingdom read = Read(kingdom, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    kingdom = kingdom2;
+                    kingdom = read;
                     if (kingdom != null) { finishTrainingHeroResponse.kingdom = kingdom; }
                     break;
                 }
@@ -290,9 +290,9 @@ public sealed partial class packetSerializer : TypeModel
                     if (finishTrainingHeroResponse == null) { finishTrainingHeroResponse = new packet.FinishTrainingHeroResponse(); ProtoReader.NoteObject(finishTrainingHeroResponse, protoReader0); }
                     packet.Building building = finishTrainingHeroResponse.building;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Building building2 = Read(building, protoReader0);
+                    packet.Building read = Read(building, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    building = building2;
+                    building = read;
                     if (building != null) { finishTrainingHeroResponse.building = building; }
                     break;
                 }
@@ -301,9 +301,9 @@ public sealed partial class packetSerializer : TypeModel
                     if (finishTrainingHeroResponse == null) { finishTrainingHeroResponse = new packet.FinishTrainingHeroResponse(); ProtoReader.NoteObject(finishTrainingHeroResponse, protoReader0); }
                     packet.Hero hero = finishTrainingHeroResponse.hero;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Hero hero2 = Read(hero, protoReader0);
+                    packet.Hero read = Read(hero, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    hero = hero2;
+                    hero = read;
                     if (hero != null) { finishTrainingHeroResponse.hero = hero; }
                     break;
                 }
@@ -354,10 +354,10 @@ public sealed partial class packetSerializer : TypeModel
     
     private static packet.FinishUpgradeBuilding Read(packet.FinishUpgradeBuilding finishUpgradeBuilding0, ProtoReader protoReader0)
     {
-        int num;
-        while ((num = protoReader0.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = protoReader0.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -371,8 +371,7 @@ public sealed partial class packetSerializer : TypeModel
                     if (finishUpgradeBuilding0 == null) { finishUpgradeBuilding0 = new packet.FinishUpgradeBuilding(); ProtoReader.NoteObject(finishUpgradeBuilding0, protoReader0); }
                     // The boolean replaces any earlier value; a repeated field 2 keeps the last
                     // one read.
-                    bool flag = protoReader0.ReadBoolean();
-                    finishUpgradeBuilding0.instant = flag;
+                    finishUpgradeBuilding0.instant = protoReader0.ReadBoolean();
                     break;
                 }
                 default:
@@ -436,19 +435,19 @@ public sealed partial class packetSerializer : TypeModel
     
     private static packet.FinishUpgradeBuildingResponse Read(packet.FinishUpgradeBuildingResponse finishUpgradeBuildingResponse, ProtoReader protoReader0)
     {
-        int num;
-        while ((num = protoReader0.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = protoReader0.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
                     if (finishUpgradeBuildingResponse == null) { finishUpgradeBuildingResponse = new packet.FinishUpgradeBuildingResponse(); ProtoReader.NoteObject(finishUpgradeBuildingResponse, protoReader0); }
                     packet.Error error = finishUpgradeBuildingResponse.error;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Error error2 = Read(error, protoReader0);
+                    packet.Error read = Read(error, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    error = error2;
+                    error = read;
                     if (error != null) { finishUpgradeBuildingResponse.error = error; }
                     break;
                 }
@@ -457,9 +456,9 @@ public sealed partial class packetSerializer : TypeModel
                     if (finishUpgradeBuildingResponse == null) { finishUpgradeBuildingResponse = new packet.FinishUpgradeBuildingResponse(); ProtoReader.NoteObject(finishUpgradeBuildingResponse, protoReader0); }
                     packet.Kingdom kingdom = finishUpgradeBuildingResponse.kingdom;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Kingdom kingdom2 = Read(kingdom, protoReader0);
+                    packet.Kingdom read = Read(kingdom, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    kingdom = kingdom2;
+                    kingdom = read;
                     if (kingdom != null) { finishUpgradeBuildingResponse.kingdom = kingdom; }
                     break;
                 }
@@ -468,9 +467,9 @@ public sealed partial class packetSerializer : TypeModel
                     if (finishUpgradeBuildingResponse == null) { finishUpgradeBuildingResponse = new packet.FinishUpgradeBuildingResponse(); ProtoReader.NoteObject(finishUpgradeBuildingResponse, protoReader0); }
                     packet.Reward reward = finishUpgradeBuildingResponse.reward;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Reward reward2 = Read(reward, protoReader0);
+                    packet.Reward read = Read(reward, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    reward = reward2;
+                    reward = read;
                     if (reward != null) { finishUpgradeBuildingResponse.reward = reward; }
                     break;
                 }
@@ -479,9 +478,9 @@ public sealed partial class packetSerializer : TypeModel
                     if (finishUpgradeBuildingResponse == null) { finishUpgradeBuildingResponse = new packet.FinishUpgradeBuildingResponse(); ProtoReader.NoteObject(finishUpgradeBuildingResponse, protoReader0); }
                     packet.Building building = finishUpgradeBuildingResponse.building;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.Building building2 = Read(building, protoReader0);
+                    packet.Building read = Read(building, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    building = building2;
+                    building = read;
                     if (building != null) { finishUpgradeBuildingResponse.building = building; }
                     break;
                 }
@@ -541,19 +540,19 @@ public sealed partial class packetSerializer : TypeModel
     
     private static packet.Friend Read(packet.Friend friend, ProtoReader protoReader0)
     {
-        int num;
-        while ((num = protoReader0.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = protoReader0.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
                     if (friend == null) { friend = new packet.Friend(); ProtoReader.NoteObject(friend, protoReader0); }
                     packet.User user = friend.user;
                     SubItemToken token = ProtoReader.StartSubItem(protoReader0);
-                    packet.User user2 = Read(user, protoReader0);
+                    packet.User read = Read(user, protoReader0);
                     ProtoReader.EndSubItem(token, protoReader0);
-                    user = user2;
+                    user = read;
                     if (user != null) { friend.user = user; }
                     break;
                 }
@@ -564,8 +563,7 @@ public sealed partial class packetSerializer : TypeModel
                     // SignedVariant in Write; without it, -1 written as zigzag 1 would be read
                     // back as 1.
                     protoReader0.Hint(WireType.SignedVariant);
-                    int giftRemainTime = protoReader0.ReadInt32();
-                    friend.giftRemainTime = giftRemainTime;
+                    friend.giftRemainTime = protoReader0.ReadInt32();
                     break;
                 }
                 case 3:
@@ -612,10 +610,10 @@ public sealed partial class packetSerializer : TypeModel
         packet.FriendCode result = default(packet.FriendCode);
         // The wire values 0 to 5 map back to the same members Write uses; any other number, such
         // as one from a newer sender, goes to the default branch.
-        int num = protoReader0.ReadInt32();
-        switch (num)
+        int codeValue = protoReader0.ReadInt32();
+        switch (codeValue)
         {
-            default: protoReader0.ThrowEnumException(typeof(packet.FriendCode), num); break;
+            default: protoReader0.ThrowEnumException(typeof(packet.FriendCode), codeValue); break;
             case 0: result = packet.FriendCode.FRIEND_UNKNOWN; break;
             case 1: result = packet.FriendCode.FRIEND_OK; break;
             case 2: result = packet.FriendCode.FRIEND_FULL; break;
