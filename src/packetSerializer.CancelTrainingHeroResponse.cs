@@ -11,43 +11,43 @@ public sealed partial class packetSerializer
   /// </summary>
   private static void Write(global::packet.CancelTrainingHeroResponse obj, ProtoBuf.ProtoWriter writer)
   {
-    global::System.Type type = ((object)obj).GetType();
-    if((object)type != (object)typeof(global::packet.CancelTrainingHeroResponse))
+    global::System.Type type = obj.GetType();
+    if(type != typeof(global::packet.CancelTrainingHeroResponse))
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.CancelTrainingHeroResponse), type);
     }
     global::packet.Error error = obj.error;
     ProtoBuf.SubItemToken token;
-    if((object)error != null)
+    if(error != null)
     {
       // StartSubItem and EndSubItem frame the nested bytes with their length, so Write must sit
       // between them. The tag here is (1 << 3) | 2 = 10, one byte.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)error, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(error, writer);
       Write(error, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     global::packet.Kingdom kingdom = obj.kingdom;
-    if((object)kingdom != null)
+    if(kingdom != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)kingdom, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(kingdom, writer);
       Write(kingdom, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     global::packet.Building building = obj.building;
-    if((object)building != null)
+    if(building != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)building, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(building, writer);
       Write(building, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     global::packet.Hero hero = obj.hero;
-    if((object)hero != null)
+    if(hero != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)hero, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(hero, writer);
       Write(hero, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -59,7 +59,7 @@ public sealed partial class packetSerializer
       foreach (global::packet.GameEvent item in events)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-        token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+        token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
         Write(item, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -84,11 +84,11 @@ public sealed partial class packetSerializer
         {
           // The instance appears only when the first field arrives and is registered with the
           // reader through NoteObject.
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelTrainingHeroResponse _obj = new global::packet.CancelTrainingHeroResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelTrainingHeroResponse created = new global::packet.CancelTrainingHeroResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Error current = obj.error;
           ProtoBuf.SubItemToken token;
@@ -96,7 +96,7 @@ public sealed partial class packetSerializer
           global::packet.Error read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Error value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.error = value;
           }
@@ -104,11 +104,11 @@ public sealed partial class packetSerializer
         }
         case 2:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelTrainingHeroResponse _obj = new global::packet.CancelTrainingHeroResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelTrainingHeroResponse created = new global::packet.CancelTrainingHeroResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Kingdom current = obj.kingdom;
           ProtoBuf.SubItemToken token;
@@ -116,7 +116,7 @@ public sealed partial class packetSerializer
           global::packet.Kingdom read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Kingdom value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.kingdom = value;
           }
@@ -124,11 +124,11 @@ public sealed partial class packetSerializer
         }
         case 3:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelTrainingHeroResponse _obj = new global::packet.CancelTrainingHeroResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelTrainingHeroResponse created = new global::packet.CancelTrainingHeroResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Building current = obj.building;
           ProtoBuf.SubItemToken token;
@@ -136,7 +136,7 @@ public sealed partial class packetSerializer
           global::packet.Building read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Building value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.building = value;
           }
@@ -144,11 +144,11 @@ public sealed partial class packetSerializer
         }
         case 4:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelTrainingHeroResponse _obj = new global::packet.CancelTrainingHeroResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelTrainingHeroResponse created = new global::packet.CancelTrainingHeroResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Hero current = obj.hero;
           ProtoBuf.SubItemToken token;
@@ -157,7 +157,7 @@ public sealed partial class packetSerializer
           global::packet.Hero read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Hero value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.hero = value;
           }
@@ -165,11 +165,11 @@ public sealed partial class packetSerializer
         }
         case 99:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelTrainingHeroResponse _obj = new global::packet.CancelTrainingHeroResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelTrainingHeroResponse created = new global::packet.CancelTrainingHeroResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           List<global::packet.GameEvent> list = obj.events;
           if(list == null)
@@ -193,11 +193,11 @@ public sealed partial class packetSerializer
         }
         default:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelTrainingHeroResponse _obj = new global::packet.CancelTrainingHeroResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelTrainingHeroResponse created = new global::packet.CancelTrainingHeroResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           reader.AppendExtensionData(obj);
           continue;
@@ -205,11 +205,11 @@ public sealed partial class packetSerializer
       }
     }
     // With no fields at all, a default response is returned rather than null.
-    if((object)obj == null)
+    if(obj == null)
     {
-      global::packet.CancelTrainingHeroResponse _obj = new global::packet.CancelTrainingHeroResponse();
-      ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-      obj = _obj;
+      global::packet.CancelTrainingHeroResponse created = new global::packet.CancelTrainingHeroResponse();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
