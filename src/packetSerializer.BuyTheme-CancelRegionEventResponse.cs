@@ -23,20 +23,20 @@ public sealed partial class packetSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					object o3 = new BuyTheme();
+					object created = new BuyTheme();
 					// The new instance is registered with the reader before any field is read into
 					// it, as protobuf-net expects for objects created during a read.
-					ProtoReader.NoteObject(o3, reader);
-					obj = (BuyTheme)o3;
+					ProtoReader.NoteObject(created, reader);
+					obj = (BuyTheme)created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if (obj == null)
 				{
-					object o = new BuyTheme();
-					ProtoReader.NoteObject(o, reader);
-					obj = (BuyTheme)o;
+					object created = new BuyTheme();
+					ProtoReader.NoteObject(created, reader);
+					obj = (BuyTheme)created;
 				}
 				string text = reader.ReadString();
 				// A null string leaves the existing id untouched.
@@ -51,9 +51,9 @@ public sealed partial class packetSerializer : TypeModel
 		// returns null.
 		if (obj == null)
 		{
-			object o4 = new BuyTheme();
-			ProtoReader.NoteObject(o4, reader);
-			obj = (BuyTheme)o4;
+			object created = new BuyTheme();
+			ProtoReader.NoteObject(created, reader);
+			obj = (BuyTheme)created;
 		}
 		return obj;
 	}
@@ -66,9 +66,9 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would carry members this layout cannot
 		// write, so it throws instead.
-		if (((object)obj).GetType() != typeof(BuyThemeResponse))
+		if (obj.GetType() != typeof(BuyThemeResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BuyThemeResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BuyThemeResponse), obj.GetType());
 		}
 		Error error = obj.error;
 		SubItemToken token;
@@ -125,9 +125,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o3 = new BuyThemeResponse();
-					ProtoReader.NoteObject(o3, reader);
-					obj = (BuyThemeResponse)o3;
+					object created = new BuyThemeResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = (BuyThemeResponse)created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -136,9 +136,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o = new BuyThemeResponse();
-					ProtoReader.NoteObject(o, reader);
-					obj = (BuyThemeResponse)o;
+					object created = new BuyThemeResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = (BuyThemeResponse)created;
 				}
 				// The current value is passed in, so a repeated field 1 merges into the same Error
 				// rather than replacing it. The result is assigned only when it is non-null.
@@ -146,10 +146,10 @@ public sealed partial class packetSerializer : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				Error error = Read(theError, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Error error2 = error;
-				if (error2 != null)
+				Error result = error;
+				if (result != null)
 				{
-					obj.error = error2;
+					obj.error = result;
 				}
 				break;
 			}
@@ -157,18 +157,18 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o2 = new BuyThemeResponse();
-					ProtoReader.NoteObject(o2, reader);
-					obj = (BuyThemeResponse)o2;
+					object created = new BuyThemeResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = (BuyThemeResponse)created;
 				}
 				Kingdom theKingdom = obj.kingdom;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				Kingdom kingdom = Read(theKingdom, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Kingdom kingdom2 = kingdom;
-				if (kingdom2 != null)
+				Kingdom result = kingdom;
+				if (result != null)
 				{
-					obj.kingdom = kingdom2;
+					obj.kingdom = result;
 				}
 				break;
 			}
@@ -176,18 +176,18 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o5 = new BuyThemeResponse();
-					ProtoReader.NoteObject(o5, reader);
-					obj = (BuyThemeResponse)o5;
+					object created = new BuyThemeResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = (BuyThemeResponse)created;
 				}
 				Unlock theUnlock = obj.unlock;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				Unlock unlock = Read(theUnlock, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Unlock unlock2 = unlock;
-				if (unlock2 != null)
+				Unlock result = unlock;
+				if (result != null)
 				{
-					obj.unlock = unlock2;
+					obj.unlock = result;
 				}
 				break;
 			}
@@ -195,9 +195,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o4 = new BuyThemeResponse();
-					ProtoReader.NoteObject(o4, reader);
-					obj = (BuyThemeResponse)o4;
+					object created = new BuyThemeResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = (BuyThemeResponse)created;
 				}
 				List<GameEvent> events = obj.events;
 				if (events == null)
@@ -226,9 +226,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			object o6 = new BuyThemeResponse();
-			ProtoReader.NoteObject(o6, reader);
-			obj = (BuyThemeResponse)o6;
+			object created = new BuyThemeResponse();
+			ProtoReader.NoteObject(created, reader);
+			obj = (BuyThemeResponse)created;
 		}
 		return obj;
 	}
@@ -239,9 +239,9 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static void Write(Campaign obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(Campaign))
+		if (obj.GetType() != typeof(Campaign))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Campaign), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Campaign), obj.GetType());
 		}
 		string id = obj.id;
 		if (id != null)
@@ -271,11 +271,11 @@ public sealed partial class packetSerializer : TypeModel
 		List<Campaign.BattleStatus> eliteBattles = obj.eliteBattles;
 		if (eliteBattles != null)
 		{
-			foreach (Campaign.BattleStatus current2 in eliteBattles)
+			foreach (Campaign.BattleStatus current in eliteBattles)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(current2, writer);
-				Write(current2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -294,9 +294,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o3 = new Campaign();
-					ProtoReader.NoteObject(o3, reader);
-					obj = (Campaign)o3;
+					object created = new Campaign();
+					ProtoReader.NoteObject(created, reader);
+					obj = (Campaign)created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -305,9 +305,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o = new Campaign();
-					ProtoReader.NoteObject(o, reader);
-					obj = (Campaign)o;
+					object created = new Campaign();
+					ProtoReader.NoteObject(created, reader);
+					obj = (Campaign)created;
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -320,14 +320,14 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o2 = new Campaign();
-					ProtoReader.NoteObject(o2, reader);
-					obj = (Campaign)o2;
+					object created = new Campaign();
+					ProtoReader.NoteObject(created, reader);
+					obj = (Campaign)created;
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string text = reader.ReadString();
+				if (text != null)
 				{
-					obj.campaignType = text2;
+					obj.campaignType = text;
 				}
 				break;
 			}
@@ -335,9 +335,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o5 = new Campaign();
-					ProtoReader.NoteObject(o5, reader);
-					obj = (Campaign)o5;
+					object created = new Campaign();
+					ProtoReader.NoteObject(created, reader);
+					obj = (Campaign)created;
 				}
 				List<Campaign.BattleStatus> battles = obj.battles;
 				if (battles == null)
@@ -360,9 +360,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o4 = new Campaign();
-					ProtoReader.NoteObject(o4, reader);
-					obj = (Campaign)o4;
+					object created = new Campaign();
+					ProtoReader.NoteObject(created, reader);
+					obj = (Campaign)created;
 				}
 				List<Campaign.BattleStatus> eliteBattles = obj.eliteBattles;
 				if (eliteBattles == null)
@@ -385,18 +385,18 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			object o6 = new Campaign();
-			ProtoReader.NoteObject(o6, reader);
-			obj = (Campaign)o6;
+			object created = new Campaign();
+			ProtoReader.NoteObject(created, reader);
+			obj = (Campaign)created;
 		}
 		return obj;
 	}
 
 	private static void Write(Campaign.BattleStatus obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(Campaign.BattleStatus))
+		if (obj.GetType() != typeof(Campaign.BattleStatus))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Campaign.BattleStatus), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Campaign.BattleStatus), obj.GetType());
 		}
 		// Star is written even when it is 0, so field 1 is always on the wire. remainCount below
 		// is skipped when 0, so a reader that sees no field 2 leaves remainCount as the
@@ -426,27 +426,27 @@ public sealed partial class packetSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					object o3 = new Campaign.BattleStatus();
-					ProtoReader.NoteObject(o3, reader);
-					obj = (Campaign.BattleStatus)o3;
+					object created = new Campaign.BattleStatus();
+					ProtoReader.NoteObject(created, reader);
+					obj = (Campaign.BattleStatus)created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if (obj == null)
 				{
-					object o = new Campaign.BattleStatus();
-					ProtoReader.NoteObject(o, reader);
-					obj = (Campaign.BattleStatus)o;
+					object created = new Campaign.BattleStatus();
+					ProtoReader.NoteObject(created, reader);
+					obj = (Campaign.BattleStatus)created;
 				}
 				obj.star = reader.ReadUInt32();
 				break;
 			case 2:
 				if (obj == null)
 				{
-					object o2 = new Campaign.BattleStatus();
-					ProtoReader.NoteObject(o2, reader);
-					obj = (Campaign.BattleStatus)o2;
+					object created = new Campaign.BattleStatus();
+					ProtoReader.NoteObject(created, reader);
+					obj = (Campaign.BattleStatus)created;
 				}
 				obj.remainCount = reader.ReadUInt32();
 				break;
@@ -454,9 +454,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			object o4 = new Campaign.BattleStatus();
-			ProtoReader.NoteObject(o4, reader);
-			obj = (Campaign.BattleStatus)o4;
+			object created = new Campaign.BattleStatus();
+			ProtoReader.NoteObject(created, reader);
+			obj = (Campaign.BattleStatus)created;
 		}
 		return obj;
 	}
@@ -467,9 +467,9 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static void Write(CancelJoinGuild obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(CancelJoinGuild))
+		if (obj.GetType() != typeof(CancelJoinGuild))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CancelJoinGuild), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CancelJoinGuild), obj.GetType());
 		}
 		string guildID = obj.guildID;
 		if (guildID != null)
@@ -489,18 +489,18 @@ public sealed partial class packetSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					object o3 = new CancelJoinGuild();
-					ProtoReader.NoteObject(o3, reader);
-					obj = (CancelJoinGuild)o3;
+					object created = new CancelJoinGuild();
+					ProtoReader.NoteObject(created, reader);
+					obj = (CancelJoinGuild)created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if (obj == null)
 				{
-					object o = new CancelJoinGuild();
-					ProtoReader.NoteObject(o, reader);
-					obj = (CancelJoinGuild)o;
+					object created = new CancelJoinGuild();
+					ProtoReader.NoteObject(created, reader);
+					obj = (CancelJoinGuild)created;
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -512,9 +512,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			object o4 = new CancelJoinGuild();
-			ProtoReader.NoteObject(o4, reader);
-			obj = (CancelJoinGuild)o4;
+			object created = new CancelJoinGuild();
+			ProtoReader.NoteObject(created, reader);
+			obj = (CancelJoinGuild)created;
 		}
 		return obj;
 	}
@@ -525,9 +525,9 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static void Write(CancelJoinGuildResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(CancelJoinGuildResponse))
+		if (obj.GetType() != typeof(CancelJoinGuildResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CancelJoinGuildResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CancelJoinGuildResponse), obj.GetType());
 		}
 		Error error = obj.error;
 		SubItemToken token;
@@ -646,9 +646,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o4 = new CancelJoinGuildResponse();
-					ProtoReader.NoteObject(o4, reader);
-					obj = (CancelJoinGuildResponse)o4;
+					object created = new CancelJoinGuildResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = (CancelJoinGuildResponse)created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -657,18 +657,18 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o = new CancelJoinGuildResponse();
-					ProtoReader.NoteObject(o, reader);
-					obj = (CancelJoinGuildResponse)o;
+					object created = new CancelJoinGuildResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = (CancelJoinGuildResponse)created;
 				}
 				Error theError = obj.error;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				Error error = Read(theError, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Error error2 = error;
-				if (error2 != null)
+				Error result = error;
+				if (result != null)
 				{
-					obj.error = error2;
+					obj.error = result;
 				}
 				break;
 			}
@@ -676,18 +676,18 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o2 = new CancelJoinGuildResponse();
-					ProtoReader.NoteObject(o2, reader);
-					obj = (CancelJoinGuildResponse)o2;
+					object created = new CancelJoinGuildResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = (CancelJoinGuildResponse)created;
 				}
 				Kingdom theKingdom = obj.kingdom;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				Kingdom kingdom = Read(theKingdom, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Kingdom kingdom2 = kingdom;
-				if (kingdom2 != null)
+				Kingdom result = kingdom;
+				if (result != null)
 				{
-					obj.kingdom = kingdom2;
+					obj.kingdom = result;
 				}
 				break;
 			}
@@ -695,9 +695,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o5 = new CancelJoinGuildResponse();
-					ProtoReader.NoteObject(o5, reader);
-					obj = (CancelJoinGuildResponse)o5;
+					object created = new CancelJoinGuildResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = (CancelJoinGuildResponse)created;
 				}
 				int stateValue = reader.ReadInt32();
 				// This mirrors the writer's table. Only 0 to 13 and 100 to 105 are accepted. Any
@@ -774,9 +774,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object o3 = new CancelJoinGuildResponse();
-					ProtoReader.NoteObject(o3, reader);
-					obj = (CancelJoinGuildResponse)o3;
+					object created = new CancelJoinGuildResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = (CancelJoinGuildResponse)created;
 				}
 				List<GameEvent> events = obj.events;
 				if (events == null)
@@ -799,18 +799,18 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			object o6 = new CancelJoinGuildResponse();
-			ProtoReader.NoteObject(o6, reader);
-			obj = (CancelJoinGuildResponse)o6;
+			object created = new CancelJoinGuildResponse();
+			ProtoReader.NoteObject(created, reader);
+			obj = (CancelJoinGuildResponse)created;
 		}
 		return obj;
 	}
 
 	private static void Write(CancelRegionEvent obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(CancelRegionEvent))
+		if (obj.GetType() != typeof(CancelRegionEvent))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CancelRegionEvent), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CancelRegionEvent), obj.GetType());
 		}
 		string id = obj.id;
 		if (id != null)
@@ -834,18 +834,18 @@ public sealed partial class packetSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					object o3 = new CancelRegionEvent();
-					ProtoReader.NoteObject(o3, reader);
-					obj = (CancelRegionEvent)o3;
+					object created = new CancelRegionEvent();
+					ProtoReader.NoteObject(created, reader);
+					obj = (CancelRegionEvent)created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if (obj == null)
 				{
-					object o = new CancelRegionEvent();
-					ProtoReader.NoteObject(o, reader);
-					obj = (CancelRegionEvent)o;
+					object created = new CancelRegionEvent();
+					ProtoReader.NoteObject(created, reader);
+					obj = (CancelRegionEvent)created;
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -857,9 +857,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			object o4 = new CancelRegionEvent();
-			ProtoReader.NoteObject(o4, reader);
-			obj = (CancelRegionEvent)o4;
+			object created = new CancelRegionEvent();
+			ProtoReader.NoteObject(created, reader);
+			obj = (CancelRegionEvent)created;
 		}
 		return obj;
 	}
@@ -869,9 +869,9 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static void Write(CancelRegionEventResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(CancelRegionEventResponse))
+		if (obj.GetType() != typeof(CancelRegionEventResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CancelRegionEventResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CancelRegionEventResponse), obj.GetType());
 		}
 		Error error = obj.error;
 		SubItemToken token;
