@@ -123,8 +123,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    int num = reader.ReadInt32();
-                    switch (num)
+                    int categoryValue = reader.ReadInt32();
+                    switch (categoryValue)
                     {
                         case 200:
                             value.category = packet.ErrorCategory.OK;
@@ -184,7 +184,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                             value.category = packet.ErrorCategory.KickedError;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(packet.ErrorCategory), num);
+                            reader.ThrowEnumException(typeof(packet.ErrorCategory), categoryValue);
                             break;
                     }
                     break;
@@ -310,8 +310,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static packet.ErrorCategory Read(packet.ErrorCategory value, ProtoReader reader)
     {
-        int num = reader.ReadInt32();
-        switch (num)
+        int categoryValue = reader.ReadInt32();
+        switch (categoryValue)
         {
             case 200:
                 value = packet.ErrorCategory.OK;
@@ -371,7 +371,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                 value = packet.ErrorCategory.KickedError;
                 break;
             default:
-                reader.ThrowEnumException(typeof(packet.ErrorCategory), num);
+                reader.ThrowEnumException(typeof(packet.ErrorCategory), categoryValue);
                 break;
         }
         return value;
