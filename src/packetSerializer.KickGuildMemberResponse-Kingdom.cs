@@ -42,13 +42,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				// instead of replacing it.
 				packet.Error error = value.error;
 				token = ProtoBuf.ProtoReader.StartSubItem(source);
-				packet.Error obj = Read(error, source);
+				packet.Error read = Read(error, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				packet.Error error2 = obj;
+				packet.Error result = read;
 				// A null result leaves the current error untouched rather than clearing it.
-				if (error2 != null)
+				if (result != null)
 				{
-					value.error = error2;
+					value.error = result;
 				}
 				continue;
 			}
@@ -61,14 +61,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					value = kickGuildMemberResponse;
 				}
 				// The enum arrives as a plain varint; only the listed values are accepted.
-				int num = source.ReadInt32();
+				int stateValue = source.ReadInt32();
 				packet.GuildState guildState;
-				switch (num)
+				switch (stateValue)
 				{
 				// Values outside 0..13 and 100..105 raise an enum exception. The assignment after
 				// it only satisfies definite assignment and is not reached if the throw happens.
 				default:
-					source.ThrowEnumException(typeof(packet.GuildState), num);
+					source.ThrowEnumException(typeof(packet.GuildState), stateValue);
 					guildState = (packet.GuildState)0;
 					break;
 				case 0:
@@ -134,8 +134,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					guildState = (packet.GuildState)105;
 					break;
 				}
-				packet.GuildState guildState2 = guildState;
-				value.state = guildState2;
+				value.state = guildState;
 				continue;
 			}
 			// Field 99 leaves the switch with break instead of continue, so it falls into the
@@ -161,7 +160,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 			// The field number is captured so that TryReadFieldHeader consumes consecutive
 			// field-99 entries in one pass. It stops at the first header with a different number,
 			// which the outer loop then handles.
-			int fieldNumber2 = source.FieldNumber;
+			int repeatedField = source.FieldNumber;
 			do
 			{
 				token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -171,7 +170,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				list.Add(item);
 			}
-			while (source.TryReadFieldHeader(fieldNumber2));
+			while (source.TryReadFieldHeader(repeatedField));
 		}
 		// Reached when the stream had no fields at all; an empty message still yields an empty
 		// response object.
@@ -193,9 +192,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact Kingdom type is accepted; a subclass would lose its extra members, so it
 		// throws instead.
-		if (((object)obj).GetType() != typeof(packet.Kingdom))
+		if (obj.GetType() != typeof(packet.Kingdom))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.Kingdom), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.Kingdom), obj.GetType());
 		}
 		// Strings are written only when non-null. An empty string is still written for these
 		// fields, unlike the fields from 55 on.
