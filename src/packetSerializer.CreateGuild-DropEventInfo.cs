@@ -400,8 +400,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static packet.Currency Read(packet.Currency value, ProtoReader reader)
     {
-        int num = reader.ReadInt32();
-        switch (num)
+        int currencyValue = reader.ReadInt32();
+        switch (currencyValue)
         {
             case 1:
                 value = packet.Currency.GOLD;
@@ -413,7 +413,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                 value = packet.Currency.LADDER_POINT;
                 break;
             default:
-                reader.ThrowEnumException(typeof(packet.Currency), num);
+                reader.ThrowEnumException(typeof(packet.Currency), currencyValue);
                 break;
         }
         return value;
