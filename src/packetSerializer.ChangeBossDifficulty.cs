@@ -5,8 +5,8 @@ public sealed partial class packetSerializer
 {
   private static void Write(global::packet.ChangeBossDifficulty obj, ProtoBuf.ProtoWriter writer)
   {
-    global::System.Type type = ((object)obj).GetType();
-    if((object)type != (object)typeof(global::packet.ChangeBossDifficulty))
+    global::System.Type type = obj.GetType();
+    if(type != typeof(global::packet.ChangeBossDifficulty))
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ChangeBossDifficulty), type);
     }
@@ -27,24 +27,23 @@ public sealed partial class packetSerializer
       {
         case 1:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeBossDifficulty _obj = new global::packet.ChangeBossDifficulty();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeBossDifficulty created = new global::packet.ChangeBossDifficulty();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           // A repeated field 1 overwrites the previous value, so the last one read wins.
-          uint difficulty = reader.ReadUInt32();
-          obj.difficulty = difficulty;
+          obj.difficulty = reader.ReadUInt32();
           continue;
         }
         default:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeBossDifficulty _obj = new global::packet.ChangeBossDifficulty();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeBossDifficulty created = new global::packet.ChangeBossDifficulty();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           reader.AppendExtensionData(obj);
           continue;
@@ -52,11 +51,11 @@ public sealed partial class packetSerializer
       }
     }
     // Empty input gives a default instance rather than null.
-    if((object)obj == null)
+    if(obj == null)
     {
-      global::packet.ChangeBossDifficulty _obj = new global::packet.ChangeBossDifficulty();
-      ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-      obj = _obj;
+      global::packet.ChangeBossDifficulty created = new global::packet.ChangeBossDifficulty();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
