@@ -9,21 +9,21 @@ public sealed partial class packetSerializer
   /// </summary>
   private static void Write(global::packet.ChangeChatChannel obj, ProtoBuf.ProtoWriter writer)
   {
-    global::System.Type type = ((object)obj).GetType();
-    if((object)type != (object)typeof(global::packet.ChangeChatChannel))
+    global::System.Type type = obj.GetType();
+    if(type != typeof(global::packet.ChangeChatChannel))
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ChangeChatChannel), type);
     }
     string oldName = obj.old_name;
     // An empty name is written as a zero-length field, so on the wire it differs from an absent
     // one.
-    if((object)oldName != null)
+    if(oldName != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(oldName, writer);
     }
     string newName = obj.new_name;
-    if((object)newName != null)
+    if(newName != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(newName, writer);
@@ -43,11 +43,11 @@ public sealed partial class packetSerializer
       {
         case 1:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeChatChannel _obj = new global::packet.ChangeChatChannel();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeChatChannel created = new global::packet.ChangeChatChannel();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           text = reader.ReadString();
           if(text != null)
@@ -58,11 +58,11 @@ public sealed partial class packetSerializer
         }
         case 2:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeChatChannel _obj = new global::packet.ChangeChatChannel();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeChatChannel created = new global::packet.ChangeChatChannel();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           text = reader.ReadString();
           if(text != null)
@@ -73,11 +73,11 @@ public sealed partial class packetSerializer
         }
         default:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeChatChannel _obj = new global::packet.ChangeChatChannel();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeChatChannel created = new global::packet.ChangeChatChannel();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           reader.AppendExtensionData(obj);
           continue;
@@ -85,11 +85,11 @@ public sealed partial class packetSerializer
       }
     }
     // Empty input gives a default instance.
-    if((object)obj == null)
+    if(obj == null)
     {
-      global::packet.ChangeChatChannel _obj = new global::packet.ChangeChatChannel();
-      ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-      obj = _obj;
+      global::packet.ChangeChatChannel created = new global::packet.ChangeChatChannel();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
