@@ -15,19 +15,19 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.EnchantItem.ConsumeItem), instance.GetType());
     // A null id is left out of the output entirely. An empty string is still written as a field
     // with length zero.
-    string local1 = instance.id;
-    if (local1 != null) {
+    string id = instance.id;
+    if (id != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      ProtoBuf.ProtoWriter.WriteString(local1, writer);
+      ProtoBuf.ProtoWriter.WriteString(id, writer);
     }
     // count is written on every call, even when it is 0. A reader therefore always sees field 2,
     // whether or not the value was set.
-    uint local2 = instance.count;
+    uint count = instance.count;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteUInt32(local2, writer);
+    ProtoBuf.ProtoWriter.WriteUInt32(count, writer);
     // Unknown fields kept from an earlier read are written back after the known fields. This lets
     // a message pass through this code without losing data it does not understand.
-    ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
   /// This method either fills the instance passed in or creates one when it is null. Fields that
@@ -44,17 +44,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             // through NoteObject before any of its fields are set.
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EnchantItem.ConsumeItem(), reader);
-            string local1 = reader.ReadString();
+            string id = reader.ReadString();
             // The existing id is only replaced by a non-null string. An empty string still
             // replaces it.
-            if (local1!=null) instance.id = local1;
+            if (id!=null) instance.id = id;
             break;
           }
         case 2: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EnchantItem.ConsumeItem(), reader);
-            uint local2 = reader.ReadUInt32();
-            instance.count = local2;
+            instance.count = reader.ReadUInt32();
             break;
           }
         // Any field number not handled above is stored as extension data instead of being skipped.
@@ -62,7 +61,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
         default: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EnchantItem.ConsumeItem(), reader);
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
             break;
           }
       }
@@ -81,51 +80,51 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.EnchantItemResponse), instance.GetType());
     // Sub-messages use the length-delimited wire type. StartSubItem and EndSubItem write the
     // length prefix around the nested Write, so the two calls must stay paired.
-    packet.Error local1 = instance.error;
-    if (local1 != null) {
+    packet.Error error = instance.error;
+    if (error != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(local1, writer);
-      Write(local1 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(error, writer);
+      Write(error , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    packet.Kingdom local2 = instance.kingdom;
-    if (local2 != null) {
+    packet.Kingdom kingdom = instance.kingdom;
+    if (kingdom != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(local2, writer);
-      Write(local2 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kingdom, writer);
+      Write(kingdom , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    packet.Hero local3 = instance.hero;
-    if (local3 != null) {
+    packet.Hero hero = instance.hero;
+    if (hero != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(local3, writer);
-      Write(local3 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, writer);
+      Write(hero , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     // Each list element is written as its own field 4 entry, in list order. A null list writes
     // nothing at all, and so does an empty list.
-    List<packet.Item> local4 = instance.items;
-    if (local4 != null) {
-      foreach(packet.Item next in local4) {
+    List<packet.Item> items = instance.items;
+    if (items != null) {
+      foreach(packet.Item next in items) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
         Write(next , writer);
-        ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    List<packet.GameEvent> local5 = instance.events;
-    if (local5 != null) {
-      foreach(packet.GameEvent next in local5) {
+    List<packet.GameEvent> events = instance.events;
+    if (events != null) {
+      foreach(packet.GameEvent next in events) {
         // Events always use field 99 in every response type, whatever the numbers of the other
         // fields.
         ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
         Write(next , writer);
-        ProtoBuf.ProtoWriter.EndSubItem(token6, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     // Extension data goes last, after all known fields, both lists included.
-    ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
   /// Nested messages are merged into any existing value. When a field appears twice, the second
@@ -139,32 +138,32 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EnchantItemResponse(), reader);
             // The current error is passed into Read so that a repeated field 1 merges into it.
-            packet.Error obj1 = instance.error;
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Error local1 = Read(obj1, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token1, reader);
+            packet.Error currentError = instance.error;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Error error = Read(currentError, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
             // A null result leaves the existing error untouched.
-            if (local1!=null) instance.error = local1;
+            if (error!=null) instance.error = error;
             break;
           }
         case 2: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EnchantItemResponse(), reader);
-            packet.Kingdom obj2 = instance.kingdom;
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Kingdom local2 = Read(obj2, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-            if (local2!=null) instance.kingdom = local2;
+            packet.Kingdom currentKingdom = instance.kingdom;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Kingdom kingdom = Read(currentKingdom, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (kingdom!=null) instance.kingdom = kingdom;
             break;
           }
         case 3: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EnchantItemResponse(), reader);
-            packet.Hero obj3 = instance.hero;
-            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Hero local3 = Read(obj3, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token3, reader);
-            if (local3!=null) instance.hero = local3;
+            packet.Hero currentHero = instance.hero;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Hero hero = Read(currentHero, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (hero!=null) instance.hero = hero;
             break;
           }
         case 4: {
@@ -172,39 +171,39 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EnchantItemResponse(), reader);
             // The list is taken from the instance, or a new one is made when the instance has
             // none.
-            List<packet.Item> local4 = instance.items ?? new List<packet.Item>();
+            List<packet.Item> items = instance.items ?? new List<packet.Item>();
             // The field number is captured so the loop below keeps reading while the next header
             // is the same field. For example, three consecutive field 4 entries are read in one
             // pass.
-            int num1 = reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do {
-              ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(reader);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each list element starts from null, so every entry becomes a new Item and is never
               // merged with an earlier one.
-              packet.Item local5 = Read((packet.Item)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(token5, reader);
-              local4.Add(local5);
-            } while (reader.TryReadFieldHeader(num1));
+              packet.Item item = Read((packet.Item)null, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              items.Add(item);
+            } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 99: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EnchantItemResponse(), reader);
-            List<packet.GameEvent> local6 = instance.events ?? new List<packet.GameEvent>();
-            int num2 = reader.FieldNumber;
+            List<packet.GameEvent> events = instance.events ?? new List<packet.GameEvent>();
+            int fieldNumber = reader.FieldNumber;
             do {
-              ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(reader);
-              packet.GameEvent local7 = Read((packet.GameEvent)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(token6, reader);
-              local6.Add(local7);
-            } while (reader.TryReadFieldHeader(num2));
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              packet.GameEvent gameEvent = Read((packet.GameEvent)null, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              events.Add(gameEvent);
+            } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         // Unrecognised fields are kept as extension data, the same as in the other readers.
         default: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EnchantItemResponse(), reader);
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
             break;
           }
       }
@@ -219,21 +218,21 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(packet.EquipItem instance, ProtoBuf.ProtoWriter writer) {
     if (instance.GetType() != typeof(packet.EquipItem))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.EquipItem), instance.GetType());
-    string local1 = instance.id;
-    if (local1 != null) {
+    string id = instance.id;
+    if (id != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      ProtoBuf.ProtoWriter.WriteString(local1, writer);
+      ProtoBuf.ProtoWriter.WriteString(id, writer);
     }
-    string local2 = instance.heroID;
-    if (local2 != null) {
+    string heroID = instance.heroID;
+    if (heroID != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      ProtoBuf.ProtoWriter.WriteString(local2, writer);
+      ProtoBuf.ProtoWriter.WriteString(heroID, writer);
     }
-    uint local3 = instance.slot;
+    uint slot = instance.slot;
     // slot is written even when it is 0, as the Variant wire type.
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteUInt32(local3, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.WriteUInt32(slot, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
   /// This reader mirrors Write(EquipItem). Strings replace existing values only when they are
@@ -246,28 +245,27 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
         case 1: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItem(), reader);
-            string local1 = reader.ReadString();
-            if (local1!=null) instance.id = local1;
+            string id = reader.ReadString();
+            if (id!=null) instance.id = id;
             break;
           }
         case 2: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItem(), reader);
-            string local2 = reader.ReadString();
-            if (local2!=null) instance.heroID = local2;
+            string heroID = reader.ReadString();
+            if (heroID!=null) instance.heroID = heroID;
             break;
           }
         case 3: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItem(), reader);
-            uint local3 = reader.ReadUInt32();
-            instance.slot = local3;
+            instance.slot = reader.ReadUInt32();
             break;
           }
         default: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItem(), reader);
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
             break;
           }
       }
@@ -282,54 +280,54 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(packet.EquipItemResponse instance, ProtoBuf.ProtoWriter writer) {
     if (instance.GetType() != typeof(packet.EquipItemResponse))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.EquipItemResponse), instance.GetType());
-    packet.Error local1 = instance.error;
-    if (local1 != null) {
+    packet.Error error = instance.error;
+    if (error != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(local1, writer);
-      Write(local1 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(error, writer);
+      Write(error , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    packet.Kingdom local2 = instance.kingdom;
-    if (local2 != null) {
+    packet.Kingdom kingdom = instance.kingdom;
+    if (kingdom != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(local2, writer);
-      Write(local2 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kingdom, writer);
+      Write(kingdom , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    packet.Reward local3 = instance.reward;
-    if (local3 != null) {
+    packet.Reward reward = instance.reward;
+    if (reward != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(local3, writer);
-      Write(local3 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
+      Write(reward , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    packet.Hero local4 = instance.hero;
-    if (local4 != null) {
+    packet.Hero hero = instance.hero;
+    if (hero != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(local4, writer);
-      Write(local4 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token4, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, writer);
+      Write(hero , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     // Each item becomes its own field 5 entry, in list order.
-    List<packet.Item> local5 = instance.items;
-    if (local5 != null) {
-      foreach(packet.Item next in local5) {
+    List<packet.Item> items = instance.items;
+    if (items != null) {
+      foreach(packet.Item next in items) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
         Write(next , writer);
-        ProtoBuf.ProtoWriter.EndSubItem(token6, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    List<packet.GameEvent> local6 = instance.events;
-    if (local6 != null) {
-      foreach(packet.GameEvent next in local6) {
+    List<packet.GameEvent> events = instance.events;
+    if (events != null) {
+      foreach(packet.GameEvent next in events) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
         Write(next , writer);
-        ProtoBuf.ProtoWriter.EndSubItem(token7, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
   /// This reader mirrors Write(EquipItemResponse). Single sub-messages merge into their existing
@@ -342,75 +340,75 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
         case 1: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItemResponse(), reader);
-            packet.Error obj1 = instance.error;
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Error local1 = Read(obj1, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-            if (local1!=null) instance.error = local1;
+            packet.Error currentError = instance.error;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Error error = Read(currentError, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (error!=null) instance.error = error;
             break;
           }
         case 2: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItemResponse(), reader);
-            packet.Kingdom obj2 = instance.kingdom;
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Kingdom local2 = Read(obj2, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-            if (local2!=null) instance.kingdom = local2;
+            packet.Kingdom currentKingdom = instance.kingdom;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Kingdom kingdom = Read(currentKingdom, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (kingdom!=null) instance.kingdom = kingdom;
             break;
           }
         case 3: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItemResponse(), reader);
-            packet.Reward obj3 = instance.reward;
-            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Reward local3 = Read(obj3, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token3, reader);
-            if (local3!=null) instance.reward = local3;
+            packet.Reward currentReward = instance.reward;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Reward reward = Read(currentReward, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (reward!=null) instance.reward = reward;
             break;
           }
         case 4: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItemResponse(), reader);
-            packet.Hero obj4 = instance.hero;
-            ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Hero local4 = Read(obj4, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-            if (local4!=null) instance.hero = local4;
+            packet.Hero currentHero = instance.hero;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Hero hero = Read(currentHero, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (hero!=null) instance.hero = hero;
             break;
           }
         case 5: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItemResponse(), reader);
-            List<packet.Item> local5 = instance.items ?? new List<packet.Item>();
+            List<packet.Item> items = instance.items ?? new List<packet.Item>();
             // Consecutive field 5 entries are read in one pass. A later, separate run of field 5
             // enters this case again.
-            int num1 = reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do {
-              ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(reader);
-              packet.Item local6 = Read((packet.Item)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(token6, reader);
-              local5.Add(local6);
-            } while (reader.TryReadFieldHeader(num1));
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              packet.Item item = Read((packet.Item)null, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              items.Add(item);
+            } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 99: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItemResponse(), reader);
-            List<packet.GameEvent> local7 = instance.events ?? new List<packet.GameEvent>();
-            int num2 = reader.FieldNumber;
+            List<packet.GameEvent> events = instance.events ?? new List<packet.GameEvent>();
+            int fieldNumber = reader.FieldNumber;
             do {
-              ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoReader.StartSubItem(reader);
-              packet.GameEvent local8 = Read((packet.GameEvent)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(token7, reader);
-              local7.Add(local8);
-            } while (reader.TryReadFieldHeader(num2));
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              packet.GameEvent gameEvent = Read((packet.GameEvent)null, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              events.Add(gameEvent);
+            } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipItemResponse(), reader);
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
             break;
           }
       }
@@ -426,20 +424,20 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(packet.EquipRune instance, ProtoBuf.ProtoWriter writer) {
     if (instance.GetType() != typeof(packet.EquipRune))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.EquipRune), instance.GetType());
-    string local1 = instance.id;
-    if (local1 != null) {
+    string id = instance.id;
+    if (id != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      ProtoBuf.ProtoWriter.WriteString(local1, writer);
+      ProtoBuf.ProtoWriter.WriteString(id, writer);
     }
-    string local2 = instance.heroID;
-    if (local2 != null) {
+    string heroID = instance.heroID;
+    if (heroID != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      ProtoBuf.ProtoWriter.WriteString(local2, writer);
+      ProtoBuf.ProtoWriter.WriteString(heroID, writer);
     }
-    uint local3 = instance.socket;
+    uint socket = instance.socket;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteUInt32(local3, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.WriteUInt32(socket, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
   /// This reader mirrors Write(EquipRune). Unknown fields are kept as extension data.
@@ -451,28 +449,27 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
         case 1: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRune(), reader);
-            string local1 = reader.ReadString();
-            if (local1!=null) instance.id = local1;
+            string id = reader.ReadString();
+            if (id!=null) instance.id = id;
             break;
           }
         case 2: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRune(), reader);
-            string local2 = reader.ReadString();
-            if (local2!=null) instance.heroID = local2;
+            string heroID = reader.ReadString();
+            if (heroID!=null) instance.heroID = heroID;
             break;
           }
         case 3: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRune(), reader);
-            uint local3 = reader.ReadUInt32();
-            instance.socket = local3;
+            instance.socket = reader.ReadUInt32();
             break;
           }
         default: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRune(), reader);
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
             break;
           }
       }
@@ -487,53 +484,53 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(packet.EquipRuneResponse instance, ProtoBuf.ProtoWriter writer) {
     if (instance.GetType() != typeof(packet.EquipRuneResponse))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.EquipRuneResponse), instance.GetType());
-    packet.Error local1 = instance.error;
-    if (local1 != null) {
+    packet.Error error = instance.error;
+    if (error != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(local1, writer);
-      Write(local1 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(error, writer);
+      Write(error , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    packet.Kingdom local2 = instance.kingdom;
-    if (local2 != null) {
+    packet.Kingdom kingdom = instance.kingdom;
+    if (kingdom != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(local2, writer);
-      Write(local2 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kingdom, writer);
+      Write(kingdom , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    packet.Reward local3 = instance.reward;
-    if (local3 != null) {
+    packet.Reward reward = instance.reward;
+    if (reward != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(local3, writer);
-      Write(local3 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
+      Write(reward , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    packet.Hero local4 = instance.hero;
-    if (local4 != null) {
+    packet.Hero hero = instance.hero;
+    if (hero != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(local4, writer);
-      Write(local4 , writer);
-      ProtoBuf.ProtoWriter.EndSubItem(token4, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, writer);
+      Write(hero , writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    List<packet.Item> local5 = instance.items;
-    if (local5 != null) {
-      foreach(packet.Item next in local5) {
+    List<packet.Item> items = instance.items;
+    if (items != null) {
+      foreach(packet.Item next in items) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
         Write(next , writer);
-        ProtoBuf.ProtoWriter.EndSubItem(token6, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    List<packet.GameEvent> local6 = instance.events;
-    if (local6 != null) {
-      foreach(packet.GameEvent next in local6) {
+    List<packet.GameEvent> events = instance.events;
+    if (events != null) {
+      foreach(packet.GameEvent next in events) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(next, writer);
         Write(next , writer);
-        ProtoBuf.ProtoWriter.EndSubItem(token7, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
   /// This reader mirrors Write(EquipRuneResponse). Repeated fields 5 and 99 are read in consecutive
@@ -546,73 +543,73 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
         case 1: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRuneResponse(), reader);
-            packet.Error obj1 = instance.error;
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Error local1 = Read(obj1, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-            if (local1!=null) instance.error = local1;
+            packet.Error currentError = instance.error;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Error error = Read(currentError, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (error!=null) instance.error = error;
             break;
           }
         case 2: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRuneResponse(), reader);
-            packet.Kingdom obj2 = instance.kingdom;
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Kingdom local2 = Read(obj2, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-            if (local2!=null) instance.kingdom = local2;
+            packet.Kingdom currentKingdom = instance.kingdom;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Kingdom kingdom = Read(currentKingdom, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (kingdom!=null) instance.kingdom = kingdom;
             break;
           }
         case 3: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRuneResponse(), reader);
-            packet.Reward obj3 = instance.reward;
-            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Reward local3 = Read(obj3, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token3, reader);
-            if (local3!=null) instance.reward = local3;
+            packet.Reward currentReward = instance.reward;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Reward reward = Read(currentReward, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (reward!=null) instance.reward = reward;
             break;
           }
         case 4: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRuneResponse(), reader);
-            packet.Hero obj4 = instance.hero;
-            ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            packet.Hero local4 = Read(obj4, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-            if (local4!=null) instance.hero = local4;
+            packet.Hero currentHero = instance.hero;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            packet.Hero hero = Read(currentHero, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (hero!=null) instance.hero = hero;
             break;
           }
         case 5: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRuneResponse(), reader);
-            List<packet.Item> local5 = instance.items ?? new List<packet.Item>();
-            int num1 = reader.FieldNumber;
+            List<packet.Item> items = instance.items ?? new List<packet.Item>();
+            int fieldNumber = reader.FieldNumber;
             do {
-              ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(reader);
-              packet.Item local6 = Read((packet.Item)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(token6, reader);
-              local5.Add(local6);
-            } while (reader.TryReadFieldHeader(num1));
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              packet.Item item = Read((packet.Item)null, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              items.Add(item);
+            } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 99: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRuneResponse(), reader);
-            List<packet.GameEvent> local7 = instance.events ?? new List<packet.GameEvent>();
-            int num2 = reader.FieldNumber;
+            List<packet.GameEvent> events = instance.events ?? new List<packet.GameEvent>();
+            int fieldNumber = reader.FieldNumber;
             do {
-              ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoReader.StartSubItem(reader);
-              packet.GameEvent local8 = Read((packet.GameEvent)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(token7, reader);
-              local7.Add(local8);
-            } while (reader.TryReadFieldHeader(num2));
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              packet.GameEvent gameEvent = Read((packet.GameEvent)null, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              events.Add(gameEvent);
+            } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default: {
             if (instance==null)
               ProtoBuf.ProtoReader.NoteObject(instance = new packet.EquipRuneResponse(), reader);
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
             break;
           }
       }
