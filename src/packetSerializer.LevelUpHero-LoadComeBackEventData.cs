@@ -10,26 +10,26 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static packet.LevelUpHero Read(packet.LevelUpHero obj, ProtoBuf.ProtoReader source) 
     { 
-        int num; 
-        while((num = source.ReadFieldHeader()) > 0){ 
-            switch(num) 
+        int fieldNumber; 
+        while((fieldNumber = source.ReadFieldHeader()) > 0){ 
+            switch(fieldNumber) 
             { 
                 case 1: { 
                     // The instance is created only when the first field arrives, and NoteObject
                     // registers it with the reader before anything nested is read. This lets
                     // reference tracking resolve a back-reference to this object. Every case
                     // repeats the check because any field number may come first.
-                    if(((object)obj)==null) {  packet.LevelUpHero new_obj = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHero created = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     string val = source.ReadString();
                     // A null result leaves the current value untouched, while an empty string is
                     // still assigned.
                     if(val!=null) obj.buildingID = val; break; } 
                 case 2: { 
-                    if(((object)obj)==null) {  packet.LevelUpHero new_obj = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHero created = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     string val = source.ReadString();
                     if(val!=null) obj.heroID = val; break; } 
                 case 3: { 
-                    if(((object)obj)==null) {  packet.LevelUpHero new_obj = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHero created = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     List<string> list = obj.consumeHeroIDs; if (list == null) list = new List<string>();
                     int field = source.FieldNumber;
                     // Each repeated string arrives under its own field header. The first header
@@ -41,14 +41,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                         list.Add(source.ReadString());
                     } while(source.TryReadFieldHeader(field)); break; } 
                 case 4: { 
-                    if(((object)obj)==null) {  packet.LevelUpHero new_obj = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHero created = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     List<string> list = obj.consumeLetterIDs; if (list == null) list = new List<string>();
                     int field = source.FieldNumber;
                     do { 
                         list.Add(source.ReadString());
                     } while(source.TryReadFieldHeader(field)); break; } 
                 default:
-                    if(((object)obj)==null) {  packet.LevelUpHero new_obj = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHero created = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                      // Unknown field numbers are stored as extension data on the object. A message
                      // from a peer with a newer schema therefore survives being read here and
                      // written back out.
@@ -58,7 +58,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
         } 
         // A message with no fields still yields a new, registered instance, so a caller passing
         // null never gets null back.
-        if(((object)obj)==null) {  packet.LevelUpHero new_obj = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+        if(obj==null) {  packet.LevelUpHero created = new packet.LevelUpHero(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
         return obj; 
     } 
     /// <summary>
@@ -69,11 +69,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     { 
         // Only the exact type is accepted. A subclass would carry members this writer never emits,
         // so it throws instead of silently dropping data.
-        if(((object)obj).GetType()!=typeof(packet.LevelUpHeroResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LevelUpHeroResponse), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(packet.LevelUpHeroResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LevelUpHeroResponse), obj.GetType());
         object val; SubItemToken st;
             // A null member writes no field at all, so a reader merging into an existing object
             // keeps whatever error it already held.
-            val = (object)obj.error!=null ? obj.error : null;
+            val = obj.error;
             if(val!=null)
             {
                 // WireType.String is the length-delimited wire type, used for nested messages as
@@ -84,7 +84,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 Write((packet.Error)val, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(st, dest);
             }
-            val = (object)obj.kingdom!=null ? obj.kingdom : null;
+            val = obj.kingdom;
             if(val!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -92,7 +92,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 Write((packet.Kingdom)val, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(st, dest);
             }
-            val = (object)obj.hero!=null ? obj.hero : null;
+            val = obj.hero;
             if(val!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -106,17 +106,17 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 // them in that same order. A null list writes nothing, the same as an empty one.
                 using(IEnumerator<packet.Item> enumerator = ((IEnumerable<packet.Item>)list).GetEnumerator())
             { while(enumerator.MoveNext())
-            { val = (object)enumerator.Current;
+            { val = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                     st = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                     Write((packet.Item)val, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(st, dest);
              }}}
-            List<packet.GameEvent> list2 = obj.events;
-            if(list2!=null) {
-                using(IEnumerator<packet.GameEvent> enumerator = ((IEnumerable<packet.GameEvent>)list2).GetEnumerator())
+            List<packet.GameEvent> events = obj.events;
+            if(events!=null) {
+                using(IEnumerator<packet.GameEvent> enumerator = ((IEnumerable<packet.GameEvent>)events).GetEnumerator())
             { while(enumerator.MoveNext())
-            { val = (object)enumerator.Current;
+            { val = enumerator.Current;
                     // Events use field number 99 in every response shown, apart from the
                     // message-specific numbers 1 to 4. The number must match on both sides of the
                     // connection.
@@ -135,13 +135,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static packet.LevelUpHeroResponse Read(packet.LevelUpHeroResponse obj, ProtoBuf.ProtoReader source) 
     { 
-        int num; SubItemToken st; 
+        int fieldNumber; SubItemToken st; 
         // ReadFieldHeader returns 0 at the end of the message or stream, which ends the loop.
-        while((num = source.ReadFieldHeader()) > 0){ 
-            switch(num) 
+        while((fieldNumber = source.ReadFieldHeader()) > 0){ 
+            switch(fieldNumber) 
             { 
                 case 1: { 
-                    if(((object)obj)==null) {  packet.LevelUpHeroResponse new_obj = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHeroResponse created = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.error;
                     // The token records the length-prefixed bounds of the nested message.
                     // EndSubItem requires the nested read to stop exactly there and restores the
@@ -154,7 +154,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.Error newVal = (packet.Error)val;
                     if(newVal!=null) obj.error = newVal; break; } 
                 case 2: { 
-                    if(((object)obj)==null) {  packet.LevelUpHeroResponse new_obj = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHeroResponse created = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.kingdom;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     val = Read((packet.Kingdom)val, source);
@@ -162,7 +162,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.Kingdom newVal = (packet.Kingdom)val;
                     if(newVal!=null) obj.kingdom = newVal; break; } 
                 case 3: { 
-                    if(((object)obj)==null) {  packet.LevelUpHeroResponse new_obj = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHeroResponse created = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.hero;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     val = Read((packet.Hero)val, source);
@@ -170,7 +170,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.Hero newVal = (packet.Hero)val;
                     if(newVal!=null) obj.hero = newVal; break; } 
                 case 4: { 
-                    if(((object)obj)==null) {  packet.LevelUpHeroResponse new_obj = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHeroResponse created = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     List<packet.Item> list = obj.items; if (list == null) list = new List<packet.Item>();
                     int field = source.FieldNumber;
                     do { 
@@ -184,7 +184,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 // Each run of field 99 headers is read here until a different field number
                 // appears.
                 case 99: { 
-                    if(((object)obj)==null) {  packet.LevelUpHeroResponse new_obj = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHeroResponse created = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     List<packet.GameEvent> list = obj.events; if (list == null) list = new List<packet.GameEvent>();
                     int field = source.FieldNumber;
                     do { 
@@ -194,12 +194,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                         list.Add(gameEvent);
                     } while(source.TryReadFieldHeader(field)); break; } 
                 default:
-                    if(((object)obj)==null) {  packet.LevelUpHeroResponse new_obj = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpHeroResponse created = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                      source.AppendExtensionData(obj); 
                      break; 
             } 
         } 
-        if(((object)obj)==null) {  packet.LevelUpHeroResponse new_obj = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+        if(obj==null) {  packet.LevelUpHeroResponse created = new packet.LevelUpHeroResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
         return obj; 
     } 
     /// <summary>
@@ -207,7 +207,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(packet.LevelUpRelic obj, ProtoBuf.ProtoWriter dest) 
     { 
-        if(((object)obj).GetType()!=typeof(packet.LevelUpRelic)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LevelUpRelic), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(packet.LevelUpRelic)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LevelUpRelic), obj.GetType());
         string strVal;
             strVal = obj.relicType;
             // A null string writes nothing. Any non-null string, including one of length zero, is
@@ -225,21 +225,21 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static packet.LevelUpRelic Read(packet.LevelUpRelic obj, ProtoBuf.ProtoReader source) 
     { 
-        int num; 
-        while((num = source.ReadFieldHeader()) > 0){ 
-            switch(num) 
+        int fieldNumber; 
+        while((fieldNumber = source.ReadFieldHeader()) > 0){ 
+            switch(fieldNumber) 
             { 
                 case 1: { 
-                    if(((object)obj)==null) {  packet.LevelUpRelic new_obj = new packet.LevelUpRelic(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpRelic created = new packet.LevelUpRelic(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     string val = source.ReadString();
                     if(val!=null) obj.relicType = val; break; } 
                 default:
-                    if(((object)obj)==null) {  packet.LevelUpRelic new_obj = new packet.LevelUpRelic(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpRelic created = new packet.LevelUpRelic(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                      source.AppendExtensionData(obj); 
                      break; 
             } 
         } 
-        if(((object)obj)==null) {  packet.LevelUpRelic new_obj = new packet.LevelUpRelic(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+        if(obj==null) {  packet.LevelUpRelic created = new packet.LevelUpRelic(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
         return obj; 
     } 
     /// <summary>
@@ -247,9 +247,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(packet.LevelUpRelicResponse obj, ProtoBuf.ProtoWriter dest) 
     { 
-        if(((object)obj).GetType()!=typeof(packet.LevelUpRelicResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LevelUpRelicResponse), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(packet.LevelUpRelicResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LevelUpRelicResponse), obj.GetType());
         object val; SubItemToken st;
-            val = (object)obj.error!=null ? obj.error : null;
+            val = obj.error;
             if(val!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -257,7 +257,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 Write((packet.Error)val, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(st, dest);
             }
-            val = (object)obj.kingdom!=null ? obj.kingdom : null;
+            val = obj.kingdom;
             if(val!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -265,7 +265,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 Write((packet.Kingdom)val, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(st, dest);
             }
-            val = (object)obj.relic!=null ? obj.relic : null;
+            val = obj.relic;
             if(val!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -277,7 +277,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             if(list!=null) {
                 using(IEnumerator<packet.GameEvent> enumerator = ((IEnumerable<packet.GameEvent>)list).GetEnumerator())
             { while(enumerator.MoveNext())
-            { val = (object)enumerator.Current;
+            { val = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
                     st = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                     Write((packet.GameEvent)val, dest);
@@ -291,12 +291,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static packet.LevelUpRelicResponse Read(packet.LevelUpRelicResponse obj, ProtoBuf.ProtoReader source) 
     { 
-        int num; SubItemToken st; 
-        while((num = source.ReadFieldHeader()) > 0){ 
-            switch(num) 
+        int fieldNumber; SubItemToken st; 
+        while((fieldNumber = source.ReadFieldHeader()) > 0){ 
+            switch(fieldNumber) 
             { 
                 case 1: { 
-                    if(((object)obj)==null) {  packet.LevelUpRelicResponse new_obj = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpRelicResponse created = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.error;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     val = Read((packet.Error)val, source);
@@ -304,7 +304,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.Error newVal = (packet.Error)val;
                     if(newVal!=null) obj.error = newVal; break; } 
                 case 2: { 
-                    if(((object)obj)==null) {  packet.LevelUpRelicResponse new_obj = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpRelicResponse created = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.kingdom;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     val = Read((packet.Kingdom)val, source);
@@ -312,7 +312,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.Kingdom newVal = (packet.Kingdom)val;
                     if(newVal!=null) obj.kingdom = newVal; break; } 
                 case 3: { 
-                    if(((object)obj)==null) {  packet.LevelUpRelicResponse new_obj = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpRelicResponse created = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.relic;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing relic is passed in, so a partial relic in the stream only
@@ -322,7 +322,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.Relic newVal = (packet.Relic)val;
                     if(newVal!=null) obj.relic = newVal; break; } 
                 case 99: { 
-                    if(((object)obj)==null) {  packet.LevelUpRelicResponse new_obj = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpRelicResponse created = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     List<packet.GameEvent> list = obj.events; if (list == null) list = new List<packet.GameEvent>();
                     int field = source.FieldNumber;
                     do { 
@@ -332,12 +332,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                         list.Add(gameEvent);
                     } while(source.TryReadFieldHeader(field)); break; } 
                 default:
-                    if(((object)obj)==null) {  packet.LevelUpRelicResponse new_obj = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LevelUpRelicResponse created = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                      source.AppendExtensionData(obj); 
                      break; 
             } 
         } 
-        if(((object)obj)==null) {  packet.LevelUpRelicResponse new_obj = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+        if(obj==null) {  packet.LevelUpRelicResponse created = new packet.LevelUpRelicResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
         return obj; 
     } 
     /// <summary>
@@ -345,7 +345,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(packet.LoadChargeEventData obj, ProtoBuf.ProtoWriter dest) 
     { 
-        if(((object)obj).GetType()!=typeof(packet.LoadChargeEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadChargeEventData), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(packet.LoadChargeEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadChargeEventData), obj.GetType());
         string strVal;
             strVal = obj.eventID;
             if(strVal!=null)
@@ -360,21 +360,21 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static packet.LoadChargeEventData Read(packet.LoadChargeEventData obj, ProtoBuf.ProtoReader source) 
     { 
-        int num; 
-        while((num = source.ReadFieldHeader()) > 0){ 
-            switch(num) 
+        int fieldNumber; 
+        while((fieldNumber = source.ReadFieldHeader()) > 0){ 
+            switch(fieldNumber) 
             { 
                 case 1: { 
-                    if(((object)obj)==null) {  packet.LoadChargeEventData new_obj = new packet.LoadChargeEventData(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChargeEventData created = new packet.LoadChargeEventData(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     string val = source.ReadString();
                     if(val!=null) obj.eventID = val; break; } 
                 default:
-                    if(((object)obj)==null) {  packet.LoadChargeEventData new_obj = new packet.LoadChargeEventData(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChargeEventData created = new packet.LoadChargeEventData(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                      source.AppendExtensionData(obj); 
                      break; 
             } 
         } 
-        if(((object)obj)==null) {  packet.LoadChargeEventData new_obj = new packet.LoadChargeEventData(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+        if(obj==null) {  packet.LoadChargeEventData created = new packet.LoadChargeEventData(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
         return obj; 
     } 
     /// <summary>
@@ -382,9 +382,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(packet.LoadChargeEventDataResponse obj, ProtoBuf.ProtoWriter dest) 
     { 
-        if(((object)obj).GetType()!=typeof(packet.LoadChargeEventDataResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadChargeEventDataResponse), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(packet.LoadChargeEventDataResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadChargeEventDataResponse), obj.GetType());
         object val; SubItemToken st;
-            val = (object)obj.error!=null ? obj.error : null;
+            val = obj.error;
             if(val!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -392,7 +392,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 Write((packet.Error)val, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(st, dest);
             }
-            val = (object)obj.data!=null ? obj.data : null;
+            val = obj.data;
             if(val!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -404,7 +404,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             if(list!=null) {
                 using(IEnumerator<packet.GameEvent> enumerator = ((IEnumerable<packet.GameEvent>)list).GetEnumerator())
             { while(enumerator.MoveNext())
-            { val = (object)enumerator.Current;
+            { val = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
                     st = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                     Write((packet.GameEvent)val, dest);
@@ -414,12 +414,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     } 
     private static packet.LoadChargeEventDataResponse Read(packet.LoadChargeEventDataResponse obj, ProtoBuf.ProtoReader source) 
     { 
-        int num; SubItemToken st; 
-        while((num = source.ReadFieldHeader()) > 0){ 
-            switch(num) 
+        int fieldNumber; SubItemToken st; 
+        while((fieldNumber = source.ReadFieldHeader()) > 0){ 
+            switch(fieldNumber) 
             { 
                 case 1: { 
-                    if(((object)obj)==null) {  packet.LoadChargeEventDataResponse new_obj = new packet.LoadChargeEventDataResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChargeEventDataResponse created = new packet.LoadChargeEventDataResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.error;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     val = Read((packet.Error)val, source);
@@ -427,7 +427,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.Error newVal = (packet.Error)val;
                     if(newVal!=null) obj.error = newVal; break; } 
                 case 2: { 
-                    if(((object)obj)==null) {  packet.LoadChargeEventDataResponse new_obj = new packet.LoadChargeEventDataResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChargeEventDataResponse created = new packet.LoadChargeEventDataResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.data;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing data object is passed in, so repeated field 2 occurrences merge
@@ -437,7 +437,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.ChargeEventData newVal = (packet.ChargeEventData)val;
                     if(newVal!=null) obj.data = newVal; break; } 
                 case 99: { 
-                    if(((object)obj)==null) {  packet.LoadChargeEventDataResponse new_obj = new packet.LoadChargeEventDataResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChargeEventDataResponse created = new packet.LoadChargeEventDataResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     List<packet.GameEvent> list = obj.events; if (list == null) list = new List<packet.GameEvent>();
                     int field = source.FieldNumber;
                     do { 
@@ -447,12 +447,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                         list.Add(gameEvent);
                     } while(source.TryReadFieldHeader(field)); break; } 
                 default:
-                    if(((object)obj)==null) {  packet.LoadChargeEventDataResponse new_obj = new packet.LoadChargeEventDataResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChargeEventDataResponse created = new packet.LoadChargeEventDataResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                      source.AppendExtensionData(obj); 
                      break; 
             } 
         } 
-        if(((object)obj)==null) {  packet.LoadChargeEventDataResponse new_obj = new packet.LoadChargeEventDataResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+        if(obj==null) {  packet.LoadChargeEventDataResponse created = new packet.LoadChargeEventDataResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
         return obj; 
     } 
     /// <summary>
@@ -462,7 +462,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     { 
         // Only extension data captured on read is written, so a freshly built instance encodes to
         // zero bytes.
-        if(((object)obj).GetType()!=typeof(packet.LoadChatChannel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadChatChannel), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(packet.LoadChatChannel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadChatChannel), obj.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest); 
     } 
     /// <summary>
@@ -470,27 +470,27 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static packet.LoadChatChannel Read(packet.LoadChatChannel obj, ProtoBuf.ProtoReader source) 
     { 
-        int num; 
-        while((num = source.ReadFieldHeader()) > 0){ 
-            switch(num) 
+        int fieldNumber; 
+        while((fieldNumber = source.ReadFieldHeader()) > 0){ 
+            switch(fieldNumber) 
             { 
                 // Every field of this request is unknown to this model, so all of it is kept as
                 // extension data.
                 default:
-                    if(((object)obj)==null) {  packet.LoadChatChannel new_obj = new packet.LoadChatChannel(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChatChannel created = new packet.LoadChatChannel(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                      source.AppendExtensionData(obj); 
                      break; 
             } 
         } 
         // An empty message still produces a registered instance.
-        if(((object)obj)==null) {  packet.LoadChatChannel new_obj = new packet.LoadChatChannel(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+        if(obj==null) {  packet.LoadChatChannel created = new packet.LoadChatChannel(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
         return obj; 
     } 
     private static void Write(packet.LoadChatChannelResponse obj, ProtoBuf.ProtoWriter dest) 
     { 
-        if(((object)obj).GetType()!=typeof(packet.LoadChatChannelResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadChatChannelResponse), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(packet.LoadChatChannelResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadChatChannelResponse), obj.GetType());
         object val; SubItemToken st;
-            val = (object)obj.error!=null ? obj.error : null;
+            val = obj.error;
             if(val!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -498,7 +498,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 Write((packet.Error)val, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(st, dest);
             }
-            val = (object)obj.system!=null ? obj.system : null;
+            val = obj.system;
             if(val!=null)
             {
                 // The system, public and guild channels share one type, so only field numbers 2, 3
@@ -510,7 +510,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(st, dest);
             }
             // public is a C# keyword, hence the verbatim identifier; on the wire it is field 3.
-            val = (object)obj.@public!=null ? obj.@public : null;
+            val = obj.@public;
             if(val!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -518,7 +518,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 Write((packet.ChatChannel)val, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(st, dest);
             }
-            val = (object)obj.guild!=null ? obj.guild : null;
+            val = obj.guild;
             if(val!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -534,12 +534,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static packet.LoadChatChannelResponse Read(packet.LoadChatChannelResponse obj, ProtoBuf.ProtoReader source) 
     { 
-        int num; SubItemToken st; 
-        while((num = source.ReadFieldHeader()) > 0){ 
-            switch(num) 
+        int fieldNumber; SubItemToken st; 
+        while((fieldNumber = source.ReadFieldHeader()) > 0){ 
+            switch(fieldNumber) 
             { 
                 case 1: { 
-                    if(((object)obj)==null) {  packet.LoadChatChannelResponse new_obj = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChatChannelResponse created = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.error;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     val = Read((packet.Error)val, source);
@@ -547,7 +547,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.Error newVal = (packet.Error)val;
                     if(newVal!=null) obj.error = newVal; break; } 
                 case 2: { 
-                    if(((object)obj)==null) {  packet.LoadChatChannelResponse new_obj = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChatChannelResponse created = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.system;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     val = Read((packet.ChatChannel)val, source);
@@ -555,7 +555,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.ChatChannel newVal = (packet.ChatChannel)val;
                     if(newVal!=null) obj.system = newVal; break; } 
                 case 3: { 
-                    if(((object)obj)==null) {  packet.LoadChatChannelResponse new_obj = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChatChannelResponse created = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.@public;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Passing the current public channel makes this a merge rather than a
@@ -565,7 +565,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.ChatChannel newVal = (packet.ChatChannel)val;
                     if(newVal!=null) obj.@public = newVal; break; } 
                 case 4: { 
-                    if(((object)obj)==null) {  packet.LoadChatChannelResponse new_obj = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChatChannelResponse created = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     object val = obj.guild;
                     st = ProtoBuf.ProtoReader.StartSubItem(source);
                     val = Read((packet.ChatChannel)val, source);
@@ -573,12 +573,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     packet.ChatChannel newVal = (packet.ChatChannel)val;
                     if(newVal!=null) obj.guild = newVal; break; } 
                 default:
-                    if(((object)obj)==null) {  packet.LoadChatChannelResponse new_obj = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadChatChannelResponse created = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                      source.AppendExtensionData(obj); 
                      break; 
             } 
         } 
-        if(((object)obj)==null) {  packet.LoadChatChannelResponse new_obj = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+        if(obj==null) {  packet.LoadChatChannelResponse created = new packet.LoadChatChannelResponse(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
         return obj; 
     } 
     /// <summary>
@@ -587,7 +587,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(packet.LoadComeBackEventData obj, ProtoBuf.ProtoWriter dest) 
     { 
-        if(((object)obj).GetType()!=typeof(packet.LoadComeBackEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadComeBackEventData), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(packet.LoadComeBackEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadComeBackEventData), obj.GetType());
         string strVal;
             strVal = obj.eventID;
             if(strVal!=null)
@@ -602,22 +602,22 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static packet.LoadComeBackEventData Read(packet.LoadComeBackEventData obj, ProtoBuf.ProtoReader source) 
     { 
-        int num; 
-        while((num = source.ReadFieldHeader()) > 0){ 
-            switch(num) 
+        int fieldNumber; 
+        while((fieldNumber = source.ReadFieldHeader()) > 0){ 
+            switch(fieldNumber) 
             { 
                 case 1: { 
-                    if(((object)obj)==null) {  packet.LoadComeBackEventData new_obj = new packet.LoadComeBackEventData(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadComeBackEventData created = new packet.LoadComeBackEventData(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                     string val = source.ReadString();
                     // A null read leaves eventID as it was.
                     if(val!=null) obj.eventID = val; break; } 
                 default:
-                    if(((object)obj)==null) {  packet.LoadComeBackEventData new_obj = new packet.LoadComeBackEventData(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+                    if(obj==null) {  packet.LoadComeBackEventData created = new packet.LoadComeBackEventData(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
                      source.AppendExtensionData(obj); 
                      break; 
             } 
         } 
-        if(((object)obj)==null) {  packet.LoadComeBackEventData new_obj = new packet.LoadComeBackEventData(); ProtoBuf.ProtoReader.NoteObject(new_obj, source); obj = new_obj; }
+        if(obj==null) {  packet.LoadComeBackEventData created = new packet.LoadComeBackEventData(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created; }
         return obj; 
     } 
 
