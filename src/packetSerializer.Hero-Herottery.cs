@@ -11,23 +11,23 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static packet.Hero.BuffInfo Read(packet.Hero.BuffInfo value, ProtoReader source)
 	{
-		int num2;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop.
-		while ((num2 = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (num2 != 1)
+			if (field != 1)
 			{
-				if (num2 != 2)
+				if (field != 2)
 				{
 					if (value == null)
 					{
-						packet.Hero.BuffInfo obj = new packet.Hero.BuffInfo();
+						packet.Hero.BuffInfo created = new packet.Hero.BuffInfo();
 						// NoteObject registers the new instance with the reader before its fields
 						// are read, as every lazy creation in these readers does. Reference
 						// tracking then sees the same object that gets filled.
-						ProtoReader.NoteObject(obj, source);
-						value = obj;
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
 					// Unrecognised field numbers go into the object's extension data instead of
 					// being skipped, so Write can emit them again unchanged.
@@ -36,20 +36,19 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if (value == null)
 				{
-					packet.Hero.BuffInfo obj2 = new packet.Hero.BuffInfo();
-					ProtoReader.NoteObject(obj2, source);
-					value = obj2;
+					packet.Hero.BuffInfo created = new packet.Hero.BuffInfo();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
-				uint count = source.ReadUInt32();
-				value.count = count;
+				value.count = source.ReadUInt32();
 			}
 			else
 			{
 				if (value == null)
 				{
-					packet.Hero.BuffInfo obj3 = new packet.Hero.BuffInfo();
-					ProtoReader.NoteObject(obj3, source);
-					value = obj3;
+					packet.Hero.BuffInfo created = new packet.Hero.BuffInfo();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string itemType = source.ReadString();
 				// A null string leaves any existing itemType in place instead of clearing it.
@@ -61,9 +60,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			packet.Hero.BuffInfo obj4 = new packet.Hero.BuffInfo();
-			ProtoReader.NoteObject(obj4, source);
-			return obj4;
+			packet.Hero.BuffInfo created = new packet.Hero.BuffInfo();
+			ProtoReader.NoteObject(created, source);
+			return created;
 		}
 		return value;
 	}
@@ -134,41 +133,41 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int field = source.ReadFieldHeader();
+			if (field <= 0)
 			{
 				break;
 			}
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
-								if (num != 6)
+								if (field != 6)
 								{
-									if (num != 7)
+									if (field != 7)
 									{
-										if (num != 8)
+										if (field != 8)
 										{
 											if (value == null)
 											{
-												packet.HeroComment obj = new packet.HeroComment();
-												ProtoReader.NoteObject(obj, source);
-												value = obj;
+												packet.HeroComment created = new packet.HeroComment();
+												ProtoReader.NoteObject(created, source);
+												value = created;
 											}
 											source.AppendExtensionData(value);
 											continue;
 										}
 										if (value == null)
 										{
-											packet.HeroComment obj2 = new packet.HeroComment();
-											ProtoReader.NoteObject(obj2, source);
-											value = obj2;
+											packet.HeroComment created = new packet.HeroComment();
+											ProtoReader.NoteObject(created, source);
+											value = created;
 										}
 										string language = source.ReadString();
 										if (language != null)
@@ -179,29 +178,27 @@ public sealed partial class packetSerializer : TypeModel
 									}
 									if (value == null)
 									{
-										packet.HeroComment obj3 = new packet.HeroComment();
-										ProtoReader.NoteObject(obj3, source);
-										value = obj3;
+										packet.HeroComment created = new packet.HeroComment();
+										ProtoReader.NoteObject(created, source);
+										value = created;
 									}
-									uint minutes = source.ReadUInt32();
-									value.minutes = minutes;
+									value.minutes = source.ReadUInt32();
 									continue;
 								}
 								if (value == null)
 								{
-									packet.HeroComment obj4 = new packet.HeroComment();
-									ProtoReader.NoteObject(obj4, source);
-									value = obj4;
+									packet.HeroComment created = new packet.HeroComment();
+									ProtoReader.NoteObject(created, source);
+									value = created;
 								}
-								uint like = source.ReadUInt32();
-								value.like = like;
+								value.like = source.ReadUInt32();
 								continue;
 							}
 							if (value == null)
 							{
-								packet.HeroComment obj5 = new packet.HeroComment();
-								ProtoReader.NoteObject(obj5, source);
-								value = obj5;
+								packet.HeroComment created = new packet.HeroComment();
+								ProtoReader.NoteObject(created, source);
+								value = created;
 							}
 							string comment = source.ReadString();
 							if (comment != null)
@@ -212,19 +209,18 @@ public sealed partial class packetSerializer : TypeModel
 						}
 						if (value == null)
 						{
-							packet.HeroComment obj6 = new packet.HeroComment();
-							ProtoReader.NoteObject(obj6, source);
-							value = obj6;
+							packet.HeroComment created = new packet.HeroComment();
+							ProtoReader.NoteObject(created, source);
+							value = created;
 						}
-						uint level = source.ReadUInt32();
-						value.level = level;
+						value.level = source.ReadUInt32();
 						continue;
 					}
 					if (value == null)
 					{
-						packet.HeroComment obj7 = new packet.HeroComment();
-						ProtoReader.NoteObject(obj7, source);
-						value = obj7;
+						packet.HeroComment created = new packet.HeroComment();
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
 					string nickname = source.ReadString();
 					if (nickname != null)
@@ -235,9 +231,9 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if (value == null)
 				{
-					packet.HeroComment obj8 = new packet.HeroComment();
-					ProtoReader.NoteObject(obj8, source);
-					value = obj8;
+					packet.HeroComment created = new packet.HeroComment();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string heroType = source.ReadString();
 				if (heroType != null)
@@ -249,9 +245,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					packet.HeroComment obj9 = new packet.HeroComment();
-					ProtoReader.NoteObject(obj9, source);
-					value = obj9;
+					packet.HeroComment created = new packet.HeroComment();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string id = source.ReadString();
 				if (id != null)
@@ -262,9 +258,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			packet.HeroComment obj10 = new packet.HeroComment();
-			ProtoReader.NoteObject(obj10, source);
-			return obj10;
+			packet.HeroComment created = new packet.HeroComment();
+			ProtoReader.NoteObject(created, source);
+			return created;
 		}
 		return value;
 	}
@@ -300,41 +296,40 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int field = source.ReadFieldHeader();
+			if (field <= 0)
 			{
 				break;
 			}
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
 						if (value == null)
 						{
-							packet.HeroLetter obj = new packet.HeroLetter();
-							ProtoReader.NoteObject(obj, source);
-							value = obj;
+							packet.HeroLetter created = new packet.HeroLetter();
+							ProtoReader.NoteObject(created, source);
+							value = created;
 						}
 						source.AppendExtensionData(value);
 						continue;
 					}
 					if (value == null)
 					{
-						packet.HeroLetter obj2 = new packet.HeroLetter();
-						ProtoReader.NoteObject(obj2, source);
-						value = obj2;
+						packet.HeroLetter created = new packet.HeroLetter();
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
-					uint grade = source.ReadUInt32();
-					value.grade = grade;
+					value.grade = source.ReadUInt32();
 					continue;
 				}
 				if (value == null)
 				{
-					packet.HeroLetter obj3 = new packet.HeroLetter();
-					ProtoReader.NoteObject(obj3, source);
-					value = obj3;
+					packet.HeroLetter created = new packet.HeroLetter();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string heroType = source.ReadString();
 				if (heroType != null)
@@ -346,9 +341,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					packet.HeroLetter obj4 = new packet.HeroLetter();
-					ProtoReader.NoteObject(obj4, source);
-					value = obj4;
+					packet.HeroLetter created = new packet.HeroLetter();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string id = source.ReadString();
 				if (id != null)
@@ -359,9 +354,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			packet.HeroLetter obj5 = new packet.HeroLetter();
-			ProtoReader.NoteObject(obj5, source);
-			return obj5;
+			packet.HeroLetter created = new packet.HeroLetter();
+			ProtoReader.NoteObject(created, source);
+			return created;
 		}
 		return value;
 	}
@@ -395,29 +390,29 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int field = source.ReadFieldHeader();
+			if (field <= 0)
 			{
 				break;
 			}
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
 					if (value == null)
 					{
-						packet.HeroSelect obj = new packet.HeroSelect();
-						ProtoReader.NoteObject(obj, source);
-						value = obj;
+						packet.HeroSelect created = new packet.HeroSelect();
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
 					source.AppendExtensionData(value);
 					continue;
 				}
 				if (value == null)
 				{
-					packet.HeroSelect obj2 = new packet.HeroSelect();
-					ProtoReader.NoteObject(obj2, source);
-					value = obj2;
+					packet.HeroSelect created = new packet.HeroSelect();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string heroType = source.ReadString();
 				if (heroType != null)
@@ -429,9 +424,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					packet.HeroSelect obj3 = new packet.HeroSelect();
-					ProtoReader.NoteObject(obj3, source);
-					value = obj3;
+					packet.HeroSelect created = new packet.HeroSelect();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string itemID = source.ReadString();
 				if (itemID != null)
@@ -442,9 +437,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			packet.HeroSelect obj4 = new packet.HeroSelect();
-			ProtoReader.NoteObject(obj4, source);
-			return obj4;
+			packet.HeroSelect created = new packet.HeroSelect();
+			ProtoReader.NoteObject(created, source);
+			return created;
 		}
 		return value;
 	}
@@ -470,25 +465,25 @@ public sealed partial class packetSerializer : TypeModel
 		if (kingdom != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-			SubItemToken token2 = ProtoWriter.StartSubItem(kingdom, source);
+			SubItemToken token = ProtoWriter.StartSubItem(kingdom, source);
 			Write(kingdom, source);
-			ProtoWriter.EndSubItem(token2, source);
+			ProtoWriter.EndSubItem(token, source);
 		}
 		packet.HeroLetter letter = value.letter;
 		if (letter != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-			SubItemToken token3 = ProtoWriter.StartSubItem(letter, source);
+			SubItemToken token = ProtoWriter.StartSubItem(letter, source);
 			Write(letter, source);
-			ProtoWriter.EndSubItem(token3, source);
+			ProtoWriter.EndSubItem(token, source);
 		}
 		packet.Item item = value.item;
 		if (item != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, source);
-			SubItemToken token4 = ProtoWriter.StartSubItem(item, source);
+			SubItemToken token = ProtoWriter.StartSubItem(item, source);
 			Write(item, source);
-			ProtoWriter.EndSubItem(token4, source);
+			ProtoWriter.EndSubItem(token, source);
 		}
 		// A null list and an empty list both write nothing, so the reader cannot tell them apart.
 		System.Collections.Generic.List<packet.GameEvent> list = value.events;
@@ -503,9 +498,9 @@ public sealed partial class packetSerializer : TypeModel
 					// Repeated field 99 is not packed: every event gets its own header and length
 					// prefix, in list order.
 					ProtoWriter.WriteFieldHeader(99, WireType.String, source);
-					SubItemToken token5 = ProtoWriter.StartSubItem(current, source);
+					SubItemToken token = ProtoWriter.StartSubItem(current, source);
 					Write(current, source);
-					ProtoWriter.EndSubItem(token5, source);
+					ProtoWriter.EndSubItem(token, source);
 				}
 			}
 			finally
@@ -524,35 +519,35 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int field = source.ReadFieldHeader();
+			if (field <= 0)
 			{
 				break;
 			}
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 99)
+							if (field != 99)
 							{
 								if (value == null)
 								{
-									packet.HeroSelectResponse obj = new packet.HeroSelectResponse();
-									ProtoReader.NoteObject(obj, source);
-									value = obj;
+									packet.HeroSelectResponse created = new packet.HeroSelectResponse();
+									ProtoReader.NoteObject(created, source);
+									value = created;
 								}
 								source.AppendExtensionData(value);
 								continue;
 							}
 							if (value == null)
 							{
-								packet.HeroSelectResponse obj2 = new packet.HeroSelectResponse();
-								ProtoReader.NoteObject(obj2, source);
-								value = obj2;
+								packet.HeroSelectResponse created = new packet.HeroSelectResponse();
+								ProtoReader.NoteObject(created, source);
+								value = created;
 							}
 							System.Collections.Generic.List<packet.GameEvent> list = value.events;
 							if (list == null)
@@ -568,9 +563,9 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								// Each element starts from null, so every event on the wire
 								// becomes a new object instead of merging into the previous one.
-								packet.GameEvent value2 = null;
+								packet.GameEvent currentEvent = null;
 								SubItemToken token = ProtoReader.StartSubItem(source);
-								packet.GameEvent item = Read(value2, source);
+								packet.GameEvent item = Read(currentEvent, source);
 								ProtoReader.EndSubItem(token, source);
 								list.Add(item);
 							}
@@ -579,33 +574,33 @@ public sealed partial class packetSerializer : TypeModel
 						}
 						if (value == null)
 						{
-							packet.HeroSelectResponse obj3 = new packet.HeroSelectResponse();
-							ProtoReader.NoteObject(obj3, source);
-							value = obj3;
+							packet.HeroSelectResponse created = new packet.HeroSelectResponse();
+							ProtoReader.NoteObject(created, source);
+							value = created;
 						}
-						packet.Item item2 = value.item;
-						SubItemToken token2 = ProtoReader.StartSubItem(source);
-						packet.Item value3 = Read(item2, source);
-						ProtoReader.EndSubItem(token2, source);
-						packet.Item item3 = value3;
+						packet.Item currentItem = value.item;
+						SubItemToken itemToken = ProtoReader.StartSubItem(source);
+						packet.Item readItem = Read(currentItem, source);
+						ProtoReader.EndSubItem(itemToken, source);
+						packet.Item newItem = readItem;
 						// A null result from the inner Read keeps the item already held.
-						if (item3 != null)
+						if (newItem != null)
 						{
-							value.item = item3;
+							value.item = newItem;
 						}
 						continue;
 					}
 					if (value == null)
 					{
-						packet.HeroSelectResponse obj4 = new packet.HeroSelectResponse();
-						ProtoReader.NoteObject(obj4, source);
-						value = obj4;
+						packet.HeroSelectResponse created = new packet.HeroSelectResponse();
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
 					packet.HeroLetter letter = value.letter;
-					SubItemToken token3 = ProtoReader.StartSubItem(source);
-					packet.HeroLetter value4 = Read(letter, source);
-					ProtoReader.EndSubItem(token3, source);
-					packet.HeroLetter heroLetter = value4;
+					SubItemToken letterToken = ProtoReader.StartSubItem(source);
+					packet.HeroLetter readLetter = Read(letter, source);
+					ProtoReader.EndSubItem(letterToken, source);
+					packet.HeroLetter heroLetter = readLetter;
 					if (heroLetter != null)
 					{
 						value.letter = heroLetter;
@@ -614,44 +609,44 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if (value == null)
 				{
-					packet.HeroSelectResponse obj5 = new packet.HeroSelectResponse();
-					ProtoReader.NoteObject(obj5, source);
-					value = obj5;
+					packet.HeroSelectResponse created = new packet.HeroSelectResponse();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				packet.Kingdom kingdom = value.kingdom;
-				SubItemToken token4 = ProtoReader.StartSubItem(source);
-				packet.Kingdom value5 = Read(kingdom, source);
-				ProtoReader.EndSubItem(token4, source);
-				packet.Kingdom kingdom2 = value5;
-				if (kingdom2 != null)
+				SubItemToken kingdomToken = ProtoReader.StartSubItem(source);
+				packet.Kingdom readKingdom = Read(kingdom, source);
+				ProtoReader.EndSubItem(kingdomToken, source);
+				packet.Kingdom newKingdom = readKingdom;
+				if (newKingdom != null)
 				{
-					value.kingdom = kingdom2;
+					value.kingdom = newKingdom;
 				}
 			}
 			else
 			{
 				if (value == null)
 				{
-					packet.HeroSelectResponse obj6 = new packet.HeroSelectResponse();
-					ProtoReader.NoteObject(obj6, source);
-					value = obj6;
+					packet.HeroSelectResponse created = new packet.HeroSelectResponse();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				packet.Error error = value.error;
-				SubItemToken token5 = ProtoReader.StartSubItem(source);
-				packet.Error value6 = Read(error, source);
-				ProtoReader.EndSubItem(token5, source);
-				packet.Error error2 = value6;
-				if (error2 != null)
+				SubItemToken errorToken = ProtoReader.StartSubItem(source);
+				packet.Error readError = Read(error, source);
+				ProtoReader.EndSubItem(errorToken, source);
+				packet.Error newError = readError;
+				if (newError != null)
 				{
-					value.error = error2;
+					value.error = newError;
 				}
 			}
 		}
 		if (value == null)
 		{
-			packet.HeroSelectResponse obj7 = new packet.HeroSelectResponse();
-			ProtoReader.NoteObject(obj7, source);
-			return obj7;
+			packet.HeroSelectResponse created = new packet.HeroSelectResponse();
+			ProtoReader.NoteObject(created, source);
+			return created;
 		}
 		return value;
 	}
@@ -731,8 +726,8 @@ public sealed partial class packetSerializer : TypeModel
 	private static packet.HeroSlot Read(packet.HeroSlot value, ProtoReader source)
 	{
 		packet.HeroSlot result;
-		int num = source.ReadInt32();
-		switch (num)
+		int wireValue = source.ReadInt32();
+		switch (wireValue)
 		{
 		case 1:
 			result = packet.HeroSlot.WEAPON;
@@ -769,7 +764,7 @@ public sealed partial class packetSerializer : TypeModel
 			break;
 		default:
 			// An unknown wire number throws instead of producing an undefined enum value.
-			source.ThrowEnumException(typeof(packet.HeroSlot), num);
+			source.ThrowEnumException(typeof(packet.HeroSlot), wireValue);
 			return default(packet.HeroSlot);
 		}
 		return result;
@@ -804,29 +799,29 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int field = source.ReadFieldHeader();
+			if (field <= 0)
 			{
 				break;
 			}
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
 					if (value == null)
 					{
-						packet.HeroStat obj = new packet.HeroStat();
-						ProtoReader.NoteObject(obj, source);
-						value = obj;
+						packet.HeroStat created = new packet.HeroStat();
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
 					source.AppendExtensionData(value);
 					continue;
 				}
 				if (value == null)
 				{
-					packet.HeroStat obj2 = new packet.HeroStat();
-					ProtoReader.NoteObject(obj2, source);
-					value = obj2;
+					packet.HeroStat created = new packet.HeroStat();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string v = source.ReadString();
 				if (v != null)
@@ -838,9 +833,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					packet.HeroStat obj3 = new packet.HeroStat();
-					ProtoReader.NoteObject(obj3, source);
-					value = obj3;
+					packet.HeroStat created = new packet.HeroStat();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				string k = source.ReadString();
 				if (k != null)
@@ -851,9 +846,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			packet.HeroStat obj4 = new packet.HeroStat();
-			ProtoReader.NoteObject(obj4, source);
-			return obj4;
+			packet.HeroStat created = new packet.HeroStat();
+			ProtoReader.NoteObject(created, source);
+			return created;
 		}
 		return value;
 	}
@@ -878,11 +873,11 @@ public sealed partial class packetSerializer : TypeModel
 		ProtoWriter.WriteUInt32(mp, source);
 		// Unlike hp and mp, day is written only when nonzero. A zero day travels as absence, and
 		// the reader then leaves day untouched on the target.
-		uint num = value.day;
-		if (num != 0)
+		uint day = value.day;
+		if (day != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
-			ProtoWriter.WriteUInt32(num, source);
+			ProtoWriter.WriteUInt32(day, source);
 		}
 		ProtoWriter.AppendExtensionData(value, source);
 	}
@@ -891,63 +886,60 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int field = source.ReadFieldHeader();
+			if (field <= 0)
 			{
 				break;
 			}
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
 							if (value == null)
 							{
-								packet.HeroStatus obj = new packet.HeroStatus();
-								ProtoReader.NoteObject(obj, source);
-								value = obj;
+								packet.HeroStatus created = new packet.HeroStatus();
+								ProtoReader.NoteObject(created, source);
+								value = created;
 							}
 							source.AppendExtensionData(value);
 							continue;
 						}
 						if (value == null)
 						{
-							packet.HeroStatus obj2 = new packet.HeroStatus();
-							ProtoReader.NoteObject(obj2, source);
-							value = obj2;
+							packet.HeroStatus created = new packet.HeroStatus();
+							ProtoReader.NoteObject(created, source);
+							value = created;
 						}
-						uint day = source.ReadUInt32();
-						value.day = day;
+						value.day = source.ReadUInt32();
 						continue;
 					}
 					if (value == null)
 					{
-						packet.HeroStatus obj3 = new packet.HeroStatus();
-						ProtoReader.NoteObject(obj3, source);
-						value = obj3;
+						packet.HeroStatus created = new packet.HeroStatus();
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
-					uint mp = source.ReadUInt32();
-					value.mp = mp;
+					value.mp = source.ReadUInt32();
 					continue;
 				}
 				if (value == null)
 				{
-					packet.HeroStatus obj4 = new packet.HeroStatus();
-					ProtoReader.NoteObject(obj4, source);
-					value = obj4;
+					packet.HeroStatus created = new packet.HeroStatus();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
-				uint hp = source.ReadUInt32();
-				value.hp = hp;
+				value.hp = source.ReadUInt32();
 				continue;
 			}
 			if (value == null)
 			{
-				packet.HeroStatus obj5 = new packet.HeroStatus();
-				ProtoReader.NoteObject(obj5, source);
-				value = obj5;
+				packet.HeroStatus created = new packet.HeroStatus();
+				ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			string id = source.ReadString();
 			if (id != null)
@@ -957,9 +949,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			packet.HeroStatus obj6 = new packet.HeroStatus();
-			ProtoReader.NoteObject(obj6, source);
-			return obj6;
+			packet.HeroStatus created = new packet.HeroStatus();
+			ProtoReader.NoteObject(created, source);
+			return created;
 		}
 		return value;
 	}
@@ -991,51 +983,49 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int field = source.ReadFieldHeader();
+			if (field <= 0)
 			{
 				break;
 			}
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
 						if (value == null)
 						{
-							packet.HeroToken obj = new packet.HeroToken();
-							ProtoReader.NoteObject(obj, source);
-							value = obj;
+							packet.HeroToken created = new packet.HeroToken();
+							ProtoReader.NoteObject(created, source);
+							value = created;
 						}
 						source.AppendExtensionData(value);
 						continue;
 					}
 					if (value == null)
 					{
-						packet.HeroToken obj2 = new packet.HeroToken();
-						ProtoReader.NoteObject(obj2, source);
-						value = obj2;
+						packet.HeroToken created = new packet.HeroToken();
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
-					uint max = source.ReadUInt32();
-					value.max = max;
+					value.max = source.ReadUInt32();
 					continue;
 				}
 				if (value == null)
 				{
-					packet.HeroToken obj3 = new packet.HeroToken();
-					ProtoReader.NoteObject(obj3, source);
-					value = obj3;
+					packet.HeroToken created = new packet.HeroToken();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
-				uint min = source.ReadUInt32();
-				value.min = min;
+				value.min = source.ReadUInt32();
 				continue;
 			}
 			if (value == null)
 			{
-				packet.HeroToken obj4 = new packet.HeroToken();
-				ProtoReader.NoteObject(obj4, source);
-				value = obj4;
+				packet.HeroToken created = new packet.HeroToken();
+				ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			string tier = source.ReadString();
 			if (tier != null)
@@ -1045,9 +1035,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			packet.HeroToken obj5 = new packet.HeroToken();
-			ProtoReader.NoteObject(obj5, source);
-			return obj5;
+			packet.HeroToken created = new packet.HeroToken();
+			ProtoReader.NoteObject(created, source);
+			return created;
 		}
 		return value;
 	}
@@ -1068,13 +1058,13 @@ public sealed partial class packetSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
 			ProtoWriter.WriteString(itemID, source);
 		}
-		uint num = value.count;
+		uint count = value.count;
 		// A count of 1 is never written, so a missing field 2 is what encodes 1. The reading side
 		// has to treat an absent count as 1, not 0.
-		if (num != 1)
+		if (count != 1)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-			ProtoWriter.WriteUInt32(num, source);
+			ProtoWriter.WriteUInt32(count, source);
 		}
 		string text = value.selectKingdom;
 		// Null and empty selectKingdom are both left out, so the two cannot be told apart after a
