@@ -10,13 +10,13 @@ public sealed partial class packetSerializer : TypeModel {
         /// </summary>
         private static packet.GetLadderForceResponse Read(packet.GetLadderForceResponse obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
+            int field;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
             // the loop. The field numbers here must match the Write side exactly.
-            while ((num = reader.ReadFieldHeader()) > 0)
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
                 ProtoBuf.SubItemToken token;
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
@@ -29,12 +29,12 @@ public sealed partial class packetSerializer : TypeModel {
                             }
                             // The existing error is passed in, so a repeated field 1 merges into
                             // the same Error instead of replacing it.
-                            packet.Error error2 = obj.error;
+                            packet.Error currentError = obj.error;
                             // Nested messages are length-prefixed. StartSubItem and EndSubItem
                             // must always be paired, or the reader's position for the outer
                             // message is corrupted.
                             token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            packet.Error error = Read(error2, reader);
+                            packet.Error error = Read(currentError, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             // A null result leaves the earlier value in place.
                             if (error != null)
@@ -51,11 +51,11 @@ public sealed partial class packetSerializer : TypeModel {
                             }
                             packet.MatchForce force = obj.force;
                             token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            packet.MatchForce force2 = Read(force, reader);
+                            packet.MatchForce readForce = Read(force, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            if (force2 != null)
+                            if (readForce != null)
                             {
-                                obj.force = force2;
+                                obj.force = readForce;
                             }
                             continue;
                         }
@@ -131,10 +131,10 @@ public sealed partial class packetSerializer : TypeModel {
         /// </summary>
         private static packet.GetLadderMatch Read(packet.GetLadderMatch obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                if (num != 1)
+                if (field != 1)
                 {
                     if (obj == null)
                     {
@@ -198,9 +198,9 @@ public sealed partial class packetSerializer : TypeModel {
 				foreach (packet.MatchForce value in forces)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
 					Write(value, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			int startRemainSeconds = obj.startRemainSeconds;
@@ -227,12 +227,12 @@ public sealed partial class packetSerializer : TypeModel {
 			System.Collections.Generic.List<packet.GameEvent> events = obj.events;
 			if (events != null)
 			{
-				foreach (packet.GameEvent value2 in events)
+				foreach (packet.GameEvent gameEvent in events)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(value2, writer);
-					Write(value2, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gameEvent, writer);
+					Write(gameEvent, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -244,11 +244,11 @@ public sealed partial class packetSerializer : TypeModel {
         /// </summary>
         private static packet.GetLadderMatchResponse Read(packet.GetLadderMatchResponse obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
                 ProtoBuf.SubItemToken token;
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
@@ -256,9 +256,9 @@ public sealed partial class packetSerializer : TypeModel {
                             {
                                 ProtoBuf.ProtoReader.NoteObject(obj = new packet.GetLadderMatchResponse(), reader);
                             }
-                            packet.Error error2 = obj.error;
+                            packet.Error currentError = obj.error;
                             token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            packet.Error error = Read(error2, reader);
+                            packet.Error error = Read(currentError, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if (error != null)
                             {
@@ -274,8 +274,7 @@ public sealed partial class packetSerializer : TypeModel {
                             }
                             // Read as a plain varint to match the WireType.Variant used by Write
                             // for field 2.
-                            uint num2 = reader.ReadUInt32();
-                            obj.ranking = num2;
+                            obj.ranking = reader.ReadUInt32();
                             continue;
                         }
                     case 3:
@@ -311,8 +310,7 @@ public sealed partial class packetSerializer : TypeModel {
                             // Without this hint the zigzag value would be read as a raw varint.
                             // For example, -1 would come back as 1.
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
-                            int num2 = reader.ReadInt32();
-                            obj.startRemainSeconds = num2;
+                            obj.startRemainSeconds = reader.ReadInt32();
                             continue;
                         }
                     case 5:
@@ -322,8 +320,7 @@ public sealed partial class packetSerializer : TypeModel {
                                 ProtoBuf.ProtoReader.NoteObject(obj = new packet.GetLadderMatchResponse(), reader);
                             }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
-                            int num2 = reader.ReadInt32();
-                            obj.finishRemainSeconds = num2;
+                            obj.finishRemainSeconds = reader.ReadInt32();
                             continue;
                         }
                     case 6:
@@ -333,8 +330,7 @@ public sealed partial class packetSerializer : TypeModel {
                                 ProtoBuf.ProtoReader.NoteObject(obj = new packet.GetLadderMatchResponse(), reader);
                             }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
-                            int num2 = reader.ReadInt32();
-                            obj.endRemainSeconds = num2;
+                            obj.endRemainSeconds = reader.ReadInt32();
                             continue;
                         }
                     case 99:
@@ -348,7 +344,7 @@ public sealed partial class packetSerializer : TypeModel {
                             {
                                 events = new System.Collections.Generic.List<packet.GameEvent>();
                             }
-                            int fieldNumber2 = reader.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
                                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -356,7 +352,7 @@ public sealed partial class packetSerializer : TypeModel {
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 events.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(fieldNumber2));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             continue;
                         }
                 }
@@ -397,10 +393,10 @@ public sealed partial class packetSerializer : TypeModel {
         /// </summary>
         private static packet.GetLadderStatus Read(packet.GetLadderStatus obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                if (num != 1)
+                if (field != 1)
                 {
                     if (obj == null)
                     {
@@ -480,9 +476,9 @@ public sealed partial class packetSerializer : TypeModel {
 				foreach (packet.GameEvent value in events)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
 					Write(value, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -493,11 +489,11 @@ public sealed partial class packetSerializer : TypeModel {
         /// </summary>
         private static packet.GetLadderStatusResponse Read(packet.GetLadderStatusResponse obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
                 ProtoBuf.SubItemToken token;
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
@@ -505,9 +501,9 @@ public sealed partial class packetSerializer : TypeModel {
                             {
                                 ProtoBuf.ProtoReader.NoteObject(obj = new packet.GetLadderStatusResponse(), reader);
                             }
-                            packet.Error error2 = obj.error;
+                            packet.Error currentError = obj.error;
                             token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            packet.Error error = Read(error2, reader);
+                            packet.Error error = Read(currentError, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if (error != null)
                             {
@@ -522,8 +518,7 @@ public sealed partial class packetSerializer : TypeModel {
                                 ProtoBuf.ProtoReader.NoteObject(obj = new packet.GetLadderStatusResponse(), reader);
                             }
                             // Unsigned field: no SignedVariant hint, to match Write.
-                            uint num2 = reader.ReadUInt32();
-                            obj.remainSeconds = num2;
+                            obj.remainSeconds = reader.ReadUInt32();
                             continue;
                         }
                     case 3:
@@ -534,8 +529,7 @@ public sealed partial class packetSerializer : TypeModel {
                             }
                             // Fields 3 to 5 are zigzag-encoded signed counts.
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
-                            int num3 = reader.ReadInt32();
-                            obj.beginRemainSeconds = num3;
+                            obj.beginRemainSeconds = reader.ReadInt32();
                             continue;
                         }
                     case 4:
@@ -545,8 +539,7 @@ public sealed partial class packetSerializer : TypeModel {
                                 ProtoBuf.ProtoReader.NoteObject(obj = new packet.GetLadderStatusResponse(), reader);
                             }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
-                            int num3 = reader.ReadInt32();
-                            obj.endRemainSeconds = num3;
+                            obj.endRemainSeconds = reader.ReadInt32();
                             continue;
                         }
                     case 5:
@@ -556,8 +549,7 @@ public sealed partial class packetSerializer : TypeModel {
                                 ProtoBuf.ProtoReader.NoteObject(obj = new packet.GetLadderStatusResponse(), reader);
                             }
                             reader.Hint(ProtoBuf.WireType.SignedVariant);
-                            int num3 = reader.ReadInt32();
-                            obj.finishRemainSeconds = num3;
+                            obj.finishRemainSeconds = reader.ReadInt32();
                             continue;
                         }
                     case 99:
@@ -625,10 +617,10 @@ public sealed partial class packetSerializer : TypeModel {
         /// </summary>
         private static packet.GetLatestLadderMatch Read(packet.GetLatestLadderMatch obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
@@ -692,9 +684,9 @@ public sealed partial class packetSerializer : TypeModel {
 			if (force != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(force, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(force, writer);
 				Write(force, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			System.Collections.Generic.List<packet.GameEvent> events = obj.events;
 			if (events != null)
@@ -702,9 +694,9 @@ public sealed partial class packetSerializer : TypeModel {
 				foreach (packet.GameEvent value in events)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
 					Write(value, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -716,11 +708,11 @@ public sealed partial class packetSerializer : TypeModel {
         /// </summary>
         private static packet.GetLatestLadderMatchResponse Read(packet.GetLatestLadderMatchResponse obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
                 ProtoBuf.SubItemToken token;
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
@@ -728,9 +720,9 @@ public sealed partial class packetSerializer : TypeModel {
                             {
                                 ProtoBuf.ProtoReader.NoteObject(obj = new packet.GetLatestLadderMatchResponse(), reader);
                             }
-                            packet.Error error2 = obj.error;
+                            packet.Error currentError = obj.error;
                             token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            packet.Error error = Read(error2, reader);
+                            packet.Error error = Read(currentError, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if (error != null)
                             {
@@ -748,11 +740,11 @@ public sealed partial class packetSerializer : TypeModel {
                             token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // The existing force is passed in so that repeated field 2 occurrences
                             // merge into one MatchForce.
-                            packet.MatchForce force2 = Read(force, reader);
+                            packet.MatchForce readForce = Read(force, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            if (force2 != null)
+                            if (readForce != null)
                             {
-                                obj.force = force2;
+                                obj.force = readForce;
                             }
                             continue;
                         }
@@ -810,8 +802,8 @@ public sealed partial class packetSerializer : TypeModel {
         /// </summary>
         private static packet.GetProductSale Read(packet.GetProductSale obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
                 if (obj == null)
                 {
@@ -850,20 +842,20 @@ public sealed partial class packetSerializer : TypeModel {
 				foreach (packet.ProductSale value in sales)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
 					Write(value, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			System.Collections.Generic.List<packet.GameEvent> events = obj.events;
 			if (events != null)
 			{
-				foreach (packet.GameEvent value2 in events)
+				foreach (packet.GameEvent gameEvent in events)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(value2, writer);
-					Write(value2, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gameEvent, writer);
+					Write(gameEvent, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
