@@ -77,10 +77,10 @@ public sealed partial class packetSerializer : TypeModel
 	private static Chat Read(Chat a, ProtoReader b)
 	{
 		ChatCategory category = default(ChatCategory);
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -89,12 +89,12 @@ public sealed partial class packetSerializer : TypeModel
 					// NoteObject registers the new instance with the reader straight after
 					// construction and before any field is set. This lets reference tracking
 					// resolve the object while its fields are still being filled.
-					Chat o = new Chat();
-					ProtoReader.NoteObject(o, b);
-					a = o;
+					Chat created = new Chat();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				int num2 = b.ReadInt32();
-				switch (num2)
+				int wireValue = b.ReadInt32();
+				switch (wireValue)
 				{
 				case 1:
 					category = ChatCategory.SYSTEM;
@@ -114,7 +114,7 @@ public sealed partial class packetSerializer : TypeModel
 				default:
 					// Wire values outside 1..5 throw rather than being kept as unknown data. One
 					// bad category fails the whole read.
-					b.ThrowEnumException(typeof(ChatCategory), num2);
+					b.ThrowEnumException(typeof(ChatCategory), wireValue);
 					break;
 				}
 				a.category = category;
@@ -124,9 +124,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					Chat o2 = new Chat();
-					ProtoReader.NoteObject(o2, b);
-					a = o2;
+					Chat created = new Chat();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -139,9 +139,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					Chat o3 = new Chat();
-					ProtoReader.NoteObject(o3, b);
-					a = o3;
+					Chat created = new Chat();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -154,9 +154,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					Chat o4 = new Chat();
-					ProtoReader.NoteObject(o4, b);
-					a = o4;
+					Chat created = new Chat();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -170,17 +170,17 @@ public sealed partial class packetSerializer : TypeModel
 			// stored on the object for the next write.
 			if (a == null)
 			{
-				Chat o5 = new Chat();
-				ProtoReader.NoteObject(o5, b);
-				a = o5;
+				Chat created = new Chat();
+				ProtoReader.NoteObject(created, b);
+				a = created;
 			}
 			b.AppendExtensionData(a);
 		}
 		if (a == null)
 		{
-			Chat o6 = new Chat();
-			ProtoReader.NoteObject(o6, b);
-			a = o6;
+			Chat created = new Chat();
+			ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}
@@ -222,8 +222,8 @@ public sealed partial class packetSerializer : TypeModel
 	private static ChatCategory Read(ChatCategory a, ProtoReader b)
 	{
 		ChatCategory result = default(ChatCategory);
-		int num = b.ReadInt32();
-		switch (num)
+		int wireValue = b.ReadInt32();
+		switch (wireValue)
 		{
 		case 1:
 			result = ChatCategory.SYSTEM;
@@ -241,7 +241,7 @@ public sealed partial class packetSerializer : TypeModel
 			result = ChatCategory.ALLIANCE;
 			break;
 		default:
-			b.ThrowEnumException(typeof(ChatCategory), num);
+			b.ThrowEnumException(typeof(ChatCategory), wireValue);
 			break;
 		}
 		return result;
@@ -319,18 +319,18 @@ public sealed partial class packetSerializer : TypeModel
 	private static ChatChannel Read(ChatChannel a, ProtoReader b)
 	{
 		ChatCategory category = default(ChatCategory);
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (a == null)
 				{
-					ChatChannel o = new ChatChannel();
-					ProtoReader.NoteObject(o, b);
-					a = o;
+					ChatChannel created = new ChatChannel();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -343,12 +343,12 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatChannel o2 = new ChatChannel();
-					ProtoReader.NoteObject(o2, b);
-					a = o2;
+					ChatChannel created = new ChatChannel();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				int num2 = b.ReadInt32();
-				switch (num2)
+				int wireValue = b.ReadInt32();
+				switch (wireValue)
 				{
 				case 1:
 					category = ChatCategory.SYSTEM;
@@ -366,7 +366,7 @@ public sealed partial class packetSerializer : TypeModel
 					category = ChatCategory.ALLIANCE;
 					break;
 				default:
-					b.ThrowEnumException(typeof(ChatCategory), num2);
+					b.ThrowEnumException(typeof(ChatCategory), wireValue);
 					break;
 				}
 				a.category = category;
@@ -376,9 +376,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatChannel o3 = new ChatChannel();
-					ProtoReader.NoteObject(o3, b);
-					a = o3;
+					ChatChannel created = new ChatChannel();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// Incoming messages are appended to any list the target already holds, so merging
 				// into an existing channel grows it instead of replacing it. The while loop drains
@@ -388,13 +388,13 @@ public sealed partial class packetSerializer : TypeModel
 				int fieldNumber = b.FieldNumber;
 				do
 				{
-					List<ChatMessage> list2 = list;
+					List<ChatMessage> messages = list;
 					SubItemToken token = ProtoReader.StartSubItem(b);
 					// Each element is read into a fresh ChatMessage (null target), so entries
 					// never share state with existing list items.
 					ChatMessage item = Read((ChatMessage)null, b);
 					ProtoReader.EndSubItem(token, b);
-					list2.Add(item);
+					messages.Add(item);
 				}
 				while (b.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -403,9 +403,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatChannel o4 = new ChatChannel();
-					ProtoReader.NoteObject(o4, b);
-					a = o4;
+					ChatChannel created = new ChatChannel();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -418,27 +418,27 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatChannel o5 = new ChatChannel();
-					ProtoReader.NoteObject(o5, b);
-					a = o5;
+					ChatChannel created = new ChatChannel();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				uint num3 = (a.users = b.ReadUInt32());
+				a.users = b.ReadUInt32();
 				continue;
 			}
 			}
 			if (a == null)
 			{
-				ChatChannel o6 = new ChatChannel();
-				ProtoReader.NoteObject(o6, b);
-				a = o6;
+				ChatChannel created = new ChatChannel();
+				ProtoReader.NoteObject(created, b);
+				a = created;
 			}
 			b.AppendExtensionData(a);
 		}
 		if (a == null)
 		{
-			ChatChannel o7 = new ChatChannel();
-			ProtoReader.NoteObject(o7, b);
-			a = o7;
+			ChatChannel created = new ChatChannel();
+			ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}
@@ -491,18 +491,18 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static ChatMessage Read(ChatMessage a, ProtoReader b)
 	{
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (a == null)
 				{
-					ChatMessage o = new ChatMessage();
-					ProtoReader.NoteObject(o, b);
-					a = o;
+					ChatMessage created = new ChatMessage();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// The existing user is passed in so nested fields merge into it. The result is
 				// assigned only when non-null, which keeps a previous user if the read returns
@@ -512,9 +512,9 @@ public sealed partial class packetSerializer : TypeModel
 				// This calls Read(User, …), whose code is not in this class part. The sub-item
 				// token must be ended even for an empty user so the reader returns to the parent's
 				// bounds.
-				User user2 = Read(user, b);
+				User readUser = Read(user, b);
 				ProtoReader.EndSubItem(token, b);
-				User val = user2;
+				User val = readUser;
 				if (val != null)
 				{
 					a.user = val;
@@ -525,9 +525,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatMessage o2 = new ChatMessage();
-					ProtoReader.NoteObject(o2, b);
-					a = o2;
+					ChatMessage created = new ChatMessage();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -540,20 +540,20 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatMessage o3 = new ChatMessage();
-					ProtoReader.NoteObject(o3, b);
-					a = o3;
+					ChatMessage created = new ChatMessage();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				uint num2 = (a.minutes = b.ReadUInt32());
+				a.minutes = b.ReadUInt32();
 				continue;
 			}
 			case 4:
 			{
 				if (a == null)
 				{
-					ChatMessage o4 = new ChatMessage();
-					ProtoReader.NoteObject(o4, b);
-					a = o4;
+					ChatMessage created = new ChatMessage();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -566,9 +566,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatMessage o5 = new ChatMessage();
-					ProtoReader.NoteObject(o5, b);
-					a = o5;
+					ChatMessage created = new ChatMessage();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -581,9 +581,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatMessage o6 = new ChatMessage();
-					ProtoReader.NoteObject(o6, b);
-					a = o6;
+					ChatMessage created = new ChatMessage();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -595,17 +595,17 @@ public sealed partial class packetSerializer : TypeModel
 			}
 			if (a == null)
 			{
-				ChatMessage o7 = new ChatMessage();
-				ProtoReader.NoteObject(o7, b);
-				a = o7;
+				ChatMessage created = new ChatMessage();
+				ProtoReader.NoteObject(created, b);
+				a = created;
 			}
 			b.AppendExtensionData(a);
 		}
 		if (a == null)
 		{
-			ChatMessage o8 = new ChatMessage();
-			ProtoReader.NoteObject(o8, b);
-			a = o8;
+			ChatMessage created = new ChatMessage();
+			ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}
@@ -644,18 +644,18 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static ChatReport Read(ChatReport a, ProtoReader b)
 	{
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (a == null)
 				{
-					ChatReport o = new ChatReport();
-					ProtoReader.NoteObject(o, b);
-					a = o;
+					ChatReport created = new ChatReport();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -668,20 +668,20 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatReport o2 = new ChatReport();
-					ProtoReader.NoteObject(o2, b);
-					a = o2;
+					ChatReport created = new ChatReport();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				uint num2 = (a.type = b.ReadUInt32());
+				a.type = b.ReadUInt32();
 				continue;
 			}
 			case 3:
 			{
 				if (a == null)
 				{
-					ChatReport o3 = new ChatReport();
-					ProtoReader.NoteObject(o3, b);
-					a = o3;
+					ChatReport created = new ChatReport();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -694,9 +694,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatReport o4 = new ChatReport();
-					ProtoReader.NoteObject(o4, b);
-					a = o4;
+					ChatReport created = new ChatReport();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				string text = b.ReadString();
 				if (text != null)
@@ -708,17 +708,17 @@ public sealed partial class packetSerializer : TypeModel
 			}
 			if (a == null)
 			{
-				ChatReport o5 = new ChatReport();
-				ProtoReader.NoteObject(o5, b);
-				a = o5;
+				ChatReport created = new ChatReport();
+				ProtoReader.NoteObject(created, b);
+				a = created;
 			}
 			b.AppendExtensionData(a);
 		}
 		if (a == null)
 		{
-			ChatReport o6 = new ChatReport();
-			ProtoReader.NoteObject(o6, b);
-			a = o6;
+			ChatReport created = new ChatReport();
+			ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}
@@ -773,21 +773,21 @@ public sealed partial class packetSerializer : TypeModel
 		// code starts at the enum default. It is assigned only when field 1 appears, so a response
 		// without field 1 keeps the target's existing code.
 		ChatReportResponse.ChatReportCode code = default(ChatReportResponse.ChatReportCode);
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (a == null)
 				{
-					ChatReportResponse o = new ChatReportResponse();
-					ProtoReader.NoteObject(o, b);
-					a = o;
+					ChatReportResponse created = new ChatReportResponse();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				int num2 = b.ReadInt32();
-				switch (num2)
+				int wireValue = b.ReadInt32();
+				switch (wireValue)
 				{
 				case 1:
 					code = ChatReportResponse.ChatReportCode.REPORT_OK;
@@ -808,7 +808,7 @@ public sealed partial class packetSerializer : TypeModel
 					code = ChatReportResponse.ChatReportCode.ALREADY_REPORT;
 					break;
 				default:
-					b.ThrowEnumException(typeof(ChatReportResponse.ChatReportCode), num2);
+					b.ThrowEnumException(typeof(ChatReportResponse.ChatReportCode), wireValue);
 					break;
 				}
 				a.code = code;
@@ -818,27 +818,27 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatReportResponse o2 = new ChatReportResponse();
-					ProtoReader.NoteObject(o2, b);
-					a = o2;
+					ChatReportResponse created = new ChatReportResponse();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				uint num3 = (a.targetReportedCount = b.ReadUInt32());
+				a.targetReportedCount = b.ReadUInt32();
 				continue;
 			}
 			}
 			if (a == null)
 			{
-				ChatReportResponse o3 = new ChatReportResponse();
-				ProtoReader.NoteObject(o3, b);
-				a = o3;
+				ChatReportResponse created = new ChatReportResponse();
+				ProtoReader.NoteObject(created, b);
+				a = created;
 			}
 			b.AppendExtensionData(a);
 		}
 		if (a == null)
 		{
-			ChatReportResponse o4 = new ChatReportResponse();
-			ProtoReader.NoteObject(o4, b);
-			a = o4;
+			ChatReportResponse created = new ChatReportResponse();
+			ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}
@@ -879,8 +879,8 @@ public sealed partial class packetSerializer : TypeModel
 	private static ChatReportResponse.ChatReportCode Read(ChatReportResponse.ChatReportCode a, ProtoReader b)
 	{
 		ChatReportResponse.ChatReportCode result = default(ChatReportResponse.ChatReportCode);
-		int num = b.ReadInt32();
-		switch (num)
+		int wireValue = b.ReadInt32();
+		switch (wireValue)
 		{
 		case 1:
 			result = ChatReportResponse.ChatReportCode.REPORT_OK;
@@ -901,7 +901,7 @@ public sealed partial class packetSerializer : TypeModel
 			result = ChatReportResponse.ChatReportCode.ALREADY_REPORT;
 			break;
 		default:
-			b.ThrowEnumException(typeof(ChatReportResponse.ChatReportCode), num);
+			b.ThrowEnumException(typeof(ChatReportResponse.ChatReportCode), wireValue);
 			break;
 		}
 		return result;
@@ -930,24 +930,24 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static ChatResponse Read(ChatResponse a, ProtoReader b)
 	{
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (field == 1)
 			{
 				if (a == null)
 				{
-					ChatResponse o = new ChatResponse();
-					ProtoReader.NoteObject(o, b);
-					a = o;
+					ChatResponse created = new ChatResponse();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// Error reads merge into the existing error object, and a null result never clears
 				// one already set.
 				Error error = a.error;
 				SubItemToken token = ProtoReader.StartSubItem(b);
-				Error error2 = Read(error, b);
+				Error readError = Read(error, b);
 				ProtoReader.EndSubItem(token, b);
-				Error val = error2;
+				Error val = readError;
 				if (val != null)
 				{
 					a.error = val;
@@ -957,18 +957,18 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					ChatResponse o2 = new ChatResponse();
-					ProtoReader.NoteObject(o2, b);
-					a = o2;
+					ChatResponse created = new ChatResponse();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				b.AppendExtensionData(a);
 			}
 		}
 		if (a == null)
 		{
-			ChatResponse o3 = new ChatResponse();
-			ProtoReader.NoteObject(o3, b);
-			a = o3;
+			ChatResponse created = new ChatResponse();
+			ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}
