@@ -12,11 +12,11 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static global::packet.ChangeCostume Read(global::packet.ChangeCostume obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			string text;
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (obj == null)
@@ -38,9 +38,9 @@ public sealed partial class packetSerializer : TypeModel
 			case 2:
 				if (obj == null)
 				{
-					global::packet.ChangeCostume changeCostume2 = new global::packet.ChangeCostume();
-					ProtoReader.NoteObject(changeCostume2, reader);
-					obj = changeCostume2;
+					global::packet.ChangeCostume changeCostume = new global::packet.ChangeCostume();
+					ProtoReader.NoteObject(changeCostume, reader);
+					obj = changeCostume;
 				}
 				text = reader.ReadString();
 				if (text != null)
@@ -53,9 +53,9 @@ public sealed partial class packetSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::packet.ChangeCostume changeCostume3 = new global::packet.ChangeCostume();
-					ProtoReader.NoteObject(changeCostume3, reader);
-					obj = changeCostume3;
+					global::packet.ChangeCostume changeCostume = new global::packet.ChangeCostume();
+					ProtoReader.NoteObject(changeCostume, reader);
+					obj = changeCostume;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -65,9 +65,9 @@ public sealed partial class packetSerializer : TypeModel
 		// callers get the returned value and never null.
 		if (obj == null)
 		{
-			global::packet.ChangeCostume changeCostume4 = new global::packet.ChangeCostume();
-			ProtoReader.NoteObject(changeCostume4, reader);
-			obj = changeCostume4;
+			global::packet.ChangeCostume changeCostume = new global::packet.ChangeCostume();
+			ProtoReader.NoteObject(changeCostume, reader);
+			obj = changeCostume;
 		}
 		return obj;
 	}
@@ -129,10 +129,10 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static global::packet.ChangeCostumeResponse Read(global::packet.ChangeCostumeResponse obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -144,14 +144,14 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				// StartSubItem limits the nested Read to the length-prefixed block. EndSubItem
 				// then checks that the block was fully consumed before the outer loop continues.
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::packet.Error error = Read(obj.error, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				global::packet.Error error2 = error;
+				ProtoReader.EndSubItem(token, reader);
+				global::packet.Error newError = error;
 				// A null result keeps the existing member, in the same way as null strings.
-				if (error2 != null)
+				if (newError != null)
 				{
-					obj.error = error2;
+					obj.error = newError;
 				}
 				break;
 			}
@@ -159,17 +159,17 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeCostumeResponse changeCostumeResponse2 = new global::packet.ChangeCostumeResponse();
-					ProtoReader.NoteObject(changeCostumeResponse2, reader);
-					obj = changeCostumeResponse2;
+					global::packet.ChangeCostumeResponse changeCostumeResponse = new global::packet.ChangeCostumeResponse();
+					ProtoReader.NoteObject(changeCostumeResponse, reader);
+					obj = changeCostumeResponse;
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::packet.Hero hero = Read(obj.hero, reader);
 				ProtoReader.EndSubItem(token, reader);
-				global::packet.Hero hero2 = hero;
-				if (hero2 != null)
+				global::packet.Hero newHero = hero;
+				if (newHero != null)
 				{
-					obj.hero = hero2;
+					obj.hero = newHero;
 				}
 				break;
 			}
@@ -177,9 +177,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeCostumeResponse changeCostumeResponse3 = new global::packet.ChangeCostumeResponse();
-					ProtoReader.NoteObject(changeCostumeResponse3, reader);
-					obj = changeCostumeResponse3;
+					global::packet.ChangeCostumeResponse changeCostumeResponse = new global::packet.ChangeCostumeResponse();
+					ProtoReader.NoteObject(changeCostumeResponse, reader);
+					obj = changeCostumeResponse;
 				}
 				List<global::packet.GameEvent> list = obj.events;
 				if (list == null)
@@ -192,13 +192,13 @@ public sealed partial class packetSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::packet.GameEvent> obj2 = list;
+					List<global::packet.GameEvent> events = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each event is read from null, so every entry becomes a new object and is
 					// never merged into an earlier one.
 					global::packet.GameEvent item = Read((global::packet.GameEvent)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj2.Add(item);
+					events.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -207,9 +207,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeCostumeResponse changeCostumeResponse4 = new global::packet.ChangeCostumeResponse();
-					ProtoReader.NoteObject(changeCostumeResponse4, reader);
-					obj = changeCostumeResponse4;
+					global::packet.ChangeCostumeResponse changeCostumeResponse = new global::packet.ChangeCostumeResponse();
+					ProtoReader.NoteObject(changeCostumeResponse, reader);
+					obj = changeCostumeResponse;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -218,9 +218,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::packet.ChangeCostumeResponse changeCostumeResponse5 = new global::packet.ChangeCostumeResponse();
-			ProtoReader.NoteObject(changeCostumeResponse5, reader);
-			obj = changeCostumeResponse5;
+			global::packet.ChangeCostumeResponse changeCostumeResponse = new global::packet.ChangeCostumeResponse();
+			ProtoReader.NoteObject(changeCostumeResponse, reader);
+			obj = changeCostumeResponse;
 		}
 		return obj;
 	}
@@ -245,10 +245,10 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static global::packet.ChangeGuildCountry Read(global::packet.ChangeGuildCountry obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (obj == null)
@@ -268,9 +268,9 @@ public sealed partial class packetSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::packet.ChangeGuildCountry changeGuildCountry2 = new global::packet.ChangeGuildCountry();
-					ProtoReader.NoteObject(changeGuildCountry2, reader);
-					obj = changeGuildCountry2;
+					global::packet.ChangeGuildCountry changeGuildCountry = new global::packet.ChangeGuildCountry();
+					ProtoReader.NoteObject(changeGuildCountry, reader);
+					obj = changeGuildCountry;
 				}
 				reader.AppendExtensionData(obj);
 				continue;
@@ -278,9 +278,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::packet.ChangeGuildCountry changeGuildCountry3 = new global::packet.ChangeGuildCountry();
-			ProtoReader.NoteObject(changeGuildCountry3, reader);
-			obj = changeGuildCountry3;
+			global::packet.ChangeGuildCountry changeGuildCountry = new global::packet.ChangeGuildCountry();
+			ProtoReader.NoteObject(changeGuildCountry, reader);
+			obj = changeGuildCountry;
 		}
 		return obj;
 	}
@@ -408,12 +408,12 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		while (true)
 		{
-			int num;
-			if ((num = reader.ReadFieldHeader()) <= 0)
+			int field;
+			if ((field = reader.ReadFieldHeader()) <= 0)
 			{
 				break;
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -423,13 +423,13 @@ public sealed partial class packetSerializer : TypeModel
 					ProtoReader.NoteObject(changeGuildCountryResponse, reader);
 					obj = changeGuildCountryResponse;
 				}
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::packet.Error error = Read(obj.error, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				global::packet.Error error2 = error;
-				if (error2 != null)
+				ProtoReader.EndSubItem(token, reader);
+				global::packet.Error newError = error;
+				if (newError != null)
 				{
-					obj.error = error2;
+					obj.error = newError;
 				}
 				break;
 			}
@@ -437,9 +437,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeGuildCountryResponse changeGuildCountryResponse2 = new global::packet.ChangeGuildCountryResponse();
-					ProtoReader.NoteObject(changeGuildCountryResponse2, reader);
-					obj = changeGuildCountryResponse2;
+					global::packet.ChangeGuildCountryResponse changeGuildCountryResponse = new global::packet.ChangeGuildCountryResponse();
+					ProtoReader.NoteObject(changeGuildCountryResponse, reader);
+					obj = changeGuildCountryResponse;
 				}
 				// The state arrives as a plain varint and is mapped back only if it is one of the
 				// allowed values. An unknown number, for example 14 or 99, throws instead of being
@@ -518,19 +518,19 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeGuildCountryResponse changeGuildCountryResponse3 = new global::packet.ChangeGuildCountryResponse();
-					ProtoReader.NoteObject(changeGuildCountryResponse3, reader);
-					obj = changeGuildCountryResponse3;
+					global::packet.ChangeGuildCountryResponse changeGuildCountryResponse = new global::packet.ChangeGuildCountryResponse();
+					ProtoReader.NoteObject(changeGuildCountryResponse, reader);
+					obj = changeGuildCountryResponse;
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// The guild is read into the existing obj.guild, so fields from a repeated field 3
 				// are merged.
 				global::packet.Guild guild = Read(obj.guild, reader);
 				ProtoReader.EndSubItem(token, reader);
-				global::packet.Guild guild2 = guild;
-				if (guild2 != null)
+				global::packet.Guild newGuild = guild;
+				if (newGuild != null)
 				{
-					obj.guild = guild2;
+					obj.guild = newGuild;
 				}
 				break;
 			}
@@ -538,9 +538,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeGuildCountryResponse changeGuildCountryResponse4 = new global::packet.ChangeGuildCountryResponse();
-					ProtoReader.NoteObject(changeGuildCountryResponse4, reader);
-					obj = changeGuildCountryResponse4;
+					global::packet.ChangeGuildCountryResponse changeGuildCountryResponse = new global::packet.ChangeGuildCountryResponse();
+					ProtoReader.NoteObject(changeGuildCountryResponse, reader);
+					obj = changeGuildCountryResponse;
 				}
 				List<global::packet.GameEvent> list = obj.events;
 				if (list == null)
@@ -550,11 +550,11 @@ public sealed partial class packetSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::packet.GameEvent> obj2 = list;
+					List<global::packet.GameEvent> events = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					global::packet.GameEvent item = Read((global::packet.GameEvent)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj2.Add(item);
+					events.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -563,9 +563,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeGuildCountryResponse changeGuildCountryResponse5 = new global::packet.ChangeGuildCountryResponse();
-					ProtoReader.NoteObject(changeGuildCountryResponse5, reader);
-					obj = changeGuildCountryResponse5;
+					global::packet.ChangeGuildCountryResponse changeGuildCountryResponse = new global::packet.ChangeGuildCountryResponse();
+					ProtoReader.NoteObject(changeGuildCountryResponse, reader);
+					obj = changeGuildCountryResponse;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -574,9 +574,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::packet.ChangeGuildCountryResponse changeGuildCountryResponse6 = new global::packet.ChangeGuildCountryResponse();
-			ProtoReader.NoteObject(changeGuildCountryResponse6, reader);
-			obj = changeGuildCountryResponse6;
+			global::packet.ChangeGuildCountryResponse changeGuildCountryResponse = new global::packet.ChangeGuildCountryResponse();
+			ProtoReader.NoteObject(changeGuildCountryResponse, reader);
+			obj = changeGuildCountryResponse;
 		}
 		return obj;
 	}
@@ -597,11 +597,11 @@ public sealed partial class packetSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(text, writer);
 		}
-		string text2 = obj.role;
-		if (text2 != null)
+		string role = obj.role;
+		if (role != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(text2, writer);
+			ProtoWriter.WriteString(role, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -612,11 +612,11 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static global::packet.ChangeGuildRole Read(global::packet.ChangeGuildRole obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			string text;
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (obj == null)
@@ -634,9 +634,9 @@ public sealed partial class packetSerializer : TypeModel
 			case 2:
 				if (obj == null)
 				{
-					global::packet.ChangeGuildRole changeGuildRole2 = new global::packet.ChangeGuildRole();
-					ProtoReader.NoteObject(changeGuildRole2, reader);
-					obj = changeGuildRole2;
+					global::packet.ChangeGuildRole changeGuildRole = new global::packet.ChangeGuildRole();
+					ProtoReader.NoteObject(changeGuildRole, reader);
+					obj = changeGuildRole;
 				}
 				text = reader.ReadString();
 				if (text != null)
@@ -647,9 +647,9 @@ public sealed partial class packetSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					global::packet.ChangeGuildRole changeGuildRole3 = new global::packet.ChangeGuildRole();
-					ProtoReader.NoteObject(changeGuildRole3, reader);
-					obj = changeGuildRole3;
+					global::packet.ChangeGuildRole changeGuildRole = new global::packet.ChangeGuildRole();
+					ProtoReader.NoteObject(changeGuildRole, reader);
+					obj = changeGuildRole;
 				}
 				reader.AppendExtensionData(obj);
 				continue;
@@ -657,9 +657,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::packet.ChangeGuildRole changeGuildRole4 = new global::packet.ChangeGuildRole();
-			ProtoReader.NoteObject(changeGuildRole4, reader);
-			obj = changeGuildRole4;
+			global::packet.ChangeGuildRole changeGuildRole = new global::packet.ChangeGuildRole();
+			ProtoReader.NoteObject(changeGuildRole, reader);
+			obj = changeGuildRole;
 		}
 		return obj;
 	}
@@ -796,12 +796,12 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		while (true)
 		{
-			int num;
-			if ((num = reader.ReadFieldHeader()) <= 0)
+			int field;
+			if ((field = reader.ReadFieldHeader()) <= 0)
 			{
 				break;
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -811,13 +811,13 @@ public sealed partial class packetSerializer : TypeModel
 					ProtoReader.NoteObject(changeGuildRoleResponse, reader);
 					obj = changeGuildRoleResponse;
 				}
-				SubItemToken token3 = ProtoReader.StartSubItem(reader);
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::packet.Error error = Read(obj.error, reader);
-				ProtoReader.EndSubItem(token3, reader);
-				global::packet.Error error2 = error;
-				if (error2 != null)
+				ProtoReader.EndSubItem(token, reader);
+				global::packet.Error newError = error;
+				if (newError != null)
 				{
-					obj.error = error2;
+					obj.error = newError;
 				}
 				break;
 			}
@@ -825,17 +825,17 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeGuildRoleResponse changeGuildRoleResponse2 = new global::packet.ChangeGuildRoleResponse();
-					ProtoReader.NoteObject(changeGuildRoleResponse2, reader);
-					obj = changeGuildRoleResponse2;
+					global::packet.ChangeGuildRoleResponse changeGuildRoleResponse = new global::packet.ChangeGuildRoleResponse();
+					ProtoReader.NoteObject(changeGuildRoleResponse, reader);
+					obj = changeGuildRoleResponse;
 				}
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::packet.GuildMember guildMember = Read(obj.myMember, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				global::packet.GuildMember guildMember2 = guildMember;
-				if (guildMember2 != null)
+				ProtoReader.EndSubItem(token, reader);
+				global::packet.GuildMember myMember = guildMember;
+				if (myMember != null)
 				{
-					obj.myMember = guildMember2;
+					obj.myMember = myMember;
 				}
 				break;
 			}
@@ -843,17 +843,17 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeGuildRoleResponse changeGuildRoleResponse3 = new global::packet.ChangeGuildRoleResponse();
-					ProtoReader.NoteObject(changeGuildRoleResponse3, reader);
-					obj = changeGuildRoleResponse3;
+					global::packet.ChangeGuildRoleResponse changeGuildRoleResponse = new global::packet.ChangeGuildRoleResponse();
+					ProtoReader.NoteObject(changeGuildRoleResponse, reader);
+					obj = changeGuildRoleResponse;
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				global::packet.GuildMember guildMember3 = Read(obj.otherMember, reader);
+				global::packet.GuildMember guildMember = Read(obj.otherMember, reader);
 				ProtoReader.EndSubItem(token, reader);
-				global::packet.GuildMember guildMember4 = guildMember3;
-				if (guildMember4 != null)
+				global::packet.GuildMember otherMember = guildMember;
+				if (otherMember != null)
 				{
-					obj.otherMember = guildMember4;
+					obj.otherMember = otherMember;
 				}
 				break;
 			}
@@ -861,9 +861,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeGuildRoleResponse changeGuildRoleResponse4 = new global::packet.ChangeGuildRoleResponse();
-					ProtoReader.NoteObject(changeGuildRoleResponse4, reader);
-					obj = changeGuildRoleResponse4;
+					global::packet.ChangeGuildRoleResponse changeGuildRoleResponse = new global::packet.ChangeGuildRoleResponse();
+					ProtoReader.NoteObject(changeGuildRoleResponse, reader);
+					obj = changeGuildRoleResponse;
 				}
 				// Field 4 holds the state here. The same numbers are accepted as for field 2 in
 				// ChangeGuildCountryResponse.
@@ -941,9 +941,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeGuildRoleResponse changeGuildRoleResponse5 = new global::packet.ChangeGuildRoleResponse();
-					ProtoReader.NoteObject(changeGuildRoleResponse5, reader);
-					obj = changeGuildRoleResponse5;
+					global::packet.ChangeGuildRoleResponse changeGuildRoleResponse = new global::packet.ChangeGuildRoleResponse();
+					ProtoReader.NoteObject(changeGuildRoleResponse, reader);
+					obj = changeGuildRoleResponse;
 				}
 				List<global::packet.GameEvent> list = obj.events;
 				if (list == null)
@@ -953,11 +953,11 @@ public sealed partial class packetSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::packet.GameEvent> obj2 = list;
+					List<global::packet.GameEvent> events = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					global::packet.GameEvent item = Read((global::packet.GameEvent)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj2.Add(item);
+					events.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -966,9 +966,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::packet.ChangeGuildRoleResponse changeGuildRoleResponse6 = new global::packet.ChangeGuildRoleResponse();
-					ProtoReader.NoteObject(changeGuildRoleResponse6, reader);
-					obj = changeGuildRoleResponse6;
+					global::packet.ChangeGuildRoleResponse changeGuildRoleResponse = new global::packet.ChangeGuildRoleResponse();
+					ProtoReader.NoteObject(changeGuildRoleResponse, reader);
+					obj = changeGuildRoleResponse;
 				}
 				// Unknown fields are kept on obj so the matching Write can send them out again.
 				reader.AppendExtensionData(obj);
@@ -978,9 +978,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			global::packet.ChangeGuildRoleResponse changeGuildRoleResponse7 = new global::packet.ChangeGuildRoleResponse();
-			ProtoReader.NoteObject(changeGuildRoleResponse7, reader);
-			obj = changeGuildRoleResponse7;
+			global::packet.ChangeGuildRoleResponse changeGuildRoleResponse = new global::packet.ChangeGuildRoleResponse();
+			ProtoReader.NoteObject(changeGuildRoleResponse, reader);
+			obj = changeGuildRoleResponse;
 		}
 		return obj;
 	}
