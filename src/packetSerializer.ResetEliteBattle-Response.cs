@@ -49,10 +49,10 @@ public sealed partial class packetSerializer : TypeModel
     /// </summary>
     static private packet.ResetEliteBattle Read(packet.ResetEliteBattle r, ProtoReader w)
     {
-        int wt;
-        while((wt = w.ReadFieldHeader()) > 0)
+        int field;
+        while((field = w.ReadFieldHeader()) > 0)
         {
-            switch(wt)
+            switch(field)
             {
                 case 1:
                 {
@@ -61,8 +61,8 @@ public sealed partial class packetSerializer : TypeModel
                     // is finally returned.
                     if(r == default(packet.ResetEliteBattle))
                         {
-                            var tmp = new packet.ResetEliteBattle(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = w.ReadString();
                         // A field that is present always overwrites. A string that is present but
@@ -76,8 +76,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattle))
                         {
-                            var tmp = new packet.ResetEliteBattle(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = w.ReadString();
                         if(t != default(string))
@@ -89,8 +89,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattle))
                         {
-                            var tmp = new packet.ResetEliteBattle(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = w.ReadString();
                         if(t != default(string))
@@ -103,8 +103,8 @@ public sealed partial class packetSerializer : TypeModel
             // newer peer's fields survive a read followed by a write.
             if(r == default(packet.ResetEliteBattle))
                 {
-                    var tmp = new packet.ResetEliteBattle(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, w);
+                    r = created;
                 }
             w.AppendExtensionData(r);
             continue;
@@ -113,8 +113,8 @@ public sealed partial class packetSerializer : TypeModel
         // yet.
         if(r == default(packet.ResetEliteBattle))
             {
-                    var tmp = new packet.ResetEliteBattle(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, w);
+                    r = created;
             }
     return r;
     }
@@ -182,17 +182,17 @@ public sealed partial class packetSerializer : TypeModel
 
     static private packet.ResetEliteBattleResponse Read(packet.ResetEliteBattleResponse r, ProtoReader w)
     {
-        int wt;
-        while((wt = w.ReadFieldHeader()) > 0)
+        int field;
+        while((field = w.ReadFieldHeader()) > 0)
         {
-            switch(wt)
+            switch(field)
             {
                 case 1:
                 {
                     if(r == default(packet.ResetEliteBattleResponse))
                         {
-                            var tmp = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = r.error;
                         { var tk = ProtoReader.StartSubItem(w);
@@ -210,8 +210,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattleResponse))
                         {
-                            var tmp = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = r.kingdom;
                         { var tk = ProtoReader.StartSubItem(w);
@@ -227,8 +227,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattleResponse))
                         {
-                            var tmp = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = r.spot;
                         { var tk = ProtoReader.StartSubItem(w);
@@ -244,8 +244,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattleResponse))
                         {
-                            var tmp = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = r.campaign;
                         { var tk = ProtoReader.StartSubItem(w);
@@ -261,8 +261,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattleResponse))
                         {
-                            var tmp = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     var l = r.events;
                     // A missing list is replaced with a new one here before the elements are
@@ -289,16 +289,16 @@ public sealed partial class packetSerializer : TypeModel
             }
             if(r == default(packet.ResetEliteBattleResponse))
                 {
-                    var tmp = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                    r = created;
                 }
             w.AppendExtensionData(r);
             continue;
         }
         if(r == default(packet.ResetEliteBattleResponse))
             {
-                    var tmp = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                    r = created;
             }
     return r;
     }
@@ -320,21 +320,21 @@ public sealed partial class packetSerializer : TypeModel
     /// </summary>
     static private packet.ResetGuildBattle Read(packet.ResetGuildBattle r, ProtoReader w)
     {
-        int wt;
-        while((wt = w.ReadFieldHeader()) > 0)
+        int field;
+        while((field = w.ReadFieldHeader()) > 0)
         {
             if(r == default(packet.ResetGuildBattle))
                 {
-                    var tmp = new packet.ResetGuildBattle(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetGuildBattle(); ProtoReader.NoteObject(created, w);
+                    r = created;
                 }
             w.AppendExtensionData(r);
             continue;
         }
         if(r == default(packet.ResetGuildBattle))
             {
-                    var tmp = new packet.ResetGuildBattle(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetGuildBattle(); ProtoReader.NoteObject(created, w);
+                    r = created;
             }
     return r;
     }
@@ -362,26 +362,26 @@ public sealed partial class packetSerializer : TypeModel
             // is a gap between 13 and 100; for example, GUILD_RECENT_BANNED_HERO is sent as 103.
             switch(t)
             {
-                case packet.GuildState.GUILD_UNKNOWN: ProtoWriter.WriteInt32((int)0, w); break;
-                case packet.GuildState.GUILD_OK: ProtoWriter.WriteInt32((int)1, w); break;
-                case packet.GuildState.GUILD_DENIED: ProtoWriter.WriteInt32((int)2, w); break;
-                case packet.GuildState.GUILD_PENDING: ProtoWriter.WriteInt32((int)3, w); break;
-                case packet.GuildState.GUILD_BANNED: ProtoWriter.WriteInt32((int)4, w); break;
-                case packet.GuildState.GUILD_FULL: ProtoWriter.WriteInt32((int)5, w); break;
-                case packet.GuildState.GUILD_DUPLICATED: ProtoWriter.WriteInt32((int)6, w); break;
-                case packet.GuildState.GUILD_MAIL_NOT_FOUND: ProtoWriter.WriteInt32((int)7, w); break;
-                case packet.GuildState.GUILD_NOT_ENOUGH_LEVEL: ProtoWriter.WriteInt32((int)8, w); break;
-                case packet.GuildState.GUILD_MEMBER_NOT_FOUND: ProtoWriter.WriteInt32((int)9, w); break;
-                case packet.GuildState.GUILD_ALREADY_GUILD_MEMBER: ProtoWriter.WriteInt32((int)10, w); break;
-                case packet.GuildState.GUILD_HAS_NO_RIGHT: ProtoWriter.WriteInt32((int)11, w); break;
-                case packet.GuildState.GUILD_NO_DEFENSE_FORCE: ProtoWriter.WriteInt32((int)12, w); break;
-                case packet.GuildState.GUILD_JOIN_BATTLE: ProtoWriter.WriteInt32((int)13, w); break;
-                case packet.GuildState.GUILD_BATTLE_DISABLED: ProtoWriter.WriteInt32((int)100, w); break;
-                case packet.GuildState.GUILD_BATTLE_CAN_NOT_START: ProtoWriter.WriteInt32((int)101, w); break;
-                case packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH: ProtoWriter.WriteInt32((int)102, w); break;
-                case packet.GuildState.GUILD_RECENT_BANNED_HERO: ProtoWriter.WriteInt32((int)103, w); break;
-                case packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN: ProtoWriter.WriteInt32((int)104, w); break;
-                case packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST: ProtoWriter.WriteInt32((int)105, w); break;
+                case packet.GuildState.GUILD_UNKNOWN: ProtoWriter.WriteInt32(0, w); break;
+                case packet.GuildState.GUILD_OK: ProtoWriter.WriteInt32(1, w); break;
+                case packet.GuildState.GUILD_DENIED: ProtoWriter.WriteInt32(2, w); break;
+                case packet.GuildState.GUILD_PENDING: ProtoWriter.WriteInt32(3, w); break;
+                case packet.GuildState.GUILD_BANNED: ProtoWriter.WriteInt32(4, w); break;
+                case packet.GuildState.GUILD_FULL: ProtoWriter.WriteInt32(5, w); break;
+                case packet.GuildState.GUILD_DUPLICATED: ProtoWriter.WriteInt32(6, w); break;
+                case packet.GuildState.GUILD_MAIL_NOT_FOUND: ProtoWriter.WriteInt32(7, w); break;
+                case packet.GuildState.GUILD_NOT_ENOUGH_LEVEL: ProtoWriter.WriteInt32(8, w); break;
+                case packet.GuildState.GUILD_MEMBER_NOT_FOUND: ProtoWriter.WriteInt32(9, w); break;
+                case packet.GuildState.GUILD_ALREADY_GUILD_MEMBER: ProtoWriter.WriteInt32(10, w); break;
+                case packet.GuildState.GUILD_HAS_NO_RIGHT: ProtoWriter.WriteInt32(11, w); break;
+                case packet.GuildState.GUILD_NO_DEFENSE_FORCE: ProtoWriter.WriteInt32(12, w); break;
+                case packet.GuildState.GUILD_JOIN_BATTLE: ProtoWriter.WriteInt32(13, w); break;
+                case packet.GuildState.GUILD_BATTLE_DISABLED: ProtoWriter.WriteInt32(100, w); break;
+                case packet.GuildState.GUILD_BATTLE_CAN_NOT_START: ProtoWriter.WriteInt32(101, w); break;
+                case packet.GuildState.GUILD_BATTLE_CAN_NOT_FINISH: ProtoWriter.WriteInt32(102, w); break;
+                case packet.GuildState.GUILD_RECENT_BANNED_HERO: ProtoWriter.WriteInt32(103, w); break;
+                case packet.GuildState.GUILD_BATTLE_CAN_NOT_BAN: ProtoWriter.WriteInt32(104, w); break;
+                case packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST: ProtoWriter.WriteInt32(105, w); break;
                 // Any state value outside the mapped list throws instead of sending an unmapped
                 // number.
                 default: ProtoWriter.ThrowEnumException(w, t); break;
@@ -426,17 +426,17 @@ public sealed partial class packetSerializer : TypeModel
         // The mapped state is held here between iterations and assigned right after each decode. A
         // repeated field 2 therefore leaves the last value read.
         packet.GuildState o = default(packet.GuildState);
-        int wt;
-        while((wt = w.ReadFieldHeader()) > 0)
+        int field;
+        while((field = w.ReadFieldHeader()) > 0)
         {
-            switch(wt)
+            switch(field)
             {
                 case 1:
                 {
                     if(r == default(packet.ResetGuildBattleResponse))
                         {
-                            var tmp = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = r.error;
                         { var tk = ProtoReader.StartSubItem(w);
@@ -452,8 +452,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetGuildBattleResponse))
                         {
-                            var tmp = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     var t = w.ReadInt32();switch(t)
                     {
@@ -488,8 +488,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetGuildBattleResponse))
                         {
-                            var tmp = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = r.kingdom;
                         { var tk = ProtoReader.StartSubItem(w);
@@ -505,8 +505,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetGuildBattleResponse))
                         {
-                            var tmp = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = r.record;
                         { var tk = ProtoReader.StartSubItem(w);
@@ -522,8 +522,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetGuildBattleResponse))
                         {
-                            var tmp = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     var l = r.events;
                     if(l == default(System.Collections.Generic.List<packet.GameEvent>))
@@ -543,16 +543,16 @@ public sealed partial class packetSerializer : TypeModel
             }
             if(r == default(packet.ResetGuildBattleResponse))
                 {
-                    var tmp = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                    r = created;
                 }
             w.AppendExtensionData(r);
             continue;
         }
         if(r == default(packet.ResetGuildBattleResponse))
             {
-                    var tmp = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                    r = created;
             }
     return r;
     }
@@ -572,21 +572,21 @@ public sealed partial class packetSerializer : TypeModel
     /// </summary>
     static private packet.ResetLadder Read(packet.ResetLadder r, ProtoReader w)
     {
-        int wt;
-        while((wt = w.ReadFieldHeader()) > 0)
+        int field;
+        while((field = w.ReadFieldHeader()) > 0)
         {
             if(r == default(packet.ResetLadder))
                 {
-                    var tmp = new packet.ResetLadder(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetLadder(); ProtoReader.NoteObject(created, w);
+                    r = created;
                 }
             w.AppendExtensionData(r);
             continue;
         }
         if(r == default(packet.ResetLadder))
             {
-                    var tmp = new packet.ResetLadder(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetLadder(); ProtoReader.NoteObject(created, w);
+                    r = created;
             }
     return r;
     }
@@ -628,17 +628,17 @@ public sealed partial class packetSerializer : TypeModel
 
     static private packet.ResetLadderResponse Read(packet.ResetLadderResponse r, ProtoReader w)
     {
-        int wt;
-        while((wt = w.ReadFieldHeader()) > 0)
+        int field;
+        while((field = w.ReadFieldHeader()) > 0)
         {
-            switch(wt)
+            switch(field)
             {
                 case 1:
                 {
                     if(r == default(packet.ResetLadderResponse))
                         {
-                            var tmp = new packet.ResetLadderResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = r.error;
                         { var tk = ProtoReader.StartSubItem(w);
@@ -654,8 +654,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetLadderResponse))
                         {
-                            var tmp = new packet.ResetLadderResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     { var t = r.kingdom;
                         { var tk = ProtoReader.StartSubItem(w);
@@ -673,8 +673,8 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetLadderResponse))
                         {
-                            var tmp = new packet.ResetLadderResponse(); ProtoReader.NoteObject(tmp, w);
-                            r = tmp;
+                            var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, w);
+                            r = created;
                         }
                     var l = r.events;
                     if(l == default(System.Collections.Generic.List<packet.GameEvent>))
@@ -694,16 +694,16 @@ public sealed partial class packetSerializer : TypeModel
             }
             if(r == default(packet.ResetLadderResponse))
                 {
-                    var tmp = new packet.ResetLadderResponse(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, w);
+                    r = created;
                 }
             w.AppendExtensionData(r);
             continue;
         }
         if(r == default(packet.ResetLadderResponse))
             {
-                    var tmp = new packet.ResetLadderResponse(); ProtoReader.NoteObject(tmp, w);
-                    r = tmp;
+                    var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, w);
+                    r = created;
             }
     return r;
     }
@@ -729,7 +729,7 @@ public sealed partial class packetSerializer : TypeModel
             {
                 // Only DEV is mapped, and it goes on the wire as 1000. Any other category value
                 // throws during the write.
-                case packet.Response.Category.DEV: ProtoWriter.WriteInt32((int)1000, w); break;
+                case packet.Response.Category.DEV: ProtoWriter.WriteInt32(1000, w); break;
                 default: ProtoWriter.ThrowEnumException(w, t); break;
             }
     }
