@@ -11,14 +11,14 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
    {
       // Holds the translated gate slot for field 3. It is written only inside that case.
       packet.GateSlot gslot = default(packet.GateSlot);
-      int num;
+      int field;
       // ReadFieldHeader returns zero at the end of the message or sub-item, which ends the loop.
       // Fields may arrive in any order, and a repeated scalar field keeps its last value.
-      while((num = source.ReadFieldHeader()) > 0)
+      while((field = source.ReadFieldHeader()) > 0)
       {
          string nextStr;
          
-         switch (num)
+         switch (field)
          {
             case 1:
                // The instance is created lazily on the first field so a caller-supplied instance
@@ -327,48 +327,48 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
       {
          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.BattleInfo), instance.GetType());
       }
-      var tmpString = instance.c;
+      var text = instance.c;
       // c is written whenever it is non-null, including an empty string. R, n and p below are
       // skipped when empty. After a round trip, an empty c therefore survives, but an empty R, n
       // or p reads back as the reader's default.
-      if(tmpString != null)
+      if(text != null)
       {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-         global::ProtoBuf.ProtoWriter.WriteString(tmpString, dest);
+         global::ProtoBuf.ProtoWriter.WriteString(text, dest);
       }
       // Elements are written in list order, and the reader appends them in the same order.
-      global::System.Collections.Generic.List<global::packet.WaveForce> tmpList = instance.w;
+      global::System.Collections.Generic.List<global::packet.WaveForce> w = instance.w;
       // A null list and an empty list both write nothing for field 2, so the reader cannot tell
       // them apart.
-      if(tmpList != null)
+      if(w != null)
       {
-         global::System.Collections.Generic.List<global::packet.WaveForce>.Enumerator en823c = tmpList.GetEnumerator();
-         while (en823c.MoveNext())
+         global::System.Collections.Generic.List<global::packet.WaveForce>.Enumerator enumerator = w.GetEnumerator();
+         while (enumerator.MoveNext())
          {
-            var item = en823c.Current;
+            var item = enumerator.Current;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             // The token from StartSubItem must be passed to EndSubItem after the nested write, so
             // that the length prefix for this WaveForce covers exactly its bytes.
-            global::ProtoBuf.SubItemToken tmptoken823c = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
             Write(item, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tmptoken823c, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
       }
-      global::System.Collections.Generic.List<string> tmpList826c = instance.i;
-      if(tmpList826c != null)
+      global::System.Collections.Generic.List<string> i = instance.i;
+      if(i != null)
       {
-         global::System.Collections.Generic.List<string>.Enumerator en826c = tmpList826c.GetEnumerator();
-         while (en826c.MoveNext())
+         global::System.Collections.Generic.List<string>.Enumerator enumerator = i.GetEnumerator();
+         while (enumerator.MoveNext())
          {
-            var item = en826c.Current;
+            var item = enumerator.Current;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(item, dest);
          }
       }
-      if((tmpString = instance.R) != null && tmpString != "")
+      if((text = instance.R) != null && text != "")
       {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-         global::ProtoBuf.ProtoWriter.WriteString(tmpString, dest);
+         global::ProtoBuf.ProtoWriter.WriteString(text, dest);
       }
       // Zero values of s and l are omitted and read back as zero.
       if(instance.s != 0)
@@ -376,20 +376,20 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteUInt32(instance.s, dest);
       }
-      if((tmpString = instance.n) != null && tmpString != "")
+      if((text = instance.n) != null && text != "")
       {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-         global::ProtoBuf.ProtoWriter.WriteString(tmpString, dest);
+         global::ProtoBuf.ProtoWriter.WriteString(text, dest);
       }
       if(instance.l != 0)
       {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteUInt32(instance.l, dest);
       }
-      if((tmpString = instance.p) != null && tmpString != "")
+      if((text = instance.p) != null && text != "")
       {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
-         global::ProtoBuf.ProtoWriter.WriteString(tmpString, dest);
+         global::ProtoBuf.ProtoWriter.WriteString(text, dest);
       }
       // Extension data is appended after all known fields, so unknown fields captured on read are
       // written back at the end of the message.
@@ -401,12 +401,12 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
    /// </summary>
    private static packet.BattleInfo Read(packet.BattleInfo instance, global::ProtoBuf.ProtoReader source)
    {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0)
+      int field;
+      while((field = source.ReadFieldHeader()) > 0)
       {
          string nextStr;
          
-         switch (num)
+         switch (field)
          {
             case 1:
                if (instance == null) { instance = new packet.BattleInfo();
@@ -416,38 +416,38 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
             case 2:
                if (instance == null) { instance = new packet.BattleInfo();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-               List<global::packet.WaveForce> tmplist6e8 = instance.w;
-               if(tmplist6e8 == null)
+               List<global::packet.WaveForce> w = instance.w;
+               if(w == null)
                {
-                  tmplist6e8 = new global::System.Collections.Generic.List<global::packet.WaveForce>();
+                  w = new global::System.Collections.Generic.List<global::packet.WaveForce>();
                }
-               int tmpfnum6e8 = source.FieldNumber;
+               int wField = source.FieldNumber;
                   // Each WaveForce is a nested length-prefixed message. StartSubItem and
                   // EndSubItem bound the nested Read so it stops at the item's length and does not
                   // consume the parent's fields.
                   do {
-                     global::ProtoBuf.SubItemToken tmptoken6e8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                      // Passing null makes the nested Read create a fresh WaveForce for each
                      // element instead of merging into an existing one.
-                     global::packet.WaveForce newitem6e8 = Read((global::packet.WaveForce)null, source);
-                     global::ProtoBuf.ProtoReader.EndSubItem(tmptoken6e8, source);
-                     tmplist6e8.Add(newitem6e8);
-                  } while(source.TryReadFieldHeader(tmpfnum6e8));
+                     global::packet.WaveForce waveForce = Read((global::packet.WaveForce)null, source);
+                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                     w.Add(waveForce);
+                  } while(source.TryReadFieldHeader(wField));
                continue;
             case 3:
                if (instance == null) { instance = new packet.BattleInfo();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-               List<string> tmplist6ea = instance.i;
-               if(tmplist6ea == null)
+               List<string> i = instance.i;
+               if(i == null)
                {
-                  tmplist6ea = new global::System.Collections.Generic.List<string>();
+                  i = new global::System.Collections.Generic.List<string>();
                }
-               int tmpfnum6ea = source.FieldNumber;
+               int iField = source.FieldNumber;
                   // Each string element has its own field 3 header. ReadString is called once per
                   // element, and an empty string is kept as an element.
                   do {
-                     tmplist6ea.Add(source.ReadString());
-                  } while(source.TryReadFieldHeader(tmpfnum6ea));
+                     i.Add(source.ReadString());
+                  } while(source.TryReadFieldHeader(iField));
                continue;
             case 4:
                if (instance == null) { instance = new packet.BattleInfo();
@@ -494,11 +494,11 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
       {
          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.BattleRelic), instance.GetType());
       }
-      string tmpString;
-      if((tmpString = instance.t) != null)
+      string text;
+      if((text = instance.t) != null)
       {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-         global::ProtoBuf.ProtoWriter.WriteString(tmpString, dest);
+         global::ProtoBuf.ProtoWriter.WriteString(text, dest);
       }
           // l is written even when zero, unlike the zero-skipping fields in BattleInfo, so field 2
           // is always present in the output.
@@ -512,16 +512,16 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
    /// </summary>
    private static packet.BattleRelic Read(packet.BattleRelic instance, global::ProtoBuf.ProtoReader source)
    {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0)
+      int field;
+      while((field = source.ReadFieldHeader()) > 0)
       {
          
-         switch (num)
+         switch (field)
          {
             case 1:
                if (instance == null) { instance = new packet.BattleRelic();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-               string nextStr8774; if((nextStr8774 = source.ReadString()) != null) instance.t = nextStr8774;
+               string nextStr; if((nextStr = source.ReadString()) != null) instance.t = nextStr;
                continue;
             case 2:
                if (instance == null) { instance = new packet.BattleRelic();
@@ -549,28 +549,28 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
       {
          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.Boss), instance.GetType());
       }
-      string tmpString;
-      if((tmpString = instance.bossType) != null)
+      string text;
+      if((text = instance.bossType) != null)
       {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-         global::ProtoBuf.ProtoWriter.WriteString(tmpString, dest);
+         global::ProtoBuf.ProtoWriter.WriteString(text, dest);
       }
-      if((tmpString = instance.variation) != null)
+      if((text = instance.variation) != null)
       {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-         global::ProtoBuf.ProtoWriter.WriteString(tmpString, dest);
+         global::ProtoBuf.ProtoWriter.WriteString(text, dest);
       }
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteUInt32(instance.tryCount, dest);
       // clears is written unpacked: one field 4 header per value. Three clears produce three
       // separate header and varint pairs. A null or empty list writes nothing.
-      List<uint> tmplist6f3 = instance.clears;
-      if(tmplist6f3 != null)
+      List<uint> clears = instance.clears;
+      if(clears != null)
       {
-         List<uint>.Enumerator en6f3 = tmplist6f3.GetEnumerator();
-         while (en6f3.MoveNext())
+         List<uint>.Enumerator enumerator = clears.GetEnumerator();
+         while (enumerator.MoveNext())
          {
-            var item = en6f3.Current;
+            var item = enumerator.Current;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
          }
@@ -589,12 +589,12 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
    /// </summary>
    private static packet.Boss Read(packet.Boss instance, global::ProtoBuf.ProtoReader source)
    {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0)
+      int field;
+      while((field = source.ReadFieldHeader()) > 0)
       {
          string nextStr;
          
-         switch (num)
+         switch (field)
          {
             case 1:
                if (instance == null) { instance = new packet.Boss();
@@ -614,10 +614,10 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
             case 4:
                if (instance == null) { instance = new packet.Boss();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-               List<uint> tmplist6f5 = instance.clears;
-               if(tmplist6f5 == null)
+               List<uint> clears = instance.clears;
+               if(clears == null)
                {
-                  tmplist6f5 = new global::System.Collections.Generic.List<uint>();
+                  clears = new global::System.Collections.Generic.List<uint>();
                }
             // Repeated uint fields can arrive either packed or unpacked. A length-delimited wire
             // type means packed: one sub-item holds varints back to back. Any other wire type
@@ -625,24 +625,24 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
             // the two in one message keeps every value in order.
             if(source.WireType != global::ProtoBuf.WireType.String)
             {
-               int tmpfnum6f5 = source.FieldNumber;
+               int fieldNumber = source.FieldNumber;
                   // Takes this value and every one that directly follows under the same field
                   // number. A later run of field 4 after other fields re-enters this case and
                   // keeps appending.
                   do {
-                     tmplist6f5.Add(source.ReadUInt32());
-                  } while(source.TryReadFieldHeader(tmpfnum6f5));
+                     clears.Add(source.ReadUInt32());
+                  } while(source.TryReadFieldHeader(fieldNumber));
             }
             else
             {
-               global::ProtoBuf.SubItemToken tmptoken6f5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                // Reads varints until the packed sub-item's length is used up. An empty packed
                // block adds nothing.
                while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                {
-                  tmplist6f5.Add(source.ReadUInt32());
+                  clears.Add(source.ReadUInt32());
                }
-               global::ProtoBuf.ProtoReader.EndSubItem(tmptoken6f5, source);
+               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
                continue;
             case 5:
@@ -681,11 +681,11 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
       {
          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.BreakFriend), instance.GetType());
       }
-      string tmpString;
-      if((tmpString = instance.accountID) != null)
+      string text;
+      if((text = instance.accountID) != null)
       {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-         global::ProtoBuf.ProtoWriter.WriteString(tmpString, dest);
+         global::ProtoBuf.ProtoWriter.WriteString(text, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
    }
@@ -695,16 +695,16 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
    /// </summary>
    private static packet.BreakFriend Read(packet.BreakFriend instance, global::ProtoBuf.ProtoReader source)
    {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0)
+      int field;
+      while((field = source.ReadFieldHeader()) > 0)
       {
          
-         switch (num)
+         switch (field)
          {
             case 1:
                if (instance == null) { instance = new packet.BreakFriend();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-               string nextStr8534; if((nextStr8534 = source.ReadString()) != null) instance.accountID = nextStr8534;
+               string nextStr; if((nextStr = source.ReadString()) != null) instance.accountID = nextStr;
                continue;
             default:
                if (instance == null) { instance = new packet.BreakFriend();
