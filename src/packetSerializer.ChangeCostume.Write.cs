@@ -9,19 +9,19 @@ public sealed partial class packetSerializer
   /// </summary>
   private static void Write(global::packet.ChangeCostume obj, ProtoBuf.ProtoWriter writer)
   {
-    global::System.Type type = ((object)obj).GetType();
-    if((object)type != (object)typeof(global::packet.ChangeCostume))
+    global::System.Type type = obj.GetType();
+    if(type != typeof(global::packet.ChangeCostume))
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ChangeCostume), type);
     }
     string heroID = obj.heroID;
-    if((object)heroID != null)
+    if(heroID != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(heroID, writer);
     }
     string unlockID = obj.unlockID;
-    if((object)unlockID != null)
+    if(unlockID != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(unlockID, writer);
