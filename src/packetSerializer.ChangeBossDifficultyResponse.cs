@@ -11,8 +11,8 @@ public sealed partial class packetSerializer
   /// </summary>
   private static void Write(global::packet.ChangeBossDifficultyResponse obj, ProtoBuf.ProtoWriter writer)
   {
-    global::System.Type type = ((object)obj).GetType();
-    if((object)type != (object)typeof(global::packet.ChangeBossDifficultyResponse))
+    global::System.Type type = obj.GetType();
+    if(type != typeof(global::packet.ChangeBossDifficultyResponse))
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.ChangeBossDifficultyResponse), type);
     }
@@ -20,18 +20,18 @@ public sealed partial class packetSerializer
     ProtoBuf.SubItemToken token;
     // The sub-message must be written between StartSubItem and EndSubItem, which frame it with its
     // byte length.
-    if((object)error != null)
+    if(error != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)error, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(error, writer);
       Write(error, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     global::packet.Boss boss = obj.boss;
-    if((object)boss != null)
+    if(boss != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)boss, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(boss, writer);
       Write(boss, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -43,7 +43,7 @@ public sealed partial class packetSerializer
       foreach (global::packet.GameEvent item in events)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-        token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+        token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
         Write(item, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -64,11 +64,11 @@ public sealed partial class packetSerializer
       {
         case 1:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeBossDifficultyResponse _obj = new global::packet.ChangeBossDifficultyResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeBossDifficultyResponse created = new global::packet.ChangeBossDifficultyResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Error current = obj.error;
           ProtoBuf.SubItemToken token;
@@ -76,7 +76,7 @@ public sealed partial class packetSerializer
           global::packet.Error read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Error value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.error = value;
           }
@@ -84,11 +84,11 @@ public sealed partial class packetSerializer
         }
         case 2:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeBossDifficultyResponse _obj = new global::packet.ChangeBossDifficultyResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeBossDifficultyResponse created = new global::packet.ChangeBossDifficultyResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Boss current = obj.boss;
           ProtoBuf.SubItemToken token;
@@ -97,7 +97,7 @@ public sealed partial class packetSerializer
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Boss value = read;
           // A null boss from the nested read leaves any earlier value in place.
-          if((object)value != null)
+          if(value != null)
           {
             obj.boss = value;
           }
@@ -105,11 +105,11 @@ public sealed partial class packetSerializer
         }
         case 99:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeBossDifficultyResponse _obj = new global::packet.ChangeBossDifficultyResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeBossDifficultyResponse created = new global::packet.ChangeBossDifficultyResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           List<global::packet.GameEvent> list = obj.events;
           if(list == null)
@@ -132,11 +132,11 @@ public sealed partial class packetSerializer
         }
         default:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.ChangeBossDifficultyResponse _obj = new global::packet.ChangeBossDifficultyResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.ChangeBossDifficultyResponse created = new global::packet.ChangeBossDifficultyResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           // Unrecognised fields are stored so a later Write can send them on.
           reader.AppendExtensionData(obj);
@@ -145,11 +145,11 @@ public sealed partial class packetSerializer
       }
     }
     // An empty message still produces an instance rather than null.
-    if((object)obj == null)
+    if(obj == null)
     {
-      global::packet.ChangeBossDifficultyResponse _obj = new global::packet.ChangeBossDifficultyResponse();
-      ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-      obj = _obj;
+      global::packet.ChangeBossDifficultyResponse created = new global::packet.ChangeBossDifficultyResponse();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
