@@ -20,11 +20,11 @@ public sealed partial class packetSerializer
         {
           // The instance is created only when the first field arrives. NoteObject registers it
           // with the reader before its children are read.
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelRegionEventResponse _obj = new global::packet.CancelRegionEventResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelRegionEventResponse created = new global::packet.CancelRegionEventResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Error current = obj.error;
           ProtoBuf.SubItemToken token;
@@ -34,7 +34,7 @@ public sealed partial class packetSerializer
           global::packet.Error read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Error value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.error = value;
           }
@@ -42,11 +42,11 @@ public sealed partial class packetSerializer
         }
         case 2:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelRegionEventResponse _obj = new global::packet.CancelRegionEventResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelRegionEventResponse created = new global::packet.CancelRegionEventResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Kingdom current = obj.kingdom;
           ProtoBuf.SubItemToken token;
@@ -54,7 +54,7 @@ public sealed partial class packetSerializer
           global::packet.Kingdom read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Kingdom value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.kingdom = value;
           }
@@ -62,11 +62,11 @@ public sealed partial class packetSerializer
         }
         case 3:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelRegionEventResponse _obj = new global::packet.CancelRegionEventResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelRegionEventResponse created = new global::packet.CancelRegionEventResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Spot current = obj.spot;
           ProtoBuf.SubItemToken token;
@@ -74,7 +74,7 @@ public sealed partial class packetSerializer
           global::packet.Spot read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Spot value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.spot = value;
           }
@@ -82,11 +82,11 @@ public sealed partial class packetSerializer
         }
         case 99:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelRegionEventResponse _obj = new global::packet.CancelRegionEventResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelRegionEventResponse created = new global::packet.CancelRegionEventResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           List<global::packet.GameEvent> list = obj.events;
           if(list == null)
@@ -110,11 +110,11 @@ public sealed partial class packetSerializer
         }
         default:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelRegionEventResponse _obj = new global::packet.CancelRegionEventResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelRegionEventResponse created = new global::packet.CancelRegionEventResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           // Unknown field numbers are kept as extension data so a later Write can emit them again.
           reader.AppendExtensionData(obj);
@@ -123,11 +123,11 @@ public sealed partial class packetSerializer
       }
     }
     // Empty input still yields a default instance, never null.
-    if((object)obj == null)
+    if(obj == null)
     {
-      global::packet.CancelRegionEventResponse _obj = new global::packet.CancelRegionEventResponse();
-      ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-      obj = _obj;
+      global::packet.CancelRegionEventResponse created = new global::packet.CancelRegionEventResponse();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
