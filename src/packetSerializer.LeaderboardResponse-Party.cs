@@ -571,11 +571,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static packet.OpenParty.Kind Read(packet.OpenParty.Kind value, ProtoReader reader)
     {
-        int num = reader.ReadInt32();
-        switch (num)
+        int wireValue = reader.ReadInt32();
+        switch (wireValue)
         {
             default:
-                reader.ThrowEnumException(typeof(packet.OpenParty.Kind), num);
+                reader.ThrowEnumException(typeof(packet.OpenParty.Kind), wireValue);
                 break;
         }
         return value;
