@@ -11,7 +11,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(packet.LoadComeBackEventDataResponse obj, ProtoBuf.ProtoWriter writer) {
             // Only the exact declared type is accepted. A subclass would carry members this writer
             // never emits, so it throws instead of silently dropping them.
-            if (((object)(obj)).GetType() != typeof(packet.LoadComeBackEventDataResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadComeBackEventDataResponse), ((object)(obj)).GetType());
+            if (obj.GetType() != typeof(packet.LoadComeBackEventDataResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadComeBackEventDataResponse), obj.GetType());
             // One token is reused for every nested message. Each StartSubItem must be closed by
             // its EndSubItem before the next one opens, or the length prefixes will nest wrongly.
             var token = default(ProtoBuf.SubItemToken);
@@ -43,21 +43,21 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 switch (obj.code)
                 {
                     case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_OK:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_NOT_FOUND:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.LEVEL_IS_LOW:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.NOT_EVENT_USER:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     // A value outside the named members, such as an int cast to the enum, throws
                     // rather than writing an unmapped number.
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj.code);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.code);
                         break;
                 }
             }
@@ -79,7 +79,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             }
             // Unknown fields captured by a previous Read are written back here, after the known
             // fields, so a message passes through this model without losing them.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     
     /// <summary>
@@ -124,9 +124,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                             if ((obj == null)) ProtoBuf.ProtoReader.NoteObject(obj = new packet.LoadComeBackEventDataResponse(), reader);
                             // The raw wire number is read first and mapped by hand, because the
                             // enum's numeric values are not assumed to equal the wire numbers.
-                            int tmpValue = reader.ReadInt32();
+                            int wireValue = reader.ReadInt32();
                             packet.LoadComeBackEventDataResponse.LoadComeBackEventCode code = default(packet.LoadComeBackEventDataResponse.LoadComeBackEventCode);
-                            switch (tmpValue)
+                            switch (wireValue)
                             {
                                 case 1:
                                     code = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_OK;
@@ -143,7 +143,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                                 // An unknown wire number throws, so a peer sending a newer code
                                 // fails the whole read instead of getting a default.
                                 default:
-                                    reader.ThrowEnumException(typeof(packet.LoadComeBackEventDataResponse.LoadComeBackEventCode), tmpValue);
+                                    reader.ThrowEnumException(typeof(packet.LoadComeBackEventDataResponse.LoadComeBackEventCode), wireValue);
                                     break;
                             }
                             obj.code = code;
@@ -162,14 +162,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                                 packet.GameEvent item = Read((packet.GameEvent)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 listValue.Add(item);
-                            } while (reader.TryReadFieldHeader((int)listFieldNumber));
+                            } while (reader.TryReadFieldHeader(listFieldNumber));
                         }
                         break;
                     // Unrecognised field numbers are stored as extension data so that Write can
                     // emit them again.
                     default: {
                             if ((obj == null)) ProtoBuf.ProtoReader.NoteObject(obj = new packet.LoadComeBackEventDataResponse(), reader);
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                         }
                         break;
                 }
@@ -188,19 +188,19 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             switch (value)
             {
                 case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_OK:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_NOT_FOUND:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.LEVEL_IS_LOW:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.NOT_EVENT_USER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                     break;
             }
         }
@@ -210,9 +210,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// must already have been consumed by the caller.
     /// </summary>
     private static packet.LoadComeBackEventDataResponse.LoadComeBackEventCode Read(packet.LoadComeBackEventDataResponse.LoadComeBackEventCode value, ProtoBuf.ProtoReader reader) {
-            int tmpValue = reader.ReadInt32();
+            int wireValue = reader.ReadInt32();
             packet.LoadComeBackEventDataResponse.LoadComeBackEventCode result = default(packet.LoadComeBackEventDataResponse.LoadComeBackEventCode);
-            switch (tmpValue)
+            switch (wireValue)
             {
                 case 1:
                     result = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.EVENT_OK;
@@ -227,7 +227,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     result = packet.LoadComeBackEventDataResponse.LoadComeBackEventCode.NOT_EVENT_USER;
                     break;
                 default:
-                    reader.ThrowEnumException(typeof(packet.LoadComeBackEventDataResponse.LoadComeBackEventCode), tmpValue);
+                    reader.ThrowEnumException(typeof(packet.LoadComeBackEventDataResponse.LoadComeBackEventCode), wireValue);
                     break;
             }
             return result;
@@ -238,8 +238,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// produces zero bytes.
     /// </summary>
     private static void Write(packet.LoadCrusade obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)(obj)).GetType() != typeof(packet.LoadCrusade)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadCrusade), ((object)(obj)).GetType());
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            if (obj.GetType() != typeof(packet.LoadCrusade)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadCrusade), obj.GetType());
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     
     /// <summary>
@@ -252,7 +252,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 {
                     default:
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new packet.LoadCrusade(), reader);
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -267,7 +267,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// events=99.
     /// </summary>
     private static void Write(packet.LoadCrusadeResponse obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)(obj)).GetType() != typeof(packet.LoadCrusadeResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadCrusadeResponse), ((object)(obj)).GetType());
+            if (obj.GetType() != typeof(packet.LoadCrusadeResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadCrusadeResponse), obj.GetType());
             var token = default(ProtoBuf.SubItemToken);
             if((obj.error != null))
             {
@@ -316,7 +316,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     
     private static packet.LoadCrusadeResponse Read(packet.LoadCrusadeResponse obj, ProtoBuf.ProtoReader reader) {
@@ -367,7 +367,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                                 packet.CrusadeForce item = Read((packet.CrusadeForce)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 listValue.Add(item);
-                            } while (reader.TryReadFieldHeader((int)listFieldNumber));
+                            } while (reader.TryReadFieldHeader(listFieldNumber));
                         }
                         break;
                     case 99: {
@@ -379,12 +379,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                                 packet.GameEvent item = Read((packet.GameEvent)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 listValue.Add(item);
-                            } while (reader.TryReadFieldHeader((int)listFieldNumber));
+                            } while (reader.TryReadFieldHeader(listFieldNumber));
                         }
                         break;
                     default: {
                             if ((obj == null)) ProtoBuf.ProtoReader.NoteObject(obj = new packet.LoadCrusadeResponse(), reader);
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                         }
                         break;
                 }
@@ -397,7 +397,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// Serializes an item-drop event request carrying only eventID as field 1.
     /// </summary>
     private static void Write(packet.LoadDropEventData obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)(obj)).GetType() != typeof(packet.LoadDropEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadDropEventData), ((object)(obj)).GetType());
+            if (obj.GetType() != typeof(packet.LoadDropEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadDropEventData), obj.GetType());
             // Only null is skipped. An empty string is still written as a zero-length field,
             // unlike season in LoadDungeonResponse.
             if((obj.eventID != null))
@@ -405,7 +405,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(obj.eventID, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     
     private static packet.LoadDropEventData Read(packet.LoadDropEventData obj, ProtoBuf.ProtoReader reader) {
@@ -423,7 +423,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                         break;
                     default: {
                             if ((obj == null)) ProtoBuf.ProtoReader.NoteObject(obj = new packet.LoadDropEventData(), reader);
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                         }
                         break;
                 }
@@ -433,7 +433,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
         }
     
     private static void Write(packet.LoadDropEventDataResponse obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)(obj)).GetType() != typeof(packet.LoadDropEventDataResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadDropEventDataResponse), ((object)(obj)).GetType());
+            if (obj.GetType() != typeof(packet.LoadDropEventDataResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadDropEventDataResponse), obj.GetType());
             var token = default(ProtoBuf.SubItemToken);
             if((obj.error != null))
             {
@@ -457,18 +457,18 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 switch (obj.code)
                 {
                     case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_OK:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_DISABLED:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_NOT_FOUND:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     // Any other value throws. This code set has no fourth member, unlike the
                     // returning-player codes.
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj.code);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.code);
                         break;
                 }
             }
@@ -484,7 +484,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     
     private static packet.LoadDropEventDataResponse Read(packet.LoadDropEventDataResponse obj, ProtoBuf.ProtoReader reader) {
@@ -515,9 +515,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                         break;
                     case 3: {
                             if ((obj == null)) ProtoBuf.ProtoReader.NoteObject(obj = new packet.LoadDropEventDataResponse(), reader);
-                            int tmpValue = reader.ReadInt32();
+                            int wireValue = reader.ReadInt32();
                             packet.LoadDropEventDataResponse.LoadDropEventCode code = default(packet.LoadDropEventDataResponse.LoadDropEventCode);
-                            switch (tmpValue)
+                            switch (wireValue)
                             {
                                 case 1:
                                     code = packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_OK;
@@ -529,7 +529,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                                     code = packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_NOT_FOUND;
                                     break;
                                 default:
-                                    reader.ThrowEnumException(typeof(packet.LoadDropEventDataResponse.LoadDropEventCode), tmpValue);
+                                    reader.ThrowEnumException(typeof(packet.LoadDropEventDataResponse.LoadDropEventCode), wireValue);
                                     break;
                             }
                             obj.code = code;
@@ -544,12 +544,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                                 packet.GameEvent item = Read((packet.GameEvent)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 listValue.Add(item);
-                            } while (reader.TryReadFieldHeader((int)listFieldNumber));
+                            } while (reader.TryReadFieldHeader(listFieldNumber));
                         }
                         break;
                     default: {
                             if ((obj == null)) ProtoBuf.ProtoReader.NoteObject(obj = new packet.LoadDropEventDataResponse(), reader);
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                         }
                         break;
                 }
@@ -566,24 +566,24 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
             switch (value)
             {
                 case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_OK:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_DISABLED:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_NOT_FOUND:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                     break;
             }
         }
     
     private static packet.LoadDropEventDataResponse.LoadDropEventCode Read(packet.LoadDropEventDataResponse.LoadDropEventCode value, ProtoBuf.ProtoReader reader) {
-            int tmpValue = reader.ReadInt32();
+            int wireValue = reader.ReadInt32();
             packet.LoadDropEventDataResponse.LoadDropEventCode result = default(packet.LoadDropEventDataResponse.LoadDropEventCode);
-            switch (tmpValue)
+            switch (wireValue)
             {
                 case 1:
                     result = packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_OK;
@@ -595,7 +595,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     result = packet.LoadDropEventDataResponse.LoadDropEventCode.EVENT_NOT_FOUND;
                     break;
                 default:
-                    reader.ThrowEnumException(typeof(packet.LoadDropEventDataResponse.LoadDropEventCode), tmpValue);
+                    reader.ThrowEnumException(typeof(packet.LoadDropEventDataResponse.LoadDropEventCode), wireValue);
                     break;
             }
             return result;
@@ -605,8 +605,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// LoadDungeon declares no fields, so only preserved extension data is written.
     /// </summary>
     private static void Write(packet.LoadDungeon obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)(obj)).GetType() != typeof(packet.LoadDungeon)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadDungeon), ((object)(obj)).GetType());
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            if (obj.GetType() != typeof(packet.LoadDungeon)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadDungeon), obj.GetType());
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     
     private static packet.LoadDungeon Read(packet.LoadDungeon obj, ProtoBuf.ProtoReader reader) {
@@ -616,7 +616,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                 {
                     default:
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new packet.LoadDungeon(), reader);
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -629,7 +629,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
     /// false, null and empty all read back as absent.
     /// </summary>
     private static void Write(packet.LoadDungeonResponse obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)(obj)).GetType() != typeof(packet.LoadDungeonResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadDungeonResponse), ((object)(obj)).GetType());
+            if (obj.GetType() != typeof(packet.LoadDungeonResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.LoadDungeonResponse), obj.GetType());
             var token = default(ProtoBuf.SubItemToken);
             if((obj.error != null))
             {
@@ -697,6 +697,6 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 }
