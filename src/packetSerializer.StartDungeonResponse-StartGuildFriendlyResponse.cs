@@ -48,14 +48,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				}
 				// Only 1, 2 and 3 are accepted. Any other value, 0 included, throws through
 				// ThrowEnumException, so this message has no zero code.
-				int num = reader.ReadInt32();
-				if (num != 1)
+				int wireValue = reader.ReadInt32();
+				if (wireValue != 1)
 				{
-					if (num != 2)
+					if (wireValue != 2)
 					{
-						if (num != 3)
+						if (wireValue != 3)
 						{
-							reader.ThrowEnumException(typeof(packet.DungeonCode), num);
+							reader.ThrowEnumException(typeof(packet.DungeonCode), wireValue);
 						}
 						else
 						{
@@ -122,7 +122,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				// Consecutive entries with the same field number are read in one pass.
 				// TryReadFieldHeader consumes the next header only when it matches, and otherwise
 				// leaves it for the outer loop.
-				int fieldNumber2 = reader.FieldNumber;
+				int field = reader.FieldNumber;
 				do
 				{
 					global::System.Collections.Generic.List<packet.GameEvent> list = events;
@@ -133,7 +133,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(field));
 			}
 			else
 			{
@@ -162,9 +162,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(packet.StartGuildBattle obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(packet.StartGuildBattle))
+		if (obj.GetType() != typeof(packet.StartGuildBattle))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.StartGuildBattle), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.StartGuildBattle), obj.GetType());
 		}
 		string enemyGuildID = obj.enemyGuildID;
 		// A null string is left out. An empty string is still written here, unlike key and
@@ -183,10 +183,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 		global::System.Collections.Generic.List<packet.BattleForce> battleForce = obj.battleForce;
 		if (battleForce != null)
 		{
-			global::System.Collections.Generic.List<packet.BattleForce> list = battleForce;
 			// Each list entry becomes its own length-delimited field 3. A null or empty list
 			// writes nothing, so after reading the list cannot be told apart from an absent one.
-			foreach (packet.BattleForce item in list)
+			foreach (packet.BattleForce item in battleForce)
 			{
 				// The item is not checked for null before StartSubItem is called.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
@@ -198,11 +197,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 		global::System.Collections.Generic.List<string> relicIDs = obj.relicIDs;
 		if (relicIDs != null)
 		{
-			global::System.Collections.Generic.List<string> list2 = relicIDs;
-			foreach (string item2 in list2)
+			foreach (string item in relicIDs)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.ProtoWriter.WriteString(item2, writer);
+				global::ProtoBuf.ProtoWriter.WriteString(item, writer);
 			}
 		}
 		// Extension data goes last, so re-sent unknown fields follow the known fields on the wire.
@@ -262,7 +260,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				{
 					battleForce = new global::System.Collections.Generic.List<packet.BattleForce>();
 				}
-				int fieldNumber2 = reader.FieldNumber;
+				int field = reader.FieldNumber;
 				do
 				{
 					global::System.Collections.Generic.List<packet.BattleForce> list = battleForce;
@@ -271,7 +269,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(field));
 			}
 			else if (fieldNumber == 4)
 			{
@@ -287,12 +285,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				{
 					relicIDs = new global::System.Collections.Generic.List<string>();
 				}
-				int fieldNumber3 = reader.FieldNumber;
+				int field = reader.FieldNumber;
 				do
 				{
 					relicIDs.Add(reader.ReadString());
 				}
-				while (reader.TryReadFieldHeader(fieldNumber3));
+				while (reader.TryReadFieldHeader(field));
 			}
 			else
 			{
@@ -319,9 +317,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(packet.StartGuildBattleResponse obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(packet.StartGuildBattleResponse))
+		if (obj.GetType() != typeof(packet.StartGuildBattleResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.StartGuildBattleResponse), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.StartGuildBattleResponse), obj.GetType());
 		}
 		packet.Error error = obj.error;
 		if (error != null)
@@ -418,14 +416,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 		global::System.Collections.Generic.List<packet.GameEvent> events = obj.events;
 		if (events != null)
 		{
-			global::System.Collections.Generic.List<packet.GameEvent> list2 = events;
-			foreach (packet.GameEvent item in list2)
+			foreach (packet.GameEvent item in events)
 			{
 				// Event items use field 99, matching the reader's events branch.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -468,12 +465,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				int num = reader.ReadInt32();
+				int wireValue = reader.ReadInt32();
 				// 0 is accepted here and maps to the default state. Values outside 0 to 13 and 100
 				// to 105 throw, matching the set the writer accepts.
-				if (num != 0)
+				if (wireValue != 0)
 				{
-					switch (num)
+					switch (wireValue)
 					{
 					case 1:
 						guildState = (packet.GuildState)1;
@@ -533,7 +530,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						guildState = (packet.GuildState)105;
 						break;
 					default:
-						reader.ThrowEnumException(typeof(packet.GuildState), num);
+						reader.ThrowEnumException(typeof(packet.GuildState), wireValue);
 						break;
 					}
 				}
@@ -572,7 +569,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				{
 					events = new global::System.Collections.Generic.List<packet.GameEvent>();
 				}
-				int fieldNumber2 = reader.FieldNumber;
+				int field = reader.FieldNumber;
 				do
 				{
 					global::System.Collections.Generic.List<packet.GameEvent> list = events;
@@ -581,7 +578,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(field));
 			}
 			else
 			{
@@ -608,9 +605,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(packet.StartGuildFriendly obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(packet.StartGuildFriendly))
+		if (obj.GetType() != typeof(packet.StartGuildFriendly))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.StartGuildFriendly), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.StartGuildFriendly), obj.GetType());
 		}
 		string accountID = obj.accountID;
 		// An empty accountID is left out, just like a null one.
@@ -622,8 +619,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 		global::System.Collections.Generic.List<packet.BattleForce> battleForce = obj.battleForce;
 		if (battleForce != null)
 		{
-			global::System.Collections.Generic.List<packet.BattleForce> list = battleForce;
-			foreach (packet.BattleForce item in list)
+			foreach (packet.BattleForce item in battleForce)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -634,11 +630,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 		global::System.Collections.Generic.List<string> relicIDs = obj.relicIDs;
 		if (relicIDs != null)
 		{
-			global::System.Collections.Generic.List<string> list2 = relicIDs;
-			foreach (string item2 in list2)
+			foreach (string item in relicIDs)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.ProtoWriter.WriteString(item2, writer);
+				global::ProtoBuf.ProtoWriter.WriteString(item, writer);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -680,7 +675,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				{
 					battleForce = new global::System.Collections.Generic.List<packet.BattleForce>();
 				}
-				int fieldNumber2 = reader.FieldNumber;
+				int field = reader.FieldNumber;
 				do
 				{
 					global::System.Collections.Generic.List<packet.BattleForce> list = battleForce;
@@ -689,7 +684,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(field));
 			}
 			else if (fieldNumber == 3)
 			{
@@ -704,12 +699,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				{
 					relicIDs = new global::System.Collections.Generic.List<string>();
 				}
-				int fieldNumber3 = reader.FieldNumber;
+				int field = reader.FieldNumber;
 				do
 				{
 					relicIDs.Add(reader.ReadString());
 				}
-				while (reader.TryReadFieldHeader(fieldNumber3));
+				while (reader.TryReadFieldHeader(field));
 			}
 			else
 			{
@@ -737,9 +732,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(packet.StartGuildFriendlyResponse obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(packet.StartGuildFriendlyResponse))
+		if (obj.GetType() != typeof(packet.StartGuildFriendlyResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.StartGuildFriendlyResponse), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.StartGuildFriendlyResponse), obj.GetType());
 		}
 		packet.Error error = obj.error;
 		if (error != null)
@@ -830,13 +825,12 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 		global::System.Collections.Generic.List<packet.GameEvent> events = obj.events;
 		if (events != null)
 		{
-			global::System.Collections.Generic.List<packet.GameEvent> list2 = events;
-			foreach (packet.GameEvent item in list2)
+			foreach (packet.GameEvent item in events)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
