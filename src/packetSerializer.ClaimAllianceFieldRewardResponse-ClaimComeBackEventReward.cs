@@ -70,69 +70,65 @@ public sealed partial class packetSerializer : TypeModel
 		if (obj.kingdom != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(obj.kingdom, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.kingdom, writer);
 			Write(obj.kingdom, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		if (obj.allianceBattle != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			SubItemToken token3 = ProtoWriter.StartSubItem(obj.allianceBattle, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.allianceBattle, writer);
 			Write(obj.allianceBattle, writer);
-			ProtoWriter.EndSubItem(token3, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		if (obj.reward != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			SubItemToken token4 = ProtoWriter.StartSubItem(obj.reward, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.reward, writer);
 			Write(obj.reward, writer);
-			ProtoWriter.EndSubItem(token4, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		if (obj.letters != null)
 		{
-			List<packet.HeroLetter> letters = obj.letters;
-			foreach (packet.HeroLetter item in letters)
+			foreach (packet.HeroLetter item in obj.letters)
 			{
 				// Each list entry gets its own header and length prefix, one entry per element. An
 				// empty list writes nothing, the same as null.
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-				SubItemToken token5 = ProtoWriter.StartSubItem(item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				ProtoWriter.EndSubItem(token5, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		if (obj.items != null)
 		{
-			List<packet.Item> items = obj.items;
-			foreach (packet.Item item2 in items)
+			foreach (packet.Item item in obj.items)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-				SubItemToken token6 = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
-				ProtoWriter.EndSubItem(token6, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		if (obj.relics != null)
 		{
-			List<packet.Relic> relics = obj.relics;
-			foreach (packet.Relic item3 in relics)
+			foreach (packet.Relic item in obj.relics)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-				SubItemToken token7 = ProtoWriter.StartSubItem(item3, writer);
-				Write(item3, writer);
-				ProtoWriter.EndSubItem(token7, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		if (obj.events != null)
 		{
-			List<packet.GameEvent> events = obj.events;
-			foreach (packet.GameEvent item4 in events)
+			foreach (packet.GameEvent item in obj.events)
 			{
 				// Field 99 sits apart from 1 to 8; the reader must use the same number.
 				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-				SubItemToken token8 = ProtoWriter.StartSubItem(item4, writer);
-				Write(item4, writer);
-				ProtoWriter.EndSubItem(token8, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// Unknown fields read into obj earlier are written back after the known ones, so a round
@@ -146,8 +142,8 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static packet.ClaimAllianceFieldRewardResponse Read(packet.ClaimAllianceFieldRewardResponse obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			// The instance is created before the first field is handled, so NoteObject registers
 			// it before any nested read runs.
@@ -157,9 +153,9 @@ public sealed partial class packetSerializer : TypeModel
 				ProtoReader.NoteObject(created, reader);
 				obj = created;
 			}
-			int num2;
+			int number;
 			SubItemToken token;
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -181,8 +177,8 @@ public sealed partial class packetSerializer : TypeModel
 				// This default is either overwritten by a listed case or never used, because an
 				// unknown number throws.
 				packet.AllianceCode code = default(packet.AllianceCode);
-				num2 = reader.ReadInt32();
-				switch (num2)
+				number = reader.ReadInt32();
+				switch (number)
 				{
 				case 0:
 					code = packet.AllianceCode.ALLIANCE_OK;
@@ -212,7 +208,7 @@ public sealed partial class packetSerializer : TypeModel
 					code = packet.AllianceCode.NOT_THIS_SEASON;
 					break;
 				default:
-					reader.ThrowEnumException(typeof(packet.AllianceCode), num2);
+					reader.ThrowEnumException(typeof(packet.AllianceCode), number);
 					break;
 				}
 				obj.code = code;
@@ -264,7 +260,7 @@ public sealed partial class packetSerializer : TypeModel
 				// Entries of a repeated field arrive one header each. The loop consumes
 				// consecutive entries with the same number; TryReadFieldHeader advances only on a
 				// match, so a different field is left for the outer loop.
-				num2 = reader.FieldNumber;
+				number = reader.FieldNumber;
 				do
 				{
 					token = ProtoReader.StartSubItem(reader);
@@ -272,7 +268,7 @@ public sealed partial class packetSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					letters.Add(value);
 				}
-				while (reader.TryReadFieldHeader(num2));
+				while (reader.TryReadFieldHeader(number));
 				break;
 			}
 			case 7:
@@ -282,7 +278,7 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					items = new List<packet.Item>();
 				}
-				num2 = reader.FieldNumber;
+				number = reader.FieldNumber;
 				do
 				{
 					token = ProtoReader.StartSubItem(reader);
@@ -290,7 +286,7 @@ public sealed partial class packetSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					items.Add(value);
 				}
-				while (reader.TryReadFieldHeader(num2));
+				while (reader.TryReadFieldHeader(number));
 				break;
 			}
 			case 8:
@@ -300,7 +296,7 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					relics = new List<packet.Relic>();
 				}
-				num2 = reader.FieldNumber;
+				number = reader.FieldNumber;
 				do
 				{
 					token = ProtoReader.StartSubItem(reader);
@@ -308,7 +304,7 @@ public sealed partial class packetSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					relics.Add(value);
 				}
-				while (reader.TryReadFieldHeader(num2));
+				while (reader.TryReadFieldHeader(number));
 				break;
 			}
 			case 99:
@@ -318,7 +314,7 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					events = new List<packet.GameEvent>();
 				}
-				num2 = reader.FieldNumber;
+				number = reader.FieldNumber;
 				do
 				{
 					token = ProtoReader.StartSubItem(reader);
@@ -326,7 +322,7 @@ public sealed partial class packetSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					events.Add(value);
 				}
-				while (reader.TryReadFieldHeader(num2));
+				while (reader.TryReadFieldHeader(number));
 				break;
 			}
 			default:
@@ -376,12 +372,12 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		while (true)
 		{
-			int num = reader.ReadFieldHeader();
-			if (num > 0)
+			int field = reader.ReadFieldHeader();
+			if (field > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
-					if (num != 2)
+					if (field != 2)
 					{
 						if (obj == null)
 						{
@@ -395,9 +391,9 @@ public sealed partial class packetSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							packet.ClaimChargeEventReward claimChargeEventReward2 = new packet.ClaimChargeEventReward();
-							ProtoReader.NoteObject(claimChargeEventReward2, reader);
-							obj = claimChargeEventReward2;
+							packet.ClaimChargeEventReward created = new packet.ClaimChargeEventReward();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						string shopID = reader.ReadString();
 						// A null string keeps the earlier value; a later occurrence of the same
@@ -412,9 +408,9 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						packet.ClaimChargeEventReward claimChargeEventReward3 = new packet.ClaimChargeEventReward();
-						ProtoReader.NoteObject(claimChargeEventReward3, reader);
-						obj = claimChargeEventReward3;
+						packet.ClaimChargeEventReward created = new packet.ClaimChargeEventReward();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					string eventID = reader.ReadString();
 					if (eventID != null)
@@ -426,9 +422,9 @@ public sealed partial class packetSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				packet.ClaimChargeEventReward claimChargeEventReward4 = new packet.ClaimChargeEventReward();
-				ProtoReader.NoteObject(claimChargeEventReward4, reader);
-				obj = claimChargeEventReward4;
+				packet.ClaimChargeEventReward created = new packet.ClaimChargeEventReward();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
@@ -450,45 +446,43 @@ public sealed partial class packetSerializer : TypeModel
 		if (obj.kingdom != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(obj.kingdom, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.kingdom, writer);
 			Write(obj.kingdom, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		if (obj.reward != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			SubItemToken token3 = ProtoWriter.StartSubItem(obj.reward, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.reward, writer);
 			Write(obj.reward, writer);
-			ProtoWriter.EndSubItem(token3, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		if (obj.letters != null)
 		{
-			List<packet.HeroLetter> letters = obj.letters;
-			foreach (packet.HeroLetter item in letters)
+			foreach (packet.HeroLetter item in obj.letters)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				SubItemToken token4 = ProtoWriter.StartSubItem(item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				ProtoWriter.EndSubItem(token4, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		if (obj.items != null)
 		{
-			List<packet.Item> items = obj.items;
-			foreach (packet.Item item2 in items)
+			foreach (packet.Item item in obj.items)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-				SubItemToken token5 = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
-				ProtoWriter.EndSubItem(token5, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		if (obj.data != null)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-			SubItemToken token6 = ProtoWriter.StartSubItem(obj.data, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.data, writer);
 			Write(obj.data, writer);
-			ProtoWriter.EndSubItem(token6, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		// tryToClaim is treated as the default and is never written, so a reader sees no field 7
 		// and leaves code at its default. Only failToClaim reaches the wire, as 2; any other value
@@ -515,24 +509,22 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj.relics != null)
 		{
-			List<packet.Relic> relics = obj.relics;
-			foreach (packet.Relic item3 in relics)
+			foreach (packet.Relic item in obj.relics)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-				SubItemToken token7 = ProtoWriter.StartSubItem(item3, writer);
-				Write(item3, writer);
-				ProtoWriter.EndSubItem(token7, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		if (obj.events != null)
 		{
-			List<packet.GameEvent> events = obj.events;
-			foreach (packet.GameEvent item4 in events)
+			foreach (packet.GameEvent item in obj.events)
 			{
 				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-				SubItemToken token8 = ProtoWriter.StartSubItem(item4, writer);
-				Write(item4, writer);
-				ProtoWriter.EndSubItem(token8, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -544,8 +536,8 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static packet.ClaimChargeEventRewardResponse Read(packet.ClaimChargeEventRewardResponse obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -553,9 +545,9 @@ public sealed partial class packetSerializer : TypeModel
 				ProtoReader.NoteObject(created, reader);
 				obj = created;
 			}
-			int num2;
+			int number;
 			SubItemToken token;
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -600,7 +592,7 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					letters = new List<packet.HeroLetter>();
 				}
-				num2 = reader.FieldNumber;
+				number = reader.FieldNumber;
 				do
 				{
 					token = ProtoReader.StartSubItem(reader);
@@ -608,7 +600,7 @@ public sealed partial class packetSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					letters.Add(value);
 				}
-				while (reader.TryReadFieldHeader(num2));
+				while (reader.TryReadFieldHeader(number));
 				break;
 			}
 			case 5:
@@ -618,7 +610,7 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					items = new List<packet.Item>();
 				}
-				num2 = reader.FieldNumber;
+				number = reader.FieldNumber;
 				do
 				{
 					token = ProtoReader.StartSubItem(reader);
@@ -626,7 +618,7 @@ public sealed partial class packetSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					items.Add(value);
 				}
-				while (reader.TryReadFieldHeader(num2));
+				while (reader.TryReadFieldHeader(number));
 				break;
 			}
 			case 6:
@@ -646,8 +638,8 @@ public sealed partial class packetSerializer : TypeModel
 				// Wire value 0 is not a listed case and throws, so a zero from another sender is
 				// rejected here.
 				packet.ClaimChargeEventRewardResponse.ChargeEventCode chargeEventCode = default(packet.ClaimChargeEventRewardResponse.ChargeEventCode);
-				num2 = reader.ReadInt32();
-				switch (num2)
+				number = reader.ReadInt32();
+				switch (number)
 				{
 				case 1:
 					chargeEventCode = packet.ClaimChargeEventRewardResponse.ChargeEventCode.tryToClaim;
@@ -656,7 +648,7 @@ public sealed partial class packetSerializer : TypeModel
 					chargeEventCode = packet.ClaimChargeEventRewardResponse.ChargeEventCode.failToClaim;
 					break;
 				default:
-					reader.ThrowEnumException(typeof(packet.ClaimChargeEventRewardResponse.ChargeEventCode), num2);
+					reader.ThrowEnumException(typeof(packet.ClaimChargeEventRewardResponse.ChargeEventCode), number);
 					break;
 				}
 				obj.code = chargeEventCode;
@@ -669,7 +661,7 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					relics = new List<packet.Relic>();
 				}
-				num2 = reader.FieldNumber;
+				number = reader.FieldNumber;
 				do
 				{
 					token = ProtoReader.StartSubItem(reader);
@@ -677,7 +669,7 @@ public sealed partial class packetSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					relics.Add(value);
 				}
-				while (reader.TryReadFieldHeader(num2));
+				while (reader.TryReadFieldHeader(number));
 				break;
 			}
 			case 99:
@@ -687,7 +679,7 @@ public sealed partial class packetSerializer : TypeModel
 				{
 					events = new List<packet.GameEvent>();
 				}
-				num2 = reader.FieldNumber;
+				number = reader.FieldNumber;
 				do
 				{
 					token = ProtoReader.StartSubItem(reader);
@@ -695,7 +687,7 @@ public sealed partial class packetSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					events.Add(value);
 				}
-				while (reader.TryReadFieldHeader(num2));
+				while (reader.TryReadFieldHeader(number));
 				break;
 			}
 			default:
@@ -743,8 +735,8 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		packet.ClaimChargeEventRewardResponse.ChargeEventCode chargeEventCode = default(packet.ClaimChargeEventRewardResponse.ChargeEventCode);
 		// Accepts only 1 and 2, the same numbers the writer emits.
-		int num = reader.ReadInt32();
-		switch (num)
+		int wireValue = reader.ReadInt32();
+		switch (wireValue)
 		{
 		case 1:
 			chargeEventCode = packet.ClaimChargeEventRewardResponse.ChargeEventCode.tryToClaim;
@@ -753,7 +745,7 @@ public sealed partial class packetSerializer : TypeModel
 			chargeEventCode = packet.ClaimChargeEventRewardResponse.ChargeEventCode.failToClaim;
 			break;
 		default:
-			reader.ThrowEnumException(typeof(packet.ClaimChargeEventRewardResponse.ChargeEventCode), num);
+			reader.ThrowEnumException(typeof(packet.ClaimChargeEventRewardResponse.ChargeEventCode), wireValue);
 			break;
 		}
 		return chargeEventCode;
