@@ -14,7 +14,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 			// The token from StartSubItem must go back to EndSubItem after the nested write so the
 			// sub-message length gets fixed up. Start and end calls must stay strictly paired.
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)obj.error, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.error, dest);
 			Write(obj.error, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
@@ -26,19 +26,19 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			// instead of being sent.
 			packet.FriendCode key = obj.code;
 			if(key == (packet.FriendCode)0) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			} else if(key == (packet.FriendCode)1) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			} else if(key == (packet.FriendCode)2) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			} else if(key == (packet.FriendCode)3) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			} else if(key == (packet.FriendCode)4) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			} else if(key == (packet.FriendCode)5) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			} else {
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)key);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, key);
 			}
 		}
 		// Each element gets its own field 3 header, not a packed block. A null list and an empty
@@ -46,23 +46,23 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		if(!(obj.friends is null)) {
 			foreach (packet.Friend item in obj.friends) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 				Write(item, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// Events travel as field 99. This number must match the reader branch below.
 		if(!(obj.events is null)) {
-			foreach (packet.GameEvent item0 in obj.events) {
+			foreach (packet.GameEvent item in obj.events) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem((object)item0, dest);
-				Write(item0, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// Fields that an earlier read stored as extension data are written back here. A
 		// read-then-write round trip therefore keeps fields this client does not know.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Reads until ReadFieldHeader returns 0 at the end of the message or sub-message. obj may be
@@ -75,50 +75,50 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				// NoteObject registers the new instance with the reader before its fields are
 				// filled, as the library's reference tracking requires.
 				if(obj is null) {
-					object __newRef = new packet.GiftFriendResponse();
-					ProtoBuf.ProtoReader.NoteObject(__newRef, source);
-					obj = (packet.GiftFriendResponse)__newRef;
+					object created = new packet.GiftFriendResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GiftFriendResponse)created;
 				}
-				ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				// The existing error is passed in, so a repeated field 1 merges into it instead of
 				// replacing it. When error is null, a new Error is created.
-				packet.Error __value0 = Read(obj.error!, source);
-				ProtoBuf.ProtoReader.EndSubItem(token0, source);
-				packet.Error value0 = __value0;
-				if(!(value0 is null)) {
-					obj.error = value0;
+				packet.Error read = Read(obj.error!, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				packet.Error value = read;
+				if(!(value is null)) {
+					obj.error = value;
 				}
 			} else if(fieldNumber == 2) {
 				if(obj is null) {
-					object __newRef0 = new packet.GiftFriendResponse();
-					ProtoBuf.ProtoReader.NoteObject(__newRef0, source);
-					obj = (packet.GiftFriendResponse)__newRef0;
+					object created = new packet.GiftFriendResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GiftFriendResponse)created;
 				}
 				// The enum arrives as a plain varint Int32. A value outside 0..5 throws rather
 				// than being stored as an unknown code.
 				var key = source.ReadInt32();
-				packet.FriendCode value00 = default(packet.FriendCode);
+				packet.FriendCode code = default(packet.FriendCode);
 				if(key == 0) {
-					value00 = (packet.FriendCode)0;
+					code = (packet.FriendCode)0;
 				} else if(key == 1) {
-					value00 = (packet.FriendCode)1;
+					code = (packet.FriendCode)1;
 				} else if(key == 2) {
-					value00 = (packet.FriendCode)2;
+					code = (packet.FriendCode)2;
 				} else if(key == 3) {
-					value00 = (packet.FriendCode)3;
+					code = (packet.FriendCode)3;
 				} else if(key == 4) {
-					value00 = (packet.FriendCode)4;
+					code = (packet.FriendCode)4;
 				} else if(key == 5) {
-					value00 = (packet.FriendCode)5;
+					code = (packet.FriendCode)5;
 				} else {
 					source.ThrowEnumException(typeof(packet.FriendCode), key);
 				}
-				obj.code = value00;
+				obj.code = code;
 			} else if(fieldNumber == 3) {
 				if(obj is null) {
-					object __newRef1 = new packet.GiftFriendResponse();
-					ProtoBuf.ProtoReader.NoteObject(__newRef1, source);
-					obj = (packet.GiftFriendResponse)__newRef1;
+					object created = new packet.GiftFriendResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GiftFriendResponse)created;
 				}
 				var list = obj.friends;
 				if((list is null)) {
@@ -129,48 +129,46 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				// the outer loop handles it.
 				var field = source.FieldNumber;
 				do {
-					ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each element is read into a fresh instance and is never merged with an
 					// earlier one.
-					packet.Friend __value1 = Read((packet.Friend)null, source);
-					ProtoBuf.ProtoReader.EndSubItem(token1, source);
-					packet.Friend value1 = __value1;
-					list.Add(value1);
+					packet.Friend item = Read((packet.Friend)null, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					list.Add(item);
 				} while (source.TryReadFieldHeader(field));
 			} else if(fieldNumber == 99) {
 				if(obj is null) {
-					object __newRef2 = new packet.GiftFriendResponse();
-					ProtoBuf.ProtoReader.NoteObject(__newRef2, source);
-					obj = (packet.GiftFriendResponse)__newRef2;
+					object created = new packet.GiftFriendResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GiftFriendResponse)created;
 				}
-				var list0 = obj.events;
-				if((list0 is null)) {
-					list0 = new System.Collections.Generic.List<packet.GameEvent>();
+				var list = obj.events;
+				if((list is null)) {
+					list = new System.Collections.Generic.List<packet.GameEvent>();
 				}
-				var field0 = source.FieldNumber;
+				var field = source.FieldNumber;
 				do {
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.GameEvent __value2 = Read((packet.GameEvent)null, source);
-					ProtoBuf.ProtoReader.EndSubItem(token2, source);
-					packet.GameEvent value2 = __value2;
-					list0.Add(value2);
-				} while (source.TryReadFieldHeader(field0));
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					packet.GameEvent item = Read((packet.GameEvent)null, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					list.Add(item);
+				} while (source.TryReadFieldHeader(field));
 			} else {
 				// Unknown field numbers are stored as extension data rather than skipped, so they
 				// survive a later Write.
 				if(obj is null) {
-					object __newRef3 = new packet.GiftFriendResponse();
-					ProtoBuf.ProtoReader.NoteObject(__newRef3, source);
-					obj = (packet.GiftFriendResponse)__newRef3;
+					object created = new packet.GiftFriendResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GiftFriendResponse)created;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		// An empty message still yields a non-null object holding default values.
 		if(obj is null) {
-			object __newRef4 = new packet.GiftFriendResponse();
-			ProtoBuf.ProtoReader.NoteObject(__newRef4, source);
-			obj = (packet.GiftFriendResponse)__newRef4;
+			object created = new packet.GiftFriendResponse();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = (packet.GiftFriendResponse)created;
 		}
 		return obj;
 	}
@@ -199,42 +197,42 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		if(!(obj.consumeLetterIDs is null)) {
-			foreach (string item0 in obj.consumeLetterIDs) {
+			foreach (string item in obj.consumeLetterIDs) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-				ProtoBuf.ProtoWriter.WriteString(item0, dest);
+				ProtoBuf.ProtoWriter.WriteString(item, dest);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static packet.GradeUpHero Read(packet.GradeUpHero obj, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(fieldNumber == 1) {
 				if(obj is null) {
-					object __newRef = new packet.GradeUpHero();
-					ProtoBuf.ProtoReader.NoteObject(__newRef, source);
-					obj = (packet.GradeUpHero)__newRef;
+					object created = new packet.GradeUpHero();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHero)created;
 				}
 				// If ReadString returns null, the current value stays.
-				var __value0 = source.ReadString();
-				if(!(__value0 is null)) {
-					obj.buildingID = __value0;
+				var buildingID = source.ReadString();
+				if(!(buildingID is null)) {
+					obj.buildingID = buildingID;
 				}
 			} else if(fieldNumber == 2) {
 				if(obj is null) {
-					object __newRef0 = new packet.GradeUpHero();
-					ProtoBuf.ProtoReader.NoteObject(__newRef0, source);
-					obj = (packet.GradeUpHero)__newRef0;
+					object created = new packet.GradeUpHero();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHero)created;
 				}
-				var __value1 = source.ReadString();
-				if(!(__value1 is null)) {
-					obj.heroID = __value1;
+				var heroID = source.ReadString();
+				if(!(heroID is null)) {
+					obj.heroID = heroID;
 				}
 			} else if(fieldNumber == 3) {
 				if(obj is null) {
-					object __newRef1 = new packet.GradeUpHero();
-					ProtoBuf.ProtoReader.NoteObject(__newRef1, source);
-					obj = (packet.GradeUpHero)__newRef1;
+					object created = new packet.GradeUpHero();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHero)created;
 				}
 				var list = obj.consumeHeroIDs;
 				if((list is null)) {
@@ -247,31 +245,31 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				} while (source.TryReadFieldHeader(field));
 			} else if(fieldNumber == 4) {
 				if(obj is null) {
-					object __newRef2 = new packet.GradeUpHero();
-					ProtoBuf.ProtoReader.NoteObject(__newRef2, source);
-					obj = (packet.GradeUpHero)__newRef2;
+					object created = new packet.GradeUpHero();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHero)created;
 				}
-				var list0 = obj.consumeLetterIDs;
-				if((list0 is null)) {
-					list0 = new System.Collections.Generic.List<string>();
+				var list = obj.consumeLetterIDs;
+				if((list is null)) {
+					list = new System.Collections.Generic.List<string>();
 				}
-				var field0 = source.FieldNumber;
+				var field = source.FieldNumber;
 				do {
-					list0.Add(source.ReadString());
-				} while (source.TryReadFieldHeader(field0));
+					list.Add(source.ReadString());
+				} while (source.TryReadFieldHeader(field));
 			} else {
 				if(obj is null) {
-					object __newRef3 = new packet.GradeUpHero();
-					ProtoBuf.ProtoReader.NoteObject(__newRef3, source);
-					obj = (packet.GradeUpHero)__newRef3;
+					object created = new packet.GradeUpHero();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHero)created;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if(obj is null) {
-			object __newRef4 = new packet.GradeUpHero();
-			ProtoBuf.ProtoReader.NoteObject(__newRef4, source);
-			obj = (packet.GradeUpHero)__newRef4;
+			object created = new packet.GradeUpHero();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = (packet.GradeUpHero)created;
 		}
 		return obj;
 	}
@@ -294,14 +292,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		if(!(obj.rewardStates is null)) {
-			foreach (packet.GradeUpHeroEventData.GradeUpHeroRewardState item0 in obj.rewardStates) {
+			foreach (packet.GradeUpHeroEventData.GradeUpHeroRewardState item in obj.rewardStates) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item0, dest);
-				Write(item0, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Same rules as the other readers: lazy creation, merge into an existing sub-object, and
@@ -312,19 +310,19 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(fieldNumber == 1) {
 				if(obj is null) {
-					object __newRef = new packet.GradeUpHeroEventData();
-					ProtoBuf.ProtoReader.NoteObject(__newRef, source);
-					obj = (packet.GradeUpHeroEventData)__newRef;
+					object created = new packet.GradeUpHeroEventData();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventData)created;
 				}
-				var __value0 = source.ReadString();
-				if(!(__value0 is null)) {
-					obj.eventID = __value0;
+				var eventID = source.ReadString();
+				if(!(eventID is null)) {
+					obj.eventID = eventID;
 				}
 			} else if(fieldNumber == 2) {
 				if(obj is null) {
-					object __newRef0 = new packet.GradeUpHeroEventData();
-					ProtoBuf.ProtoReader.NoteObject(__newRef0, source);
-					obj = (packet.GradeUpHeroEventData)__newRef0;
+					object created = new packet.GradeUpHeroEventData();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventData)created;
 				}
 				var list = obj.completeIds;
 				if((list is null)) {
@@ -336,36 +334,35 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				} while (source.TryReadFieldHeader(field));
 			} else if(fieldNumber == 3) {
 				if(obj is null) {
-					object __newRef1 = new packet.GradeUpHeroEventData();
-					ProtoBuf.ProtoReader.NoteObject(__newRef1, source);
-					obj = (packet.GradeUpHeroEventData)__newRef1;
+					object created = new packet.GradeUpHeroEventData();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventData)created;
 				}
-				var list0 = obj.rewardStates;
-				if((list0 is null)) {
-					list0 = new System.Collections.Generic.List<packet.GradeUpHeroEventData.GradeUpHeroRewardState>();
+				var list = obj.rewardStates;
+				if((list is null)) {
+					list = new System.Collections.Generic.List<packet.GradeUpHeroEventData.GradeUpHeroRewardState>();
 				}
-				var field0 = source.FieldNumber;
+				var field = source.FieldNumber;
 				do {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each reward state is read into a new instance.
-					packet.GradeUpHeroEventData.GradeUpHeroRewardState __value2 = Read((packet.GradeUpHeroEventData.GradeUpHeroRewardState)null, source);
+					packet.GradeUpHeroEventData.GradeUpHeroRewardState item = Read((packet.GradeUpHeroEventData.GradeUpHeroRewardState)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.GradeUpHeroEventData.GradeUpHeroRewardState value2 = __value2;
-					list0.Add(value2);
-				} while (source.TryReadFieldHeader(field0));
+					list.Add(item);
+				} while (source.TryReadFieldHeader(field));
 			} else {
 				if(obj is null) {
-					object __newRef2 = new packet.GradeUpHeroEventData();
-					ProtoBuf.ProtoReader.NoteObject(__newRef2, source);
-					obj = (packet.GradeUpHeroEventData)__newRef2;
+					object created = new packet.GradeUpHeroEventData();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventData)created;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if(obj is null) {
-			object __newRef3 = new packet.GradeUpHeroEventData();
-			ProtoBuf.ProtoReader.NoteObject(__newRef3, source);
-			obj = (packet.GradeUpHeroEventData)__newRef3;
+			object created = new packet.GradeUpHeroEventData();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = (packet.GradeUpHeroEventData)created;
 		}
 		return obj;
 	}
@@ -385,42 +382,41 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		// byte 0x10 followed by 0x00, so a reader always sees field 2.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(obj.isRewarded, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static packet.GradeUpHeroEventData.GradeUpHeroRewardState Read(packet.GradeUpHeroEventData.GradeUpHeroRewardState obj, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(fieldNumber == 1) {
 				if(obj is null) {
-					object __newRef = new packet.GradeUpHeroEventData.GradeUpHeroRewardState();
-					ProtoBuf.ProtoReader.NoteObject(__newRef, source);
-					obj = (packet.GradeUpHeroEventData.GradeUpHeroRewardState)__newRef;
+					object created = new packet.GradeUpHeroEventData.GradeUpHeroRewardState();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventData.GradeUpHeroRewardState)created;
 				}
-				var __value0 = source.ReadString();
-				if(!(__value0 is null)) {
-					obj.id = __value0;
+				var id = source.ReadString();
+				if(!(id is null)) {
+					obj.id = id;
 				}
 			} else if(fieldNumber == 2) {
 				if(obj is null) {
-					object __newRef0 = new packet.GradeUpHeroEventData.GradeUpHeroRewardState();
-					ProtoBuf.ProtoReader.NoteObject(__newRef0, source);
-					obj = (packet.GradeUpHeroEventData.GradeUpHeroRewardState)__newRef0;
+					object created = new packet.GradeUpHeroEventData.GradeUpHeroRewardState();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventData.GradeUpHeroRewardState)created;
 				}
-				var value00 = source.ReadBoolean();
-				obj.isRewarded = value00;
+				obj.isRewarded = source.ReadBoolean();
 			} else {
 				if(obj is null) {
-					object __newRef1 = new packet.GradeUpHeroEventData.GradeUpHeroRewardState();
-					ProtoBuf.ProtoReader.NoteObject(__newRef1, source);
-					obj = (packet.GradeUpHeroEventData.GradeUpHeroRewardState)__newRef1;
+					object created = new packet.GradeUpHeroEventData.GradeUpHeroRewardState();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventData.GradeUpHeroRewardState)created;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if(obj is null) {
-			object __newRef2 = new packet.GradeUpHeroEventData.GradeUpHeroRewardState();
-			ProtoBuf.ProtoReader.NoteObject(__newRef2, source);
-			obj = (packet.GradeUpHeroEventData.GradeUpHeroRewardState)__newRef2;
+			object created = new packet.GradeUpHeroEventData.GradeUpHeroRewardState();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = (packet.GradeUpHeroEventData.GradeUpHeroRewardState)created;
 		}
 		return obj;
 	}
@@ -454,77 +450,75 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		if(!(obj.eventItems is null)) {
 			foreach (packet.GradeUpHeroEventInfo.GradeUpHeroEvent item in obj.eventItems) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 				Write(item, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		if(!(obj.completeItem is null)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem((object)obj.completeItem, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.completeItem, dest);
 			Write(obj.completeItem, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static packet.GradeUpHeroEventInfo Read(packet.GradeUpHeroEventInfo obj, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(fieldNumber == 1) {
 				if(obj is null) {
-					object __newRef = new packet.GradeUpHeroEventInfo();
-					ProtoBuf.ProtoReader.NoteObject(__newRef, source);
-					obj = (packet.GradeUpHeroEventInfo)__newRef;
+					object created = new packet.GradeUpHeroEventInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventInfo)created;
 				}
-				var __value0 = source.ReadString();
-				if(!(__value0 is null)) {
-					obj.id = __value0;
+				var id = source.ReadString();
+				if(!(id is null)) {
+					obj.id = id;
 				}
 			} else if(fieldNumber == 2) {
 				if(obj is null) {
-					object __newRef0 = new packet.GradeUpHeroEventInfo();
-					ProtoBuf.ProtoReader.NoteObject(__newRef0, source);
-					obj = (packet.GradeUpHeroEventInfo)__newRef0;
+					object created = new packet.GradeUpHeroEventInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventInfo)created;
 				}
-				var __value1 = source.ReadString();
-				if(!(__value1 is null)) {
-					obj.name = __value1;
+				var name = source.ReadString();
+				if(!(name is null)) {
+					obj.name = name;
 				}
 			} else if(fieldNumber == 3) {
 				if(obj is null) {
-					object __newRef1 = new packet.GradeUpHeroEventInfo();
-					ProtoBuf.ProtoReader.NoteObject(__newRef1, source);
-					obj = (packet.GradeUpHeroEventInfo)__newRef1;
+					object created = new packet.GradeUpHeroEventInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventInfo)created;
 				}
-				var __value2 = source.ReadString();
-				if(!(__value2 is null)) {
-					obj.description = __value2;
+				var description = source.ReadString();
+				if(!(description is null)) {
+					obj.description = description;
 				}
 			} else if(fieldNumber == 4) {
 				if(obj is null) {
-					object __newRef2 = new packet.GradeUpHeroEventInfo();
-					ProtoBuf.ProtoReader.NoteObject(__newRef2, source);
-					obj = (packet.GradeUpHeroEventInfo)__newRef2;
+					object created = new packet.GradeUpHeroEventInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventInfo)created;
 				}
 				// The hint must match the writer's SignedVariant. Without it, a zigzag-encoded 1
 				// would read as 1 instead of -1.
 				source.Hint(ProtoBuf.WireType.SignedVariant);
-				var value00 = source.ReadInt32();
-				obj.startRemainSeconds = value00;
+				obj.startRemainSeconds = source.ReadInt32();
 			} else if(fieldNumber == 5) {
 				if(obj is null) {
-					object __newRef3 = new packet.GradeUpHeroEventInfo();
-					ProtoBuf.ProtoReader.NoteObject(__newRef3, source);
-					obj = (packet.GradeUpHeroEventInfo)__newRef3;
+					object created = new packet.GradeUpHeroEventInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventInfo)created;
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
-				var value01 = source.ReadInt32();
-				obj.endRemainSeconds = value01;
+				obj.endRemainSeconds = source.ReadInt32();
 			} else if(fieldNumber == 6) {
 				if(obj is null) {
-					object __newRef4 = new packet.GradeUpHeroEventInfo();
-					ProtoBuf.ProtoReader.NoteObject(__newRef4, source);
-					obj = (packet.GradeUpHeroEventInfo)__newRef4;
+					object created = new packet.GradeUpHeroEventInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventInfo)created;
 				}
 				var list = obj.eventItems;
 				if((list is null)) {
@@ -532,42 +526,41 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				var field = source.FieldNumber;
 				do {
-					ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each event entry is read into a new instance; entries with equal ids are
 					// kept as separate items.
-					packet.GradeUpHeroEventInfo.GradeUpHeroEvent __value3 = Read((packet.GradeUpHeroEventInfo.GradeUpHeroEvent)null, source);
-					ProtoBuf.ProtoReader.EndSubItem(token0, source);
-					packet.GradeUpHeroEventInfo.GradeUpHeroEvent value3 = __value3;
-					list.Add(value3);
+					packet.GradeUpHeroEventInfo.GradeUpHeroEvent item = Read((packet.GradeUpHeroEventInfo.GradeUpHeroEvent)null, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					list.Add(item);
 				} while (source.TryReadFieldHeader(field));
 			} else if(fieldNumber == 7) {
 				if(obj is null) {
-					object __newRef5 = new packet.GradeUpHeroEventInfo();
-					ProtoBuf.ProtoReader.NoteObject(__newRef5, source);
-					obj = (packet.GradeUpHeroEventInfo)__newRef5;
+					object created = new packet.GradeUpHeroEventInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventInfo)created;
 				}
-				ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				// The existing completeItem is passed in, so a repeated field 7 merges into it
 				// instead of replacing it.
-				packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem __value4 = Read(((packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem)obj.completeItem)!, source);
-				ProtoBuf.ProtoReader.EndSubItem(token1, source);
-				packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem value4 = __value4;
-				if(!(value4 is null)) {
-					obj.completeItem = value4;
+				packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem read = Read(obj.completeItem!, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem value = read;
+				if(!(value is null)) {
+					obj.completeItem = value;
 				}
 			} else {
 				if(obj is null) {
-					object __newRef6 = new packet.GradeUpHeroEventInfo();
-					ProtoBuf.ProtoReader.NoteObject(__newRef6, source);
-					obj = (packet.GradeUpHeroEventInfo)__newRef6;
+					object created = new packet.GradeUpHeroEventInfo();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventInfo)created;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if(obj is null) {
-			object __newRef7 = new packet.GradeUpHeroEventInfo();
-			ProtoBuf.ProtoReader.NoteObject(__newRef7, source);
-			obj = (packet.GradeUpHeroEventInfo)__newRef7;
+			object created = new packet.GradeUpHeroEventInfo();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = (packet.GradeUpHeroEventInfo)created;
 		}
 		return obj;
 	}
@@ -581,43 +574,43 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		if(!(obj.reward is null)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)obj.reward, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.reward, dest);
 			Write(obj.reward, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem Read(packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem obj, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(fieldNumber == 1) {
 				if(obj is null) {
-					object __newRef = new packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem();
-					ProtoBuf.ProtoReader.NoteObject(__newRef, source);
-					obj = (packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem)__newRef;
+					object created = new packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem)created;
 				}
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				// A repeated field 1 merges into the reward already present. When reward is null,
 				// a new Reward is created.
-				packet.Reward __value0 = Read(obj.reward!, source);
+				packet.Reward read = Read(obj.reward!, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				packet.Reward value0 = __value0;
-				if(!(value0 is null)) {
-					obj.reward = value0;
+				packet.Reward value = read;
+				if(!(value is null)) {
+					obj.reward = value;
 				}
 			} else {
 				if(obj is null) {
-					object __newRef0 = new packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem();
-					ProtoBuf.ProtoReader.NoteObject(__newRef0, source);
-					obj = (packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem)__newRef0;
+					object created = new packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = (packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem)created;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if(obj is null) {
-			object __newRef1 = new packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem();
-			ProtoBuf.ProtoReader.NoteObject(__newRef1, source);
-			obj = (packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem)__newRef1;
+			object created = new packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = (packet.GradeUpHeroEventInfo.GradeUpHeroCompleteItem)created;
 		}
 		return obj;
 	}
@@ -643,10 +636,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteUInt32(obj.star, dest);
 		if(!(obj.reward is null)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)obj.reward, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.reward, dest);
 			Write(obj.reward, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }
