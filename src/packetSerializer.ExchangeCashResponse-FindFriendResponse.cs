@@ -7,13 +7,13 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static packet.ExchangeCashResponse Read(packet.ExchangeCashResponse instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the message, or at the boundary of the sub-item
 		// being read, and that ends the loop.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			ProtoBuf.SubItemToken token;
-			switch (num)
+			switch (field)
 			{
 				case 1:
 				{
@@ -26,14 +26,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					}
 					// The current error is passed in, so a second occurrence of field 1 merges its
 					// fields into the object already read rather than replacing it.
-					packet.Error value2 = instance.error;
+					packet.Error current = instance.error;
 					// StartSubItem limits the reader to the length-prefixed body, so the nested
 					// Read stops at the sub-message boundary instead of the end of the outer
 					// message. It must always be paired with EndSubItem, even for an empty body.
 					token = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.Error value3 = packetSerializer.Read(value2, source);
+					packet.Error read = packetSerializer.Read(current, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.Error value = value3;
+					packet.Error value = read;
 					// A null result leaves the current error in place, so a nested read never
 					// clears a value already set.
 					if (value != null)
@@ -49,14 +49,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						instance = new packet.ExchangeCashResponse();
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					packet.Kingdom value5 = instance.kingdom;
+					packet.Kingdom current = instance.kingdom;
 					token = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.Kingdom value6 = packetSerializer.Read(value5, source);
+					packet.Kingdom read = packetSerializer.Read(current, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.Kingdom value4 = value6;
-					if (value4 != null)
+					packet.Kingdom value = read;
+					if (value != null)
 					{
-						instance.kingdom = value4;
+						instance.kingdom = value;
 					}
 					break;
 				}
@@ -67,14 +67,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						instance = new packet.ExchangeCashResponse();
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					packet.Reward value8 = instance.reward;
+					packet.Reward current = instance.reward;
 					token = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.Reward value9 = packetSerializer.Read(value8, source);
+					packet.Reward read = packetSerializer.Read(current, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.Reward value7 = value9;
-					if (value7 != null)
+					packet.Reward value = read;
+					if (value != null)
 					{
-						instance.reward = value7;
+						instance.reward = value;
 					}
 					break;
 				}
@@ -97,14 +97,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<packet.GameEvent> list2 = list;
+						System.Collections.Generic.List<packet.GameEvent> target = list;
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Passing default instead of an existing element makes every event a fresh
 						// object. Events are never merged into one another, unlike the single
 						// nested fields above.
 						packet.GameEvent item = packetSerializer.Read(default(packet.GameEvent), source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						list2.Add(item);
+						target.Add(item);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					break;
@@ -162,10 +162,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 
 	private static packet.ExpandHeroSlot Read(packet.ExpandHeroSlot instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 				{
@@ -233,9 +233,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(kingdom, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kingdom, dest);
 			packetSerializer.Write(kingdom, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			break;
 		}
 		System.Collections.Generic.List<packet.GameEvent> events = instance.events;
@@ -254,9 +254,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				// Every event gets its own header with field 99. This number must match the case
 				// in Read, and the same number carries events in every response here.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 				packetSerializer.Write(current, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			break;
 		}
@@ -269,11 +269,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static packet.ExpandHeroSlotResponse Read(packet.ExpandHeroSlotResponse instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			ProtoBuf.SubItemToken token;
-			switch (num)
+			switch (field)
 			{
 				case 1:
 				{
@@ -282,11 +282,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						instance = new packet.ExpandHeroSlotResponse();
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					packet.Error value2 = instance.error;
+					packet.Error current = instance.error;
 					token = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.Error value3 = packetSerializer.Read(value2, source);
+					packet.Error read = packetSerializer.Read(current, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.Error value = value3;
+					packet.Error value = read;
 					if (value != null)
 					{
 						instance.error = value;
@@ -300,14 +300,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						instance = new packet.ExpandHeroSlotResponse();
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					packet.Kingdom value5 = instance.kingdom;
+					packet.Kingdom current = instance.kingdom;
 					token = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.Kingdom value6 = packetSerializer.Read(value5, source);
+					packet.Kingdom read = packetSerializer.Read(current, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.Kingdom value4 = value6;
-					if (value4 != null)
+					packet.Kingdom value = read;
+					if (value != null)
 					{
-						instance.kingdom = value4;
+						instance.kingdom = value;
 					}
 					break;
 				}
@@ -326,11 +326,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<packet.GameEvent> list2 = list;
+						System.Collections.Generic.List<packet.GameEvent> target = list;
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
 						packet.GameEvent item = packetSerializer.Read(default(packet.GameEvent), source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						list2.Add(item);
+						target.Add(item);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					break;
@@ -384,17 +384,17 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 
 	private static packet.FacebookInvite Read(packet.FacebookInvite instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 				{
 					if (instance == null)
 					{
 						instance = new packet.FacebookInvite();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					System.Collections.Generic.List<string> list = instance.uids;
 					if (list == null)
@@ -415,16 +415,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					if (instance == null)
 					{
 						instance = new packet.FacebookInvite();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 			}
 		}
 		if (instance == null)
 		{
 			instance = new packet.FacebookInvite();
-			ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -460,9 +460,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(kingdom, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(kingdom, dest);
 			packetSerializer.Write(kingdom, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			break;
 		}
 		packet.Reward reward = instance.reward;
@@ -473,9 +473,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
 			packetSerializer.Write(reward, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			break;
 		}
 		System.Collections.Generic.List<string> ignored = instance.ignored;
@@ -503,14 +503,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 			{
 				break;
 			}
-			System.Collections.Generic.List<packet.GameEvent>.Enumerator enumerator2 = events.GetEnumerator();
-			while (enumerator2.MoveNext())
+			System.Collections.Generic.List<packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				packet.GameEvent current2 = enumerator2.Current;
+				packet.GameEvent current = enumerator.Current;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(current2, dest);
-				packetSerializer.Write(current2, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+				packetSerializer.Write(current, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			break;
 		}
@@ -523,24 +523,24 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static packet.FacebookInviteResponse Read(packet.FacebookInviteResponse instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			ProtoBuf.SubItemToken token;
-			switch (num)
+			switch (field)
 			{
 				case 1:
 				{
 					if (instance == null)
 					{
 						instance = new packet.FacebookInviteResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					packet.Error value2 = instance.error;
+					packet.Error current = instance.error;
 					token = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.Error value3 = packetSerializer.Read(value2, source);
+					packet.Error read = packetSerializer.Read(current, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.Error value = value3;
+					packet.Error value = read;
 					if (value != null)
 					{
 						instance.error = value;
@@ -552,16 +552,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					if (instance == null)
 					{
 						instance = new packet.FacebookInviteResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					packet.Kingdom value5 = instance.kingdom;
+					packet.Kingdom current = instance.kingdom;
 					token = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.Kingdom value6 = packetSerializer.Read(value5, source);
+					packet.Kingdom read = packetSerializer.Read(current, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.Kingdom value4 = value6;
-					if (value4 != null)
+					packet.Kingdom value = read;
+					if (value != null)
 					{
-						instance.kingdom = value4;
+						instance.kingdom = value;
 					}
 					break;
 				}
@@ -570,16 +570,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					if (instance == null)
 					{
 						instance = new packet.FacebookInviteResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					packet.Reward value8 = instance.reward;
+					packet.Reward current = instance.reward;
 					token = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.Reward value9 = packetSerializer.Read(value8, source);
+					packet.Reward read = packetSerializer.Read(current, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.Reward value7 = value9;
-					if (value7 != null)
+					packet.Reward value = read;
+					if (value != null)
 					{
-						instance.reward = value7;
+						instance.reward = value;
 					}
 					break;
 				}
@@ -588,7 +588,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					if (instance == null)
 					{
 						instance = new packet.FacebookInviteResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					System.Collections.Generic.List<string> list = instance.ignored;
 					if (list == null)
@@ -608,39 +608,39 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					if (instance == null)
 					{
 						instance = new packet.FacebookInviteResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					System.Collections.Generic.List<packet.GameEvent> list2 = instance.events;
-					if (list2 == null)
+					System.Collections.Generic.List<packet.GameEvent> list = instance.events;
+					if (list == null)
 					{
-						list2 = new System.Collections.Generic.List<packet.GameEvent>();
+						list = new System.Collections.Generic.List<packet.GameEvent>();
 					}
-					int fieldNumber2 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<packet.GameEvent> list3 = list2;
+						System.Collections.Generic.List<packet.GameEvent> target = list;
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
 						packet.GameEvent item = packetSerializer.Read(default(packet.GameEvent), source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						list3.Add(item);
+						target.Add(item);
 					}
-					while (source.TryReadFieldHeader(fieldNumber2));
+					while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				default:
 					if (instance == null)
 					{
 						instance = new packet.FacebookInviteResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 			}
 		}
 		if (instance == null)
 		{
 			instance = new packet.FacebookInviteResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -689,10 +689,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static packet.FieldReward Read(packet.FieldReward instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 				{
@@ -717,14 +717,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						instance = new packet.FieldReward();
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					packet.Reward value2 = instance.reward;
+					packet.Reward current = instance.reward;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.Reward value3 = packetSerializer.Read(value2, source);
+					packet.Reward read = packetSerializer.Read(current, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.Reward value4 = value3;
-					if (value4 != null)
+					packet.Reward value = read;
+					if (value != null)
 					{
-						instance.reward = value4;
+						instance.reward = value;
 					}
 					break;
 				}
@@ -787,10 +787,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static packet.FindChatChannel Read(packet.FindChatChannel instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 				{
@@ -813,10 +813,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 						instance = new packet.FindChatChannel();
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					string value2 = source.ReadString();
-					if (value2 != null)
+					string value = source.ReadString();
+					if (value != null)
 					{
-						instance.lang = value2;
+						instance.lang = value;
 					}
 					break;
 				}
@@ -885,23 +885,23 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static packet.FindChatChannelResponse Read(packet.FindChatChannelResponse instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 				{
 					if (instance == null)
 					{
 						instance = new packet.FindChatChannelResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					packet.Error value2 = instance.error;
+					packet.Error current = instance.error;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					packet.Error value3 = packetSerializer.Read(value2, source);
+					packet.Error read = packetSerializer.Read(current, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					packet.Error value = value3;
+					packet.Error value = read;
 					if (value != null)
 					{
 						instance.error = value;
@@ -913,7 +913,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					if (instance == null)
 					{
 						instance = new packet.FindChatChannelResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					System.Collections.Generic.List<string> list = instance.channels;
 					if (list == null)
@@ -932,16 +932,16 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 					if (instance == null)
 					{
 						instance = new packet.FindChatChannelResponse();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 			}
 		}
 		if (instance == null)
 		{
 			instance = new packet.FindChatChannelResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -973,10 +973,10 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 
 	private static packet.FindFriend Read(packet.FindFriend instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 				{
@@ -1049,9 +1049,9 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				// Each user is written with its own sub-item wrapper, so its length prefix bounds
 				// exactly that user when read back.
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 				packetSerializer.Write(current, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			break;
 		}
@@ -1062,14 +1062,14 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
 			{
 				break;
 			}
-			System.Collections.Generic.List<packet.GameEvent>.Enumerator enumerator2 = events.GetEnumerator();
-			while (enumerator2.MoveNext())
+			System.Collections.Generic.List<packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				packet.GameEvent current2 = enumerator2.Current;
+				packet.GameEvent current = enumerator.Current;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(current2, dest);
-				packetSerializer.Write(current2, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+				packetSerializer.Write(current, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			break;
 		}
