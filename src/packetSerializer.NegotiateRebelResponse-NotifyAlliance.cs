@@ -10,44 +10,43 @@ private static void Write(NegotiateRebelResponse obj, ProtoWriter writer)
     // Only the exact type is accepted; a subclass would lose its extra members on the wire, so it
     // is rejected rather than written as its base.
     if (obj.GetType()!= typeof(NegotiateRebelResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(NegotiateRebelResponse), obj.GetType());
-    Error tmp1 = obj.error;
-    if(tmp1 != null)
+    Error error = obj.error;
+    if(error != null)
     {
     // Nested messages are length-delimited, so the header uses WireType.String; StartSubItem and
     // EndSubItem bracket the body so its length can be written before it.
     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-    SubItemToken tmp2 = ProtoWriter.StartSubItem(tmp1, writer);
-    Write(tmp1, writer);
-    ProtoWriter.EndSubItem(tmp2, writer);
+    SubItemToken token = ProtoWriter.StartSubItem(error, writer);
+    Write(error, writer);
+    ProtoWriter.EndSubItem(token, writer);
     }
-    Kingdom tmp3 = obj.kingdom;
-    if(tmp3 != null)
+    Kingdom kingdom = obj.kingdom;
+    if(kingdom != null)
     {
     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-    SubItemToken tmp4 = ProtoWriter.StartSubItem(tmp3, writer);
-    Write(tmp3, writer);
-    ProtoWriter.EndSubItem(tmp4, writer);
+    SubItemToken token = ProtoWriter.StartSubItem(kingdom, writer);
+    Write(kingdom, writer);
+    ProtoWriter.EndSubItem(token, writer);
     }
-    Spot tmp5 = obj.spot;
-    if(tmp5 != null)
+    Spot spot = obj.spot;
+    if(spot != null)
     {
     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-    SubItemToken tmp6 = ProtoWriter.StartSubItem(tmp5, writer);
-    Write(tmp5, writer);
-    ProtoWriter.EndSubItem(tmp6, writer);
+    SubItemToken token = ProtoWriter.StartSubItem(spot, writer);
+    Write(spot, writer);
+    ProtoWriter.EndSubItem(token, writer);
     }
     // Each event is written as its own field 99 entry rather than as one packed block, so a null
     // list and an empty list both produce no bytes and read back as an absent list.
-    List<GameEvent> tmp7 = obj.events;
-    if(tmp7 != null)
+    List<GameEvent> events = obj.events;
+    if(events != null)
     {
-    List<GameEvent> tmp8 = tmp7;
-    foreach(GameEvent tmp9 in tmp8)
+    foreach(GameEvent item in events)
     {
         ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-        SubItemToken tmp10 = ProtoWriter.StartSubItem(tmp9, writer);
-        Write(tmp9, writer);
-        ProtoWriter.EndSubItem(tmp10, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoWriter.EndSubItem(token, writer);
     }
     }
     // Unknown fields kept from an earlier read are written back after the known ones, so a message
@@ -60,11 +59,11 @@ private static void Write(NegotiateRebelResponse obj, ProtoWriter writer)
 /// </summary>
 private static NegotiateRebelResponse Read(NegotiateRebelResponse obj, ProtoReader reader)
 {
-    int num;
+    int field;
     // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
     // loop.
-    while ((num = reader.ReadFieldHeader()) > 0)
-    switch (num)
+    while ((field = reader.ReadFieldHeader()) > 0)
+    switch (field)
     {
     default:
         if (obj == null)
@@ -85,14 +84,14 @@ private static NegotiateRebelResponse Read(NegotiateRebelResponse obj, ProtoRead
 			obj = new NegotiateRebelResponse();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		Error tmp1 = obj.error;
-		SubItemToken tmp2 = ProtoReader.StartSubItem(reader);
+		Error current = obj.error;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
         // The existing value is passed in so a repeated field 1 merges into the same Error instead
         // of replacing it; the result is assigned only when not null.
-        Error tmp3 = Read(tmp1, reader);
-        ProtoReader.EndSubItem(tmp2, reader); 
-        Error tmp4 = tmp3;
-        if (tmp4 != null) obj.error = tmp4;
+        Error read = Read(current, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        Error value = read;
+        if (value != null) obj.error = value;
         break;
     }
     case 2:
@@ -102,12 +101,12 @@ private static NegotiateRebelResponse Read(NegotiateRebelResponse obj, ProtoRead
 			obj = new NegotiateRebelResponse();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		Kingdom tmp1 = obj.kingdom;
-		SubItemToken tmp2 = ProtoReader.StartSubItem(reader);
-        Kingdom tmp3 = Read(tmp1, reader);
-        ProtoReader.EndSubItem(tmp2, reader); 
-        Kingdom tmp4 = tmp3;
-        if (tmp4 != null) obj.kingdom = tmp4;
+		Kingdom current = obj.kingdom;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
+        Kingdom read = Read(current, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        Kingdom value = read;
+        if (value != null) obj.kingdom = value;
         break;
     }
     case 3:
@@ -117,12 +116,12 @@ private static NegotiateRebelResponse Read(NegotiateRebelResponse obj, ProtoRead
 			obj = new NegotiateRebelResponse();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		Spot tmp1 = obj.spot;
-		SubItemToken tmp2 = ProtoReader.StartSubItem(reader);
-        Spot tmp3 = Read(tmp1, reader);
-        ProtoReader.EndSubItem(tmp2, reader); 
-        Spot tmp4 = tmp3;
-        if (tmp4 != null) obj.spot = tmp4;
+		Spot current = obj.spot;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
+        Spot read = Read(current, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        Spot value = read;
+        if (value != null) obj.spot = value;
         break;
     }
     case 99:
@@ -134,17 +133,16 @@ private static NegotiateRebelResponse Read(NegotiateRebelResponse obj, ProtoRead
 		}
 		// Events read here are appended to any list already on obj, so reading into an existing
 		// object adds to its events rather than replacing them.
-		List<GameEvent> tmp1 = obj.events ?? new List<GameEvent>();
+		List<GameEvent> events = obj.events ?? new List<GameEvent>();
 		// Consecutive field 99 entries are consumed in one pass; TryReadFieldHeader advances only
 		// when the next header has the same number, otherwise the outer loop sees it.
-		int fieldNum = reader.FieldNumber; do { List<GameEvent> tmp2 = tmp1;
-		SubItemToken tmp3 = ProtoReader.StartSubItem(reader);
+		int fieldNum = reader.FieldNumber; do { List<GameEvent> list = events;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
         // Each event starts from null, so every entry becomes a new GameEvent instead of merging
         // into the previous one.
-        GameEvent tmp4 = Read((GameEvent)null, reader);
-        ProtoReader.EndSubItem(tmp3, reader); 
-        GameEvent tmp5 = tmp4;
-        tmp2.Add(tmp5);
+        GameEvent item = Read((GameEvent)null, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        list.Add(item);
         } while (reader.TryReadFieldHeader(fieldNum));
         break;
     }
@@ -159,28 +157,28 @@ private static NegotiateRebelResponse Read(NegotiateRebelResponse obj, ProtoRead
 private static void Write(NominateGovernor obj, ProtoWriter writer)
 {
     if (obj.GetType()!= typeof(NominateGovernor)) TypeModel.ThrowUnexpectedSubtype(typeof(NominateGovernor), obj.GetType());
-    string tmp1 = obj.id;
-    if(tmp1 != null)
+    string id = obj.id;
+    if(id != null)
     {
     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-    ProtoWriter.WriteString(tmp1, writer);
+    ProtoWriter.WriteString(id, writer);
     }
-    string tmp2 = obj.governor;
+    string governor = obj.governor;
     // An empty governor is treated like null and not written, so after a round trip it reads back
     // as the default value rather than as an empty string. The id above is written even when
     // empty.
-    if(tmp2 != null && tmp2 != "")
+    if(governor != null && governor != "")
     {
     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-    ProtoWriter.WriteString(tmp2, writer);
+    ProtoWriter.WriteString(governor, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
 }
 private static NominateGovernor Read(NominateGovernor obj, ProtoReader reader)
 {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
-    switch (num)
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    switch (field)
     {
     default:
         if (obj == null)
@@ -198,7 +196,7 @@ private static NominateGovernor Read(NominateGovernor obj, ProtoReader reader)
 			ProtoReader.NoteObject(obj, reader);
 		}
 		// A repeated field overwrites the earlier value; the last occurrence wins.
-		string tmp = reader.ReadString(); if(tmp != null) obj.id = tmp;
+		string id = reader.ReadString(); if(id != null) obj.id = id;
         break;
     }
     case 2:
@@ -208,7 +206,7 @@ private static NominateGovernor Read(NominateGovernor obj, ProtoReader reader)
 			obj = new NominateGovernor();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		string tmp = reader.ReadString(); if(tmp != null) obj.governor = tmp;
+		string governor = reader.ReadString(); if(governor != null) obj.governor = governor;
         break;
     }
     }
@@ -222,49 +220,48 @@ private static NominateGovernor Read(NominateGovernor obj, ProtoReader reader)
 private static void Write(NominateGovernorResponse obj, ProtoWriter writer)
 {
     if (obj.GetType()!= typeof(NominateGovernorResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(NominateGovernorResponse), obj.GetType());
-    Error tmp1 = obj.error;
-    if(tmp1 != null)
+    Error error = obj.error;
+    if(error != null)
     {
     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-    SubItemToken tmp2 = ProtoWriter.StartSubItem(tmp1, writer);
-    Write(tmp1, writer);
-    ProtoWriter.EndSubItem(tmp2, writer);
+    SubItemToken token = ProtoWriter.StartSubItem(error, writer);
+    Write(error, writer);
+    ProtoWriter.EndSubItem(token, writer);
     }
-    Kingdom tmp3 = obj.kingdom;
-    if(tmp3 != null)
+    Kingdom kingdom = obj.kingdom;
+    if(kingdom != null)
     {
     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-    SubItemToken tmp4 = ProtoWriter.StartSubItem(tmp3, writer);
-    Write(tmp3, writer);
-    ProtoWriter.EndSubItem(tmp4, writer);
+    SubItemToken token = ProtoWriter.StartSubItem(kingdom, writer);
+    Write(kingdom, writer);
+    ProtoWriter.EndSubItem(token, writer);
     }
-    Spot tmp5 = obj.spot;
-    if(tmp5 != null)
+    Spot spot = obj.spot;
+    if(spot != null)
     {
     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-    SubItemToken tmp6 = ProtoWriter.StartSubItem(tmp5, writer);
-    Write(tmp5, writer);
-    ProtoWriter.EndSubItem(tmp6, writer);
+    SubItemToken token = ProtoWriter.StartSubItem(spot, writer);
+    Write(spot, writer);
+    ProtoWriter.EndSubItem(token, writer);
     }
-    List<GameEvent> tmp7 = obj.events;
-    if(tmp7 != null)
+    List<GameEvent> events = obj.events;
+    if(events != null)
     {
-    List<GameEvent> tmp8 = tmp7;
-    foreach(GameEvent tmp9 in tmp8)
+    foreach(GameEvent item in events)
     {
         ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-        SubItemToken tmp10 = ProtoWriter.StartSubItem(tmp9, writer);
-        Write(tmp9, writer);
-        ProtoWriter.EndSubItem(tmp10, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoWriter.EndSubItem(token, writer);
     }
     }
     ProtoWriter.AppendExtensionData(obj, writer);
 }
 private static NominateGovernorResponse Read(NominateGovernorResponse obj, ProtoReader reader)
 {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
-    switch (num)
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    switch (field)
     {
     default:
         if (obj == null)
@@ -281,12 +278,12 @@ private static NominateGovernorResponse Read(NominateGovernorResponse obj, Proto
 			obj = new NominateGovernorResponse();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		Error tmp1 = obj.error;
-		SubItemToken tmp2 = ProtoReader.StartSubItem(reader);
-        Error tmp3 = Read(tmp1, reader);
-        ProtoReader.EndSubItem(tmp2, reader); 
-        Error tmp4 = tmp3;
-        if (tmp4 != null) obj.error = tmp4;
+		Error current = obj.error;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
+        Error read = Read(current, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        Error value = read;
+        if (value != null) obj.error = value;
         break;
     }
     case 2:
@@ -296,12 +293,12 @@ private static NominateGovernorResponse Read(NominateGovernorResponse obj, Proto
 			obj = new NominateGovernorResponse();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		Kingdom tmp1 = obj.kingdom;
-		SubItemToken tmp2 = ProtoReader.StartSubItem(reader);
-        Kingdom tmp3 = Read(tmp1, reader);
-        ProtoReader.EndSubItem(tmp2, reader); 
-        Kingdom tmp4 = tmp3;
-        if (tmp4 != null) obj.kingdom = tmp4;
+		Kingdom current = obj.kingdom;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
+        Kingdom read = Read(current, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        Kingdom value = read;
+        if (value != null) obj.kingdom = value;
         break;
     }
     case 3:
@@ -311,12 +308,12 @@ private static NominateGovernorResponse Read(NominateGovernorResponse obj, Proto
 			obj = new NominateGovernorResponse();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		Spot tmp1 = obj.spot;
-		SubItemToken tmp2 = ProtoReader.StartSubItem(reader);
-        Spot tmp3 = Read(tmp1, reader);
-        ProtoReader.EndSubItem(tmp2, reader); 
-        Spot tmp4 = tmp3;
-        if (tmp4 != null) obj.spot = tmp4;
+		Spot current = obj.spot;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
+        Spot read = Read(current, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        Spot value = read;
+        if (value != null) obj.spot = value;
         break;
     }
     case 99:
@@ -326,13 +323,12 @@ private static NominateGovernorResponse Read(NominateGovernorResponse obj, Proto
 			obj = new NominateGovernorResponse();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		List<GameEvent> tmp1 = obj.events ?? new List<GameEvent>();
-		int fieldNum = reader.FieldNumber; do { List<GameEvent> tmp2 = tmp1;
-		SubItemToken tmp3 = ProtoReader.StartSubItem(reader);
-        GameEvent tmp4 = Read((GameEvent)null, reader);
-        ProtoReader.EndSubItem(tmp3, reader); 
-        GameEvent tmp5 = tmp4;
-        tmp2.Add(tmp5);
+		List<GameEvent> events = obj.events ?? new List<GameEvent>();
+		int fieldNum = reader.FieldNumber; do { List<GameEvent> list = events;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
+        GameEvent item = Read((GameEvent)null, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        list.Add(item);
         } while (reader.TryReadFieldHeader(fieldNum));
         break;
     }
@@ -347,22 +343,22 @@ private static NominateGovernorResponse Read(NominateGovernorResponse obj, Proto
 private static void Write(Notify obj, ProtoWriter writer)
 {
     if (obj.GetType()!= typeof(Notify)) TypeModel.ThrowUnexpectedSubtype(typeof(Notify), obj.GetType());
-    Error tmp1 = obj.error;
-    if(tmp1 != null)
+    Error error = obj.error;
+    if(error != null)
     {
     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-    SubItemToken tmp2 = ProtoWriter.StartSubItem(tmp1, writer);
-    Write(tmp1, writer);
-    ProtoWriter.EndSubItem(tmp2, writer);
+    SubItemToken token = ProtoWriter.StartSubItem(error, writer);
+    Write(error, writer);
+    ProtoWriter.EndSubItem(token, writer);
     }
-    Notify.Category tmp3 = obj.category;
+    Notify.Category category = obj.category;
     // Category is always written, even for the default value, because there is no skip test here.
     // Values outside the listed members throw rather than being written as raw numbers.
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-    switch (tmp3)
+    switch (category)
     {
     default:
-        ProtoWriter.ThrowEnumException(writer, tmp3);
+        ProtoWriter.ThrowEnumException(writer, category);
         break;
     // Wire codes run from 1000 to 1015 in member order, for example IGNORE_GUILD_MEMBER is 1008.
     // They must stay in step with the Read(Notify.Category) table and with the server.
@@ -415,23 +411,22 @@ private static void Write(Notify obj, ProtoWriter writer)
         ProtoWriter.WriteInt32(1015, writer);
         break;
     }
-    string tmp4 = obj.value;
+    string value = obj.value;
     // An empty value is skipped the same way as null.
-    if(tmp4 != null && tmp4 != "")
+    if(value != null && value != "")
     {
     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-    ProtoWriter.WriteString(tmp4, writer);
+    ProtoWriter.WriteString(value, writer);
     }
-    List<GameEvent> tmp5 = obj.events;
-    if(tmp5 != null)
+    List<GameEvent> events = obj.events;
+    if(events != null)
     {
-    List<GameEvent> tmp6 = tmp5;
-    foreach(GameEvent tmp7 in tmp6)
+    foreach(GameEvent item in events)
     {
         ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-        SubItemToken tmp8 = ProtoWriter.StartSubItem(tmp7, writer);
-        Write(tmp7, writer);
-        ProtoWriter.EndSubItem(tmp8, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoWriter.EndSubItem(token, writer);
     }
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -440,10 +435,10 @@ private static Notify Read(Notify obj, ProtoReader reader)
 {
     // The category starts at the enum's default, so a message without field 2 leaves obj.category
     // at that default.
-    Notify.Category tmp3 = default(Notify.Category);
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
-    switch (num)
+    Notify.Category category = default(Notify.Category);
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    switch (field)
     {
     default:
         if (obj == null)
@@ -460,12 +455,12 @@ private static Notify Read(Notify obj, ProtoReader reader)
 			obj = new Notify();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		Error tmp1 = obj.error;
-		SubItemToken tmp2 = ProtoReader.StartSubItem(reader);
-        Error tmp4 = Read(tmp1, reader);
-        ProtoReader.EndSubItem(tmp2, reader); 
-        Error tmp5 = tmp4;
-        if (tmp5 != null) obj.error = tmp5;
+		Error current = obj.error;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
+        Error read = Read(current, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        Error value = read;
+        if (value != null) obj.error = value;
         break;
     }
     case 2:
@@ -477,8 +472,8 @@ private static Notify Read(Notify obj, ProtoReader reader)
 		}
 		// The enum value is decoded straight from the current field; the previous value is only
 		// the fallback when a case does not assign it.
-		tmp3 = Read(tmp3, reader);
-		obj.category = tmp3;
+		category = Read(category, reader);
+		obj.category = category;
         break;
     }
     case 3:
@@ -488,7 +483,7 @@ private static Notify Read(Notify obj, ProtoReader reader)
 			obj = new Notify();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		string tmp6 = reader.ReadString(); if(tmp6 != null) obj.value = tmp6;
+		string value = reader.ReadString(); if(value != null) obj.value = value;
         break;
     }
     case 99:
@@ -498,13 +493,12 @@ private static Notify Read(Notify obj, ProtoReader reader)
 			obj = new Notify();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		List<GameEvent> tmp1 = obj.events ?? new List<GameEvent>();
-		int fieldNum = reader.FieldNumber; do { List<GameEvent> tmp2 = tmp1;
-		SubItemToken tmp4 = ProtoReader.StartSubItem(reader);
-        GameEvent tmp7 = Read((GameEvent)null, reader);
-        ProtoReader.EndSubItem(tmp4, reader); 
-        GameEvent tmp5 = tmp7;
-        tmp2.Add(tmp5);
+		List<GameEvent> events = obj.events ?? new List<GameEvent>();
+		int fieldNum = reader.FieldNumber; do { List<GameEvent> list = events;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
+        GameEvent item = Read((GameEvent)null, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        list.Add(item);
         } while (reader.TryReadFieldHeader(fieldNum));
         break;
     }
@@ -644,49 +638,49 @@ private static Notify.Category Read(Notify.Category obj, ProtoReader reader)
 private static void Write(NotifyAlliance obj, ProtoWriter writer)
 {
     if (obj.GetType()!= typeof(NotifyAlliance)) TypeModel.ThrowUnexpectedSubtype(typeof(NotifyAlliance), obj.GetType());
-    string tmp1 = obj.category;
+    string category = obj.category;
     // This category is a plain string, unlike Notify.Category; null is skipped but an empty string
     // is still written.
-    if(tmp1 != null)
+    if(category != null)
     {
     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-    ProtoWriter.WriteString(tmp1, writer);
+    ProtoWriter.WriteString(category, writer);
     }
-    string tmp2 = obj.allianceID;
-    if(tmp2 != null && tmp2 != "")
+    string allianceID = obj.allianceID;
+    if(allianceID != null && allianceID != "")
     {
     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-    ProtoWriter.WriteString(tmp2, writer);
+    ProtoWriter.WriteString(allianceID, writer);
     }
-    string tmp3 = obj.battleID;
-    if(tmp3 != null && tmp3 != "")
+    string battleID = obj.battleID;
+    if(battleID != null && battleID != "")
     {
     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-    ProtoWriter.WriteString(tmp3, writer);
+    ProtoWriter.WriteString(battleID, writer);
     }
-    uint tmp4 = obj.winCount;
+    uint winCount = obj.winCount;
     // A winCount of zero is not written, and an absent field 4 leaves the member unchanged, so
     // zero and missing cannot be told apart.
-    if(tmp4 != default(uint))
+    if(winCount != default(uint))
     {
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-    ProtoWriter.WriteUInt32(tmp4, writer);
+    ProtoWriter.WriteUInt32(winCount, writer);
     }
-    User tmp5 = obj.user;
-    if(tmp5 != null)
+    User user = obj.user;
+    if(user != null)
     {
     ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-    SubItemToken tmp6 = ProtoWriter.StartSubItem(tmp5, writer);
-    Write(tmp5, writer);
-    ProtoWriter.EndSubItem(tmp6, writer);
+    SubItemToken token = ProtoWriter.StartSubItem(user, writer);
+    Write(user, writer);
+    ProtoWriter.EndSubItem(token, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
 }
 private static NotifyAlliance Read(NotifyAlliance obj, ProtoReader reader)
 {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
-    switch (num)
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    switch (field)
     {
     default:
         if (obj == null)
@@ -703,7 +697,7 @@ private static NotifyAlliance Read(NotifyAlliance obj, ProtoReader reader)
 			obj = new NotifyAlliance();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		string tmp = reader.ReadString(); if(tmp != null) obj.category = tmp;
+		string category = reader.ReadString(); if(category != null) obj.category = category;
         break;
     }
     case 2:
@@ -713,7 +707,7 @@ private static NotifyAlliance Read(NotifyAlliance obj, ProtoReader reader)
 			obj = new NotifyAlliance();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		string tmp = reader.ReadString(); if(tmp != null) obj.allianceID = tmp;
+		string allianceID = reader.ReadString(); if(allianceID != null) obj.allianceID = allianceID;
         break;
     }
     case 3:
@@ -723,7 +717,7 @@ private static NotifyAlliance Read(NotifyAlliance obj, ProtoReader reader)
 			obj = new NotifyAlliance();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		string tmp = reader.ReadString(); if(tmp != null) obj.battleID = tmp;
+		string battleID = reader.ReadString(); if(battleID != null) obj.battleID = battleID;
         break;
     }
     case 4:
@@ -735,7 +729,7 @@ private static NotifyAlliance Read(NotifyAlliance obj, ProtoReader reader)
 		}
 		// Unlike the string fields, the number is assigned without a null check because a uint
 		// cannot be null.
-		uint tmp = reader.ReadUInt32(); obj.winCount = tmp;
+		obj.winCount = reader.ReadUInt32();
         break;
     }
     case 5:
@@ -745,12 +739,12 @@ private static NotifyAlliance Read(NotifyAlliance obj, ProtoReader reader)
 			obj = new NotifyAlliance();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		User tmp1 = obj.user;
-		SubItemToken tmp2 = ProtoReader.StartSubItem(reader);
-        User tmp3 = Read(tmp1, reader);
-        ProtoReader.EndSubItem(tmp2, reader); 
-        User tmp4 = tmp3;
-        if (tmp4 != null) obj.user = tmp4;
+		User current = obj.user;
+		SubItemToken token = ProtoReader.StartSubItem(reader);
+        User read = Read(current, reader);
+        ProtoReader.EndSubItem(token, reader); 
+        User value = read;
+        if (value != null) obj.user = value;
         break;
     }
     }
