@@ -8,14 +8,14 @@ public sealed partial class packetSerializer
   /// </summary>
   private static void Write(global::packet.CancelUpgradeBuilding obj, ProtoBuf.ProtoWriter writer)
   {
-    global::System.Type type = ((object)obj).GetType();
-    if((object)type != (object)typeof(global::packet.CancelUpgradeBuilding))
+    global::System.Type type = obj.GetType();
+    if(type != typeof(global::packet.CancelUpgradeBuilding))
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.CancelUpgradeBuilding), type);
     }
     string id = obj.id;
     // A null id is omitted. An empty one is written as a zero-length string.
-    if((object)id != null)
+    if(id != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(id, writer);
@@ -36,11 +36,11 @@ public sealed partial class packetSerializer
       {
         case 1:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelUpgradeBuilding _obj = new global::packet.CancelUpgradeBuilding();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelUpgradeBuilding created = new global::packet.CancelUpgradeBuilding();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           string value = reader.ReadString();
           if(value != null)
@@ -51,22 +51,22 @@ public sealed partial class packetSerializer
         }
         default:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelUpgradeBuilding _obj = new global::packet.CancelUpgradeBuilding();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelUpgradeBuilding created = new global::packet.CancelUpgradeBuilding();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           reader.AppendExtensionData(obj);
           continue;
         }
       }
     }
-    if((object)obj == null)
+    if(obj == null)
     {
-      global::packet.CancelUpgradeBuilding _obj = new global::packet.CancelUpgradeBuilding();
-      ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-      obj = _obj;
+      global::packet.CancelUpgradeBuilding created = new global::packet.CancelUpgradeBuilding();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
