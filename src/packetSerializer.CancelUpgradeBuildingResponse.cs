@@ -11,8 +11,8 @@ public sealed partial class packetSerializer
   /// </summary>
   private static void Write(global::packet.CancelUpgradeBuildingResponse obj, ProtoBuf.ProtoWriter writer)
   {
-    global::System.Type type = ((object)obj).GetType();
-    if((object)type != (object)typeof(global::packet.CancelUpgradeBuildingResponse))
+    global::System.Type type = obj.GetType();
+    if(type != typeof(global::packet.CancelUpgradeBuildingResponse))
     {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.CancelUpgradeBuildingResponse), type);
     }
@@ -20,26 +20,26 @@ public sealed partial class packetSerializer
     // One token variable serves every sub-item, because each is started and ended before the next
     // one begins.
     ProtoBuf.SubItemToken token;
-    if((object)error != null)
+    if(error != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)error, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(error, writer);
       Write(error, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     global::packet.Kingdom kingdom = obj.kingdom;
-    if((object)kingdom != null)
+    if(kingdom != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)kingdom, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(kingdom, writer);
       Write(kingdom, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     global::packet.Building building = obj.building;
-    if((object)building != null)
+    if(building != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-      token = ProtoBuf.ProtoWriter.StartSubItem((object)building, writer);
+      token = ProtoBuf.ProtoWriter.StartSubItem(building, writer);
       Write(building, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -51,7 +51,7 @@ public sealed partial class packetSerializer
       foreach (global::packet.GameEvent item in events)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.String, writer);
-        token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+        token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
         Write(item, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -73,11 +73,11 @@ public sealed partial class packetSerializer
       {
         case 1:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelUpgradeBuildingResponse _obj = new global::packet.CancelUpgradeBuildingResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelUpgradeBuildingResponse created = new global::packet.CancelUpgradeBuildingResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Error current = obj.error;
           ProtoBuf.SubItemToken token;
@@ -85,7 +85,7 @@ public sealed partial class packetSerializer
           global::packet.Error read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Error value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.error = value;
           }
@@ -93,11 +93,11 @@ public sealed partial class packetSerializer
         }
         case 2:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelUpgradeBuildingResponse _obj = new global::packet.CancelUpgradeBuildingResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelUpgradeBuildingResponse created = new global::packet.CancelUpgradeBuildingResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Kingdom current = obj.kingdom;
           ProtoBuf.SubItemToken token;
@@ -105,7 +105,7 @@ public sealed partial class packetSerializer
           global::packet.Kingdom read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Kingdom value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.kingdom = value;
           }
@@ -113,11 +113,11 @@ public sealed partial class packetSerializer
         }
         case 3:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelUpgradeBuildingResponse _obj = new global::packet.CancelUpgradeBuildingResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelUpgradeBuildingResponse created = new global::packet.CancelUpgradeBuildingResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::packet.Building current = obj.building;
           ProtoBuf.SubItemToken token;
@@ -127,7 +127,7 @@ public sealed partial class packetSerializer
           global::packet.Building read = Read(current, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           global::packet.Building value = read;
-          if((object)value != null)
+          if(value != null)
           {
             obj.building = value;
           }
@@ -135,11 +135,11 @@ public sealed partial class packetSerializer
         }
         case 99:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelUpgradeBuildingResponse _obj = new global::packet.CancelUpgradeBuildingResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelUpgradeBuildingResponse created = new global::packet.CancelUpgradeBuildingResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           List<global::packet.GameEvent> list = obj.events;
           if(list == null)
@@ -164,11 +164,11 @@ public sealed partial class packetSerializer
         }
         default:
         {
-          if((object)obj == null)
+          if(obj == null)
           {
-            global::packet.CancelUpgradeBuildingResponse _obj = new global::packet.CancelUpgradeBuildingResponse();
-            ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-            obj = _obj;
+            global::packet.CancelUpgradeBuildingResponse created = new global::packet.CancelUpgradeBuildingResponse();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           reader.AppendExtensionData(obj);
           continue;
@@ -176,11 +176,11 @@ public sealed partial class packetSerializer
       }
     }
     // Input with no fields still yields an empty response, not null.
-    if((object)obj == null)
+    if(obj == null)
     {
-      global::packet.CancelUpgradeBuildingResponse _obj = new global::packet.CancelUpgradeBuildingResponse();
-      ProtoBuf.ProtoReader.NoteObject(_obj, reader);
-      obj = _obj;
+      global::packet.CancelUpgradeBuildingResponse created = new global::packet.CancelUpgradeBuildingResponse();
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
