@@ -12,10 +12,10 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static GetAdsResponse Read(GetAdsResponse obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -24,20 +24,20 @@ public sealed partial class packetSerializer : TypeModel
 				// reference tracking before its fields are read.
 				if (obj == null)
 				{
-					GetAdsResponse value = new GetAdsResponse();
-					ProtoReader.NoteObject(value, reader);
-					obj = value;
+					GetAdsResponse created = new GetAdsResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// The existing error is passed in so a repeated field 1 merges into the same Error
 				// rather than replacing it.
 				Error error = Read(obj.error, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Error error2 = error;
+				Error value = error;
 				// A null result leaves the existing error untouched.
-				if (error2 != null)
+				if (value != null)
 				{
-					obj.error = error2;
+					obj.error = value;
 				}
 				break;
 			}
@@ -45,9 +45,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetAdsResponse value2 = new GetAdsResponse();
-					ProtoReader.NoteObject(value2, reader);
-					obj = value2;
+					GetAdsResponse created = new GetAdsResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// Same pattern as images: a fresh list is filled but only an existing ads list on
 				// obj keeps the items.
@@ -59,11 +59,11 @@ public sealed partial class packetSerializer : TypeModel
 				do
 				{
 					List<GetAdsResponse.AdItem> list = ads;
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each item is read into a new object, passing null, so repeated entries never
 					// merge into each other.
 					GetAdsResponse.AdItem item = Read((GetAdsResponse.AdItem)null, reader);
-					ProtoReader.EndSubItem(token2, reader);
+					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
@@ -74,9 +74,9 @@ public sealed partial class packetSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					GetAdsResponse value3 = new GetAdsResponse();
-					ProtoReader.NoteObject(value3, reader);
-					obj = value3;
+					GetAdsResponse created = new GetAdsResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -84,9 +84,9 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			GetAdsResponse value4 = new GetAdsResponse();
-			ProtoReader.NoteObject(value4, reader);
-			obj = value4;
+			GetAdsResponse created = new GetAdsResponse();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -95,9 +95,9 @@ public sealed partial class packetSerializer : TypeModel
 	{
 		// An exact type match is required; a subclass would lose its own fields on the wire, so it
 		// is rejected instead of written as the base type.
-		if (((object)obj).GetType() != typeof(GetAdsResponse.AdItem))
+		if (obj.GetType() != typeof(GetAdsResponse.AdItem))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetAdsResponse.AdItem), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetAdsResponse.AdItem), obj.GetType());
 		}
 		string id = obj.id;
 		if (id != null)
@@ -134,23 +134,23 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static GetAdsResponse.AdItem Read(GetAdsResponse.AdItem obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					GetAdsResponse.AdItem value = new GetAdsResponse.AdItem();
-					ProtoReader.NoteObject(value, reader);
-					obj = value;
+					GetAdsResponse.AdItem created = new GetAdsResponse.AdItem();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string id = reader.ReadString();
+				if (id != null)
 				{
-					obj.id = text2;
+					obj.id = id;
 				}
 				break;
 			}
@@ -158,9 +158,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetAdsResponse.AdItem value2 = new GetAdsResponse.AdItem();
-					ProtoReader.NoteObject(value2, reader);
-					obj = value2;
+					GetAdsResponse.AdItem created = new GetAdsResponse.AdItem();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The new list made when images is null is never stored on obj in this method, so
 				// its items stay reachable only if the property already held a list.
@@ -180,23 +180,23 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetAdsResponse.AdItem value3 = new GetAdsResponse.AdItem();
-					ProtoReader.NoteObject(value3, reader);
-					obj = value3;
+					GetAdsResponse.AdItem created = new GetAdsResponse.AdItem();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				string text3 = reader.ReadString();
-				if (text3 != null)
+				string link = reader.ReadString();
+				if (link != null)
 				{
-					obj.link = text3;
+					obj.link = link;
 				}
 				break;
 			}
 			case 4:
 				if (obj == null)
 				{
-					GetAdsResponse.AdItem value4 = new GetAdsResponse.AdItem();
-					ProtoReader.NoteObject(value4, reader);
-					obj = value4;
+					GetAdsResponse.AdItem created = new GetAdsResponse.AdItem();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The hint must match the SignedVariant used when writing; without it ReadInt32
 				// would treat the zigzag value as a plain varint and 1 would read back as 2.
@@ -206,9 +206,9 @@ public sealed partial class packetSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					GetAdsResponse.AdItem value5 = new GetAdsResponse.AdItem();
-					ProtoReader.NoteObject(value5, reader);
-					obj = value5;
+					GetAdsResponse.AdItem created = new GetAdsResponse.AdItem();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -216,18 +216,18 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			GetAdsResponse.AdItem value6 = new GetAdsResponse.AdItem();
-			ProtoReader.NoteObject(value6, reader);
-			obj = value6;
+			GetAdsResponse.AdItem created = new GetAdsResponse.AdItem();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
 
 	private static void Write(GetAllianceStatus obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(GetAllianceStatus))
+		if (obj.GetType() != typeof(GetAllianceStatus))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceStatus), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceStatus), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -237,31 +237,31 @@ public sealed partial class packetSerializer : TypeModel
 	/// </summary>
 	private static GetAllianceStatus Read(GetAllianceStatus obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
-				GetAllianceStatus value = new GetAllianceStatus();
-				ProtoReader.NoteObject(value, reader);
-				obj = value;
+				GetAllianceStatus created = new GetAllianceStatus();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			GetAllianceStatus value2 = new GetAllianceStatus();
-			ProtoReader.NoteObject(value2, reader);
-			obj = value2;
+			GetAllianceStatus created = new GetAllianceStatus();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
 
 	private static void Write(GetAllianceStatusResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(GetAllianceStatusResponse))
+		if (obj.GetType() != typeof(GetAllianceStatusResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceStatusResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceStatusResponse), obj.GetType());
 		}
 		Error error = obj.error;
 		if (error != null)
@@ -277,41 +277,41 @@ public sealed partial class packetSerializer : TypeModel
 			foreach (Alliance item in alliances)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem(item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				ProtoWriter.EndSubItem(token2, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		List<AllianceBattle> allianceBattles = obj.allianceBattles;
 		if (allianceBattles != null)
 		{
-			foreach (AllianceBattle item2 in allianceBattles)
+			foreach (AllianceBattle item in allianceBattles)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
-				ProtoWriter.EndSubItem(token3, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ChatChannel channel = obj.channel;
 		if (channel != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			SubItemToken token4 = ProtoWriter.StartSubItem(channel, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(channel, writer);
 			Write(channel, writer);
-			ProtoWriter.EndSubItem(token4, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		List<GameEvent> events = obj.events;
 		if (events != null)
 		{
-			foreach (GameEvent item3 in events)
+			foreach (GameEvent item in events)
 			{
 				// Events use field 99 in every response here, well apart from the low numbers, so
 				// new fields can be added below it without clashing.
 				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-				SubItemToken token5 = ProtoWriter.StartSubItem(item3, writer);
-				Write(item3, writer);
-				ProtoWriter.EndSubItem(token5, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -319,26 +319,26 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static GetAllianceStatusResponse Read(GetAllianceStatusResponse obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					GetAllianceStatusResponse value = new GetAllianceStatusResponse();
-					ProtoReader.NoteObject(value, reader);
-					obj = value;
+					GetAllianceStatusResponse created = new GetAllianceStatusResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				Error error = Read(obj.error, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Error error2 = error;
-				if (error2 != null)
+				Error value = error;
+				if (value != null)
 				{
-					obj.error = error2;
+					obj.error = value;
 				}
 				break;
 			}
@@ -346,9 +346,9 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetAllianceStatusResponse value2 = new GetAllianceStatusResponse();
-					ProtoReader.NoteObject(value2, reader);
-					obj = value2;
+					GetAllianceStatusResponse created = new GetAllianceStatusResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The alliances list follows the same rule: a new list is filled here but only
 				// stays on obj if it was already non-null.
@@ -357,9 +357,9 @@ public sealed partial class packetSerializer : TypeModel
 				do
 				{
 					List<Alliance> list = alliances;
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					Alliance item = Read((Alliance)null, reader);
-					ProtoReader.EndSubItem(token2, reader);
+					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
@@ -369,40 +369,40 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetAllianceStatusResponse value3 = new GetAllianceStatusResponse();
-					ProtoReader.NoteObject(value3, reader);
-					obj = value3;
+					GetAllianceStatusResponse created = new GetAllianceStatusResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<AllianceBattle> allianceBattles = obj.allianceBattles ?? new List<AllianceBattle>();
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<AllianceBattle> list2 = allianceBattles;
-					SubItemToken token3 = ProtoReader.StartSubItem(reader);
-					AllianceBattle item2 = Read((AllianceBattle)null, reader);
-					ProtoReader.EndSubItem(token3, reader);
-					list2.Add(item2);
+					List<AllianceBattle> list = allianceBattles;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					AllianceBattle item = Read((AllianceBattle)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 4:
 			{
 				if (obj == null)
 				{
-					GetAllianceStatusResponse value4 = new GetAllianceStatusResponse();
-					ProtoReader.NoteObject(value4, reader);
-					obj = value4;
+					GetAllianceStatusResponse created = new GetAllianceStatusResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				SubItemToken token4 = ProtoReader.StartSubItem(reader);
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// Passing the current channel merges a repeated field 4 into one ChatChannel
 				// instead of replacing it.
 				ChatChannel chatChannel = Read(obj.channel, reader);
-				ProtoReader.EndSubItem(token4, reader);
-				ChatChannel chatChannel2 = chatChannel;
-				if (chatChannel2 != null)
+				ProtoReader.EndSubItem(token, reader);
+				ChatChannel value = chatChannel;
+				if (value != null)
 				{
-					obj.channel = chatChannel2;
+					obj.channel = value;
 				}
 				break;
 			}
@@ -410,29 +410,29 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetAllianceStatusResponse value5 = new GetAllianceStatusResponse();
-					ProtoReader.NoteObject(value5, reader);
-					obj = value5;
+					GetAllianceStatusResponse created = new GetAllianceStatusResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<GameEvent> events = obj.events ?? new List<GameEvent>();
-				int fieldNumber3 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<GameEvent> list3 = events;
-					SubItemToken token5 = ProtoReader.StartSubItem(reader);
-					GameEvent item3 = Read((GameEvent)null, reader);
-					ProtoReader.EndSubItem(token5, reader);
-					list3.Add(item3);
+					List<GameEvent> list = events;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					GameEvent item = Read((GameEvent)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber3));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			default:
 				if (obj == null)
 				{
-					GetAllianceStatusResponse value6 = new GetAllianceStatusResponse();
-					ProtoReader.NoteObject(value6, reader);
-					obj = value6;
+					GetAllianceStatusResponse created = new GetAllianceStatusResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -440,18 +440,18 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			GetAllianceStatusResponse value7 = new GetAllianceStatusResponse();
-			ProtoReader.NoteObject(value7, reader);
-			obj = value7;
+			GetAllianceStatusResponse created = new GetAllianceStatusResponse();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
 
 	private static void Write(GetArenaForce obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(GetArenaForce))
+		if (obj.GetType() != typeof(GetArenaForce))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetArenaForce), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetArenaForce), obj.GetType());
 		}
 		string accountID = obj.accountID;
 		// A null accountID is left off the wire; an empty one is still written.
@@ -465,32 +465,32 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static GetArenaForce Read(GetArenaForce obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					GetArenaForce value = new GetArenaForce();
-					ProtoReader.NoteObject(value, reader);
-					obj = value;
+					GetArenaForce created = new GetArenaForce();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string accountID = reader.ReadString();
+				if (accountID != null)
 				{
-					obj.accountID = text2;
+					obj.accountID = accountID;
 				}
 				break;
 			}
 			default:
 				if (obj == null)
 				{
-					GetArenaForce value2 = new GetArenaForce();
-					ProtoReader.NoteObject(value2, reader);
-					obj = value2;
+					GetArenaForce created = new GetArenaForce();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -498,18 +498,18 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			GetArenaForce value3 = new GetArenaForce();
-			ProtoReader.NoteObject(value3, reader);
-			obj = value3;
+			GetArenaForce created = new GetArenaForce();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
 
 	private static void Write(GetArenaForceResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(GetArenaForceResponse))
+		if (obj.GetType() != typeof(GetArenaForceResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetArenaForceResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetArenaForceResponse), obj.GetType());
 		}
 		Error error = obj.error;
 		if (error != null)
@@ -523,9 +523,9 @@ public sealed partial class packetSerializer : TypeModel
 		if (force != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(force, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(force, writer);
 			Write(force, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		List<GameEvent> events = obj.events;
 		if (events != null)
@@ -533,9 +533,9 @@ public sealed partial class packetSerializer : TypeModel
 			foreach (GameEvent item in events)
 			{
 				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem(item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				ProtoWriter.EndSubItem(token3, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -543,26 +543,26 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static GetArenaForceResponse Read(GetArenaForceResponse obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					GetArenaForceResponse value = new GetArenaForceResponse();
-					ProtoReader.NoteObject(value, reader);
-					obj = value;
+					GetArenaForceResponse created = new GetArenaForceResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				Error error = Read(obj.error, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Error error2 = error;
-				if (error2 != null)
+				Error value = error;
+				if (value != null)
 				{
-					obj.error = error2;
+					obj.error = value;
 				}
 				break;
 			}
@@ -570,18 +570,18 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetArenaForceResponse value2 = new GetArenaForceResponse();
-					ProtoReader.NoteObject(value2, reader);
-					obj = value2;
+					GetArenaForceResponse created = new GetArenaForceResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// A repeated field 2 merges into the current force rather than replacing it.
 				MatchForce matchForce = Read(obj.force, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				MatchForce matchForce2 = matchForce;
-				if (matchForce2 != null)
+				ProtoReader.EndSubItem(token, reader);
+				MatchForce value = matchForce;
+				if (value != null)
 				{
-					obj.force = matchForce2;
+					obj.force = value;
 				}
 				break;
 			}
@@ -589,18 +589,18 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetArenaForceResponse value3 = new GetArenaForceResponse();
-					ProtoReader.NoteObject(value3, reader);
-					obj = value3;
+					GetArenaForceResponse created = new GetArenaForceResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<GameEvent> events = obj.events ?? new List<GameEvent>();
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					List<GameEvent> list = events;
-					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					GameEvent item = Read((GameEvent)null, reader);
-					ProtoReader.EndSubItem(token3, reader);
+					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
@@ -609,9 +609,9 @@ public sealed partial class packetSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					GetArenaForceResponse value4 = new GetArenaForceResponse();
-					ProtoReader.NoteObject(value4, reader);
-					obj = value4;
+					GetArenaForceResponse created = new GetArenaForceResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -619,18 +619,18 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			GetArenaForceResponse value5 = new GetArenaForceResponse();
-			ProtoReader.NoteObject(value5, reader);
-			obj = value5;
+			GetArenaForceResponse created = new GetArenaForceResponse();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
 
 	private static void Write(GetArenaMatch obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(GetArenaMatch))
+		if (obj.GetType() != typeof(GetArenaMatch))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetArenaMatch), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetArenaMatch), obj.GetType());
 		}
 		bool refresh = obj.refresh;
 		// refresh is written only when true, so false is the absent state and a fresh object must
@@ -645,29 +645,28 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static GetArenaMatch Read(GetArenaMatch obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					GetArenaMatch value = new GetArenaMatch();
-					ProtoReader.NoteObject(value, reader);
-					obj = value;
+					GetArenaMatch created = new GetArenaMatch();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				bool refresh = reader.ReadBoolean();
-				obj.refresh = refresh;
+				obj.refresh = reader.ReadBoolean();
 				break;
 			}
 			default:
 				if (obj == null)
 				{
-					GetArenaMatch value2 = new GetArenaMatch();
-					ProtoReader.NoteObject(value2, reader);
-					obj = value2;
+					GetArenaMatch created = new GetArenaMatch();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -675,18 +674,18 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			GetArenaMatch value3 = new GetArenaMatch();
-			ProtoReader.NoteObject(value3, reader);
-			obj = value3;
+			GetArenaMatch created = new GetArenaMatch();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
 
 	private static void Write(GetArenaMatchResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(GetArenaMatchResponse))
+		if (obj.GetType() != typeof(GetArenaMatchResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetArenaMatchResponse), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetArenaMatchResponse), obj.GetType());
 		}
 		Error error = obj.error;
 		if (error != null)
@@ -712,9 +711,9 @@ public sealed partial class packetSerializer : TypeModel
 		if (kingdom != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(kingdom, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(kingdom, writer);
 			Write(kingdom, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		List<MatchForce> forces = obj.forces;
 		if (forces != null)
@@ -722,9 +721,9 @@ public sealed partial class packetSerializer : TypeModel
 			foreach (MatchForce item in forces)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem(item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				ProtoWriter.EndSubItem(token3, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		uint expireRemainSeconds = obj.expireRemainSeconds;
@@ -738,12 +737,12 @@ public sealed partial class packetSerializer : TypeModel
 		List<GameEvent> events = obj.events;
 		if (events != null)
 		{
-			foreach (GameEvent item2 in events)
+			foreach (GameEvent item in events)
 			{
 				ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
-				SubItemToken token4 = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
-				ProtoWriter.EndSubItem(token4, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -751,26 +750,26 @@ public sealed partial class packetSerializer : TypeModel
 
 	private static GetArenaMatchResponse Read(GetArenaMatchResponse obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					GetArenaMatchResponse value = new GetArenaMatchResponse();
-					ProtoReader.NoteObject(value, reader);
-					obj = value;
+					GetArenaMatchResponse created = new GetArenaMatchResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				Error error = Read(obj.error, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Error error2 = error;
-				if (error2 != null)
+				Error value = error;
+				if (value != null)
 				{
-					obj.error = error2;
+					obj.error = value;
 				}
 				break;
 			}
@@ -778,30 +777,29 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetArenaMatchResponse value2 = new GetArenaMatchResponse();
-					ProtoReader.NoteObject(value2, reader);
-					obj = value2;
+					GetArenaMatchResponse created = new GetArenaMatchResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				bool enable = reader.ReadBoolean();
-				obj.enable = enable;
+				obj.enable = reader.ReadBoolean();
 				break;
 			}
 			case 3:
 			{
 				if (obj == null)
 				{
-					GetArenaMatchResponse value3 = new GetArenaMatchResponse();
-					ProtoReader.NoteObject(value3, reader);
-					obj = value3;
+					GetArenaMatchResponse created = new GetArenaMatchResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// Passing the existing kingdom merges a repeated field 3 into the same object.
 				Kingdom kingdom = Read(obj.kingdom, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				Kingdom kingdom2 = kingdom;
-				if (kingdom2 != null)
+				ProtoReader.EndSubItem(token, reader);
+				Kingdom value = kingdom;
+				if (value != null)
 				{
-					obj.kingdom = kingdom2;
+					obj.kingdom = value;
 				}
 				break;
 			}
@@ -809,18 +807,18 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetArenaMatchResponse value4 = new GetArenaMatchResponse();
-					ProtoReader.NoteObject(value4, reader);
-					obj = value4;
+					GetArenaMatchResponse created = new GetArenaMatchResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<MatchForce> forces = obj.forces ?? new List<MatchForce>();
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					List<MatchForce> list = forces;
-					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					MatchForce item = Read((MatchForce)null, reader);
-					ProtoReader.EndSubItem(token3, reader);
+					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
@@ -830,43 +828,42 @@ public sealed partial class packetSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					GetArenaMatchResponse value5 = new GetArenaMatchResponse();
-					ProtoReader.NoteObject(value5, reader);
-					obj = value5;
+					GetArenaMatchResponse created = new GetArenaMatchResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// Read as a plain unsigned varint, matching the Variant wire type used when
 				// writing.
-				uint expireRemainSeconds = reader.ReadUInt32();
-				obj.expireRemainSeconds = expireRemainSeconds;
+				obj.expireRemainSeconds = reader.ReadUInt32();
 				break;
 			}
 			case 99:
 			{
 				if (obj == null)
 				{
-					GetArenaMatchResponse value6 = new GetArenaMatchResponse();
-					ProtoReader.NoteObject(value6, reader);
-					obj = value6;
+					GetArenaMatchResponse created = new GetArenaMatchResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				List<GameEvent> events = obj.events ?? new List<GameEvent>();
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<GameEvent> list2 = events;
-					SubItemToken token4 = ProtoReader.StartSubItem(reader);
-					GameEvent item2 = Read((GameEvent)null, reader);
-					ProtoReader.EndSubItem(token4, reader);
-					list2.Add(item2);
+					List<GameEvent> list = events;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					GameEvent item = Read((GameEvent)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			default:
 				if (obj == null)
 				{
-					GetArenaMatchResponse value7 = new GetArenaMatchResponse();
-					ProtoReader.NoteObject(value7, reader);
-					obj = value7;
+					GetArenaMatchResponse created = new GetArenaMatchResponse();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -874,40 +871,40 @@ public sealed partial class packetSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			GetArenaMatchResponse value8 = new GetArenaMatchResponse();
-			ProtoReader.NoteObject(value8, reader);
-			obj = value8;
+			GetArenaMatchResponse created = new GetArenaMatchResponse();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
 
 	private static void Write(GetArenaStatus obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(GetArenaStatus))
+		if (obj.GetType() != typeof(GetArenaStatus))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetArenaStatus), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetArenaStatus), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static GetArenaStatus Read(GetArenaStatus obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
-				GetArenaStatus value = new GetArenaStatus();
-				ProtoReader.NoteObject(value, reader);
-				obj = value;
+				GetArenaStatus created = new GetArenaStatus();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			GetArenaStatus value2 = new GetArenaStatus();
-			ProtoReader.NoteObject(value2, reader);
-			obj = value2;
+			GetArenaStatus created = new GetArenaStatus();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
