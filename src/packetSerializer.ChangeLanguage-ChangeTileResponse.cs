@@ -7,20 +7,20 @@ public sealed partial class packetSerializer : TypeModel
 {
   private static void Write(global::packet.ChangeLanguage a, global::ProtoBuf.ProtoWriter b)
   {
-    global::packet.ChangeLanguage changeLanguage = a as global::packet.ChangeLanguage;
+    global::packet.ChangeLanguage changeLanguage = a;
     // The exact type must match. A subclass instance throws here instead of being written with
     // only the base fields, because this writer knows just these field numbers.
     if (a.GetType() != typeof (global::packet.ChangeLanguage))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::packet.ChangeLanguage), a.GetType());
-    string str = changeLanguage.language;
-    if (str != null)
+    string language = changeLanguage.language;
+    if (language != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.ProtoWriter.WriteString(str, b);
+      global::ProtoBuf.ProtoWriter.WriteString(language, b);
     }
     // Unknown fields kept from an earlier read are appended after the known ones, so a message
     // passed through this code keeps data that this model does not describe.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) changeLanguage, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(changeLanguage, b);
   }
 
   /// <summary>
@@ -29,12 +29,12 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static global::packet.ChangeLanguage Read(global::packet.ChangeLanguage a, global::ProtoBuf.ProtoReader b)
   {
-    int num;
+    int field;
     // ReadFieldHeader returns 0 at the end of the current message or sub-item, so the loop stops
     // at the boundary that the enclosing StartSubItem set.
-    while ((num = b.ReadFieldHeader()) > 0)
+    while ((field = b.ReadFieldHeader()) > 0)
     {
-      if (num == 1)
+      if (field == 1)
       {
         if (a == null)
         {
@@ -42,30 +42,30 @@ public sealed partial class packetSerializer : TypeModel
           // after creation, before anything nested is read, so the reader registers this object
           // first.
           a = new global::packet.ChangeLanguage();
-          global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+          global::ProtoBuf.ProtoReader.NoteObject(a, b);
         }
-        string str = b.ReadString();
+        string language = b.ReadString();
         // The null check keeps any value that a already holds when no string results.
-        if (str != null)
-          a.language = str;
+        if (language != null)
+          a.language = language;
       }
       else
       {
         if (a == null)
         {
           a = new global::packet.ChangeLanguage();
-          global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+          global::ProtoBuf.ProtoReader.NoteObject(a, b);
         }
         // Fields other than 1 are stored raw on the instance, not dropped, so Write can emit them
         // again.
-        b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     // An empty payload still yields a non-null, registered instance with default values.
     if (a == null)
     {
       a = new global::packet.ChangeLanguage();
-      global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+      global::ProtoBuf.ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -77,7 +77,7 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static void Write(global::packet.ChangeLanguageResponse a, global::ProtoBuf.ProtoWriter b)
   {
-    global::packet.ChangeLanguageResponse changeLanguageResponse = a as global::packet.ChangeLanguageResponse;
+    global::packet.ChangeLanguageResponse changeLanguageResponse = a;
     if (a.GetType() != typeof (global::packet.ChangeLanguageResponse))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::packet.ChangeLanguageResponse), a.GetType());
     global::packet.Error error = changeLanguageResponse.error;
@@ -86,7 +86,7 @@ public sealed partial class packetSerializer : TypeModel
     if (error != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) error, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error, b);
       global::packetSerializer.Write(error, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -94,7 +94,7 @@ public sealed partial class packetSerializer : TypeModel
     if (account != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) account, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(account, b);
       global::packetSerializer.Write(account, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -102,7 +102,7 @@ public sealed partial class packetSerializer : TypeModel
     if (kingdom != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) kingdom, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom, b);
       global::packetSerializer.Write(kingdom, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -112,26 +112,26 @@ public sealed partial class packetSerializer : TypeModel
     if (chatChannel != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) chatChannel, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chatChannel, b);
       global::packetSerializer.Write(chatChannel, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
     // Events go last, under field 99, with one header and sub-item per element. A null list writes
     // nothing.
-    List<global::packet.GameEvent> list = changeLanguageResponse.events;
-    if (list != null)
+    List<global::packet.GameEvent> events = changeLanguageResponse.events;
+    if (events != null)
     {
-      foreach (global::packet.GameEvent ge in list)
+      foreach (global::packet.GameEvent ge in events)
       {
         // Field 99 is used for events in every response shown here, so shared handling of events
         // can rely on that number.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) ge, b);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(ge, b);
         global::packetSerializer.Write(ge, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) changeLanguageResponse, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(changeLanguageResponse, b);
   }
 
   /// <summary>
@@ -140,29 +140,29 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static global::packet.ChangeLanguageResponse Read(global::packet.ChangeLanguageResponse a, global::ProtoBuf.ProtoReader b)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = b.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
           if (a == null)
           {
             a = new global::packet.ChangeLanguageResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           // The current error is handed to the nested Read so that it merges into it. A null
           // return does not clear the existing value.
           global::packet.Error error = a.error;
           // StartSubItem limits the nested Read to this entry's length. EndSubItem then checks
           // that the nested reader used up exactly that span.
-          global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          global::packet.Error source1 = global::packetSerializer.Read(error, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(token1, b);
-          global::packet.Error instance1 = source1;
-          if (instance1 != null)
+          global::ProtoBuf.SubItemToken errorToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          global::packet.Error readError = global::packetSerializer.Read(error, b);
+          global::ProtoBuf.ProtoReader.EndSubItem(errorToken, b);
+          global::packet.Error errorValue = readError;
+          if (errorValue != null)
           {
-            a.error = instance1;
+            a.error = errorValue;
             break;
           }
           break;
@@ -170,16 +170,16 @@ public sealed partial class packetSerializer : TypeModel
           if (a == null)
           {
             a = new global::packet.ChangeLanguageResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           global::packet.Account account = a.account;
-          global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          global::packet.Account source2 = global::packetSerializer.Read(account, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
-          global::packet.Account instance2 = source2;
-          if (instance2 != null)
+          global::ProtoBuf.SubItemToken accountToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          global::packet.Account readAccount = global::packetSerializer.Read(account, b);
+          global::ProtoBuf.ProtoReader.EndSubItem(accountToken, b);
+          global::packet.Account accountValue = readAccount;
+          if (accountValue != null)
           {
-            a.account = instance2;
+            a.account = accountValue;
             break;
           }
           break;
@@ -187,16 +187,16 @@ public sealed partial class packetSerializer : TypeModel
           if (a == null)
           {
             a = new global::packet.ChangeLanguageResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           global::packet.Kingdom kingdom = a.kingdom;
-          global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          global::packet.Kingdom source3 = global::packetSerializer.Read(kingdom, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(token3, b);
-          global::packet.Kingdom instance3 = source3;
-          if (instance3 != null)
+          global::ProtoBuf.SubItemToken kingdomToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          global::packet.Kingdom readKingdom = global::packetSerializer.Read(kingdom, b);
+          global::ProtoBuf.ProtoReader.EndSubItem(kingdomToken, b);
+          global::packet.Kingdom kingdomValue = readKingdom;
+          if (kingdomValue != null)
           {
-            a.kingdom = instance3;
+            a.kingdom = kingdomValue;
             break;
           }
           break;
@@ -204,17 +204,17 @@ public sealed partial class packetSerializer : TypeModel
           if (a == null)
           {
             a = new global::packet.ChangeLanguageResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           // Field 4 maps back to @public and merges into any channel that is already present.
           global::packet.ChatChannel chatChannel = a.@public;
-          global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          global::packet.ChatChannel source4 = global::packetSerializer.Read(chatChannel, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(token4, b);
-          global::packet.ChatChannel instance4 = source4;
-          if (instance4 != null)
+          global::ProtoBuf.SubItemToken chatChannelToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          global::packet.ChatChannel readChatChannel = global::packetSerializer.Read(chatChannel, b);
+          global::ProtoBuf.ProtoReader.EndSubItem(chatChannelToken, b);
+          global::packet.ChatChannel chatChannelValue = readChatChannel;
+          if (chatChannelValue != null)
           {
-            a.@public = instance4;
+            a.@public = chatChannelValue;
             break;
           }
           break;
@@ -222,7 +222,7 @@ public sealed partial class packetSerializer : TypeModel
           if (a == null)
           {
             a = new global::packet.ChangeLanguageResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           List<global::packet.GameEvent> events = a.events;
           // When the message has no list yet, the events read below go into this new local list.
@@ -231,34 +231,34 @@ public sealed partial class packetSerializer : TypeModel
           // Field 99 is repeated and each event is its own length-prefixed entry. The loop keeps
           // reading while the next header carries the same number. An entry of field 99 that comes
           // after some other field comes back through the switch as a fresh case.
-          int fieldNumber1 = b.FieldNumber;
+          int fieldNumber = b.FieldNumber;
           do
           {
-            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
             // Each event starts from null, so every entry becomes its own new instance instead of
             // merging into a previous one.
-            global::packet.GameEvent source5 = global::packetSerializer.Read((global::packet.GameEvent) null, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token5, b);
-            events.Add(source5);
+            global::packet.GameEvent ge = global::packetSerializer.Read((global::packet.GameEvent) null, b);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            events.Add(ge);
           }
-          while (b.TryReadFieldHeader(fieldNumber1));
+          while (b.TryReadFieldHeader(fieldNumber));
           break;
         default:
           if (a == null)
           {
             a = new global::packet.ChangeLanguageResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           // Field numbers not handled above, including any future response members, are kept as
           // extension data.
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
     {
       a = new global::packet.ChangeLanguageResponse();
-      global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+      global::ProtoBuf.ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -269,16 +269,16 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static void Write(global::packet.ChangeNickname a, global::ProtoBuf.ProtoWriter b)
   {
-    global::packet.ChangeNickname changeNickname = a as global::packet.ChangeNickname;
+    global::packet.ChangeNickname changeNickname = a;
     if (a.GetType() != typeof (global::packet.ChangeNickname))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::packet.ChangeNickname), a.GetType());
-    string str = changeNickname.nickname;
-    if (str != null)
+    string nickname = changeNickname.nickname;
+    if (nickname != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.ProtoWriter.WriteString(str, b);
+      global::ProtoBuf.ProtoWriter.WriteString(nickname, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) changeNickname, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(changeNickname, b);
   }
 
   /// <summary>
@@ -286,34 +286,34 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static global::packet.ChangeNickname Read(global::packet.ChangeNickname a, global::ProtoBuf.ProtoReader b)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = b.ReadFieldHeader()) > 0)
     {
-      if (num == 1)
+      if (field == 1)
       {
         if (a == null)
         {
           a = new global::packet.ChangeNickname();
-          global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+          global::ProtoBuf.ProtoReader.NoteObject(a, b);
         }
-        string str = b.ReadString();
-        if (str != null)
-          a.nickname = str;
+        string nickname = b.ReadString();
+        if (nickname != null)
+          a.nickname = nickname;
       }
       else
       {
         if (a == null)
         {
           a = new global::packet.ChangeNickname();
-          global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+          global::ProtoBuf.ProtoReader.NoteObject(a, b);
         }
-        b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     if (a == null)
     {
       a = new global::packet.ChangeNickname();
-      global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+      global::ProtoBuf.ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -324,14 +324,14 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static void Write(global::packet.ChangeNicknameResponse a, global::ProtoBuf.ProtoWriter b)
   {
-    global::packet.ChangeNicknameResponse nicknameResponse = a as global::packet.ChangeNicknameResponse;
+    global::packet.ChangeNicknameResponse nicknameResponse = a;
     if (a.GetType() != typeof (global::packet.ChangeNicknameResponse))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::packet.ChangeNicknameResponse), a.GetType());
     global::packet.Error error = nicknameResponse.error;
     if (error != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) error, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error, b);
       global::packetSerializer.Write(error, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -339,29 +339,29 @@ public sealed partial class packetSerializer : TypeModel
     if (kingdom != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) kingdom, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom, b);
       global::packetSerializer.Write(kingdom, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
     // Only true is written. False is the default, so a missing field 3 reads back as false.
-    bool flag = nicknameResponse.isDuplicated;
-    if (flag)
+    bool isDuplicated = nicknameResponse.isDuplicated;
+    if (isDuplicated)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(isDuplicated, b);
     }
-    List<global::packet.GameEvent> list = nicknameResponse.events;
-    if (list != null)
+    List<global::packet.GameEvent> events = nicknameResponse.events;
+    if (events != null)
     {
-      foreach (global::packet.GameEvent ge in list)
+      foreach (global::packet.GameEvent ge in events)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) ge, b);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(ge, b);
         global::packetSerializer.Write(ge, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) nicknameResponse, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(nicknameResponse, b);
   }
 
   /// <summary>
@@ -370,25 +370,25 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static global::packet.ChangeNicknameResponse Read(global::packet.ChangeNicknameResponse a, global::ProtoBuf.ProtoReader b)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = b.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
           if (a == null)
           {
             a = new global::packet.ChangeNicknameResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           global::packet.Error error = a.error;
-          global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          global::packet.Error source1 = global::packetSerializer.Read(error, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(token1, b);
-          global::packet.Error instance1 = source1;
-          if (instance1 != null)
+          global::ProtoBuf.SubItemToken errorToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          global::packet.Error readError = global::packetSerializer.Read(error, b);
+          global::ProtoBuf.ProtoReader.EndSubItem(errorToken, b);
+          global::packet.Error errorValue = readError;
+          if (errorValue != null)
           {
-            a.error = instance1;
+            a.error = errorValue;
             break;
           }
           break;
@@ -396,16 +396,16 @@ public sealed partial class packetSerializer : TypeModel
           if (a == null)
           {
             a = new global::packet.ChangeNicknameResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           global::packet.Kingdom kingdom = a.kingdom;
-          global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          global::packet.Kingdom source2 = global::packetSerializer.Read(kingdom, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
-          global::packet.Kingdom instance2 = source2;
-          if (instance2 != null)
+          global::ProtoBuf.SubItemToken kingdomToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          global::packet.Kingdom readKingdom = global::packetSerializer.Read(kingdom, b);
+          global::ProtoBuf.ProtoReader.EndSubItem(kingdomToken, b);
+          global::packet.Kingdom kingdomValue = readKingdom;
+          if (kingdomValue != null)
           {
-            a.kingdom = instance2;
+            a.kingdom = kingdomValue;
             break;
           }
           break;
@@ -413,45 +413,44 @@ public sealed partial class packetSerializer : TypeModel
           if (a == null)
           {
             a = new global::packet.ChangeNicknameResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           // Field 3 holds a varint boolean. The last occurrence wins if the field repeats.
-          bool flag = b.ReadBoolean();
-          a.isDuplicated = flag;
+          a.isDuplicated = b.ReadBoolean();
           break;
         case 99:
           if (a == null)
           {
             a = new global::packet.ChangeNicknameResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           List<global::packet.GameEvent> events = a.events;
           if (events == null)
             events = new List<global::packet.GameEvent>();
-          int fieldNumber1 = b.FieldNumber;
+          int fieldNumber = b.FieldNumber;
           do
           {
-            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::packet.GameEvent source3 = global::packetSerializer.Read((global::packet.GameEvent) null, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token3, b);
-            events.Add(source3);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+            global::packet.GameEvent ge = global::packetSerializer.Read((global::packet.GameEvent) null, b);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            events.Add(ge);
           }
-          while (b.TryReadFieldHeader(fieldNumber1));
+          while (b.TryReadFieldHeader(fieldNumber));
           break;
         default:
           if (a == null)
           {
             a = new global::packet.ChangeNicknameResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
     {
       a = new global::packet.ChangeNicknameResponse();
-      global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+      global::ProtoBuf.ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -461,48 +460,48 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static void Write(global::packet.ChangePortrait a, global::ProtoBuf.ProtoWriter b)
   {
-    global::packet.ChangePortrait changePortrait = a as global::packet.ChangePortrait;
+    global::packet.ChangePortrait changePortrait = a;
     if (a.GetType() != typeof (global::packet.ChangePortrait))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::packet.ChangePortrait), a.GetType());
-    string str = changePortrait.portraitID;
-    if (str != null)
+    string portraitID = changePortrait.portraitID;
+    if (portraitID != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.ProtoWriter.WriteString(str, b);
+      global::ProtoBuf.ProtoWriter.WriteString(portraitID, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) changePortrait, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(changePortrait, b);
   }
 
   private static global::packet.ChangePortrait Read(global::packet.ChangePortrait a, global::ProtoBuf.ProtoReader b)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = b.ReadFieldHeader()) > 0)
     {
-      if (num == 1)
+      if (field == 1)
       {
         if (a == null)
         {
           a = new global::packet.ChangePortrait();
-          global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+          global::ProtoBuf.ProtoReader.NoteObject(a, b);
         }
-        string str = b.ReadString();
-        if (str != null)
-          a.portraitID = str;
+        string portraitID = b.ReadString();
+        if (portraitID != null)
+          a.portraitID = portraitID;
       }
       else
       {
         if (a == null)
         {
           a = new global::packet.ChangePortrait();
-          global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+          global::ProtoBuf.ProtoReader.NoteObject(a, b);
         }
-        b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     if (a == null)
     {
       a = new global::packet.ChangePortrait();
-      global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+      global::ProtoBuf.ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -513,14 +512,14 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static void Write(global::packet.ChangePortraitResponse a, global::ProtoBuf.ProtoWriter b)
   {
-    global::packet.ChangePortraitResponse portraitResponse = a as global::packet.ChangePortraitResponse;
+    global::packet.ChangePortraitResponse portraitResponse = a;
     if (a.GetType() != typeof (global::packet.ChangePortraitResponse))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::packet.ChangePortraitResponse), a.GetType());
     global::packet.Error error = portraitResponse.error;
     if (error != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) error, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error, b);
       global::packetSerializer.Write(error, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -528,22 +527,22 @@ public sealed partial class packetSerializer : TypeModel
     if (kingdom != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) kingdom, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom, b);
       global::packetSerializer.Write(kingdom, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
-    List<global::packet.GameEvent> list = portraitResponse.events;
-    if (list != null)
+    List<global::packet.GameEvent> events = portraitResponse.events;
+    if (events != null)
     {
-      foreach (global::packet.GameEvent ge in list)
+      foreach (global::packet.GameEvent ge in events)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) ge, b);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(ge, b);
         global::packetSerializer.Write(ge, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) portraitResponse, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(portraitResponse, b);
   }
 
   /// <summary>
@@ -552,25 +551,25 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static global::packet.ChangePortraitResponse Read(global::packet.ChangePortraitResponse a, global::ProtoBuf.ProtoReader b)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = b.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
           if (a == null)
           {
             a = new global::packet.ChangePortraitResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           global::packet.Error error = a.error;
-          global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          global::packet.Error source1 = global::packetSerializer.Read(error, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(token1, b);
-          global::packet.Error instance1 = source1;
-          if (instance1 != null)
+          global::ProtoBuf.SubItemToken errorToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          global::packet.Error readError = global::packetSerializer.Read(error, b);
+          global::ProtoBuf.ProtoReader.EndSubItem(errorToken, b);
+          global::packet.Error errorValue = readError;
+          if (errorValue != null)
           {
-            a.error = instance1;
+            a.error = errorValue;
             break;
           }
           break;
@@ -578,16 +577,16 @@ public sealed partial class packetSerializer : TypeModel
           if (a == null)
           {
             a = new global::packet.ChangePortraitResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           global::packet.Kingdom kingdom = a.kingdom;
-          global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          global::packet.Kingdom source2 = global::packetSerializer.Read(kingdom, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
-          global::packet.Kingdom instance2 = source2;
-          if (instance2 != null)
+          global::ProtoBuf.SubItemToken kingdomToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          global::packet.Kingdom readKingdom = global::packetSerializer.Read(kingdom, b);
+          global::ProtoBuf.ProtoReader.EndSubItem(kingdomToken, b);
+          global::packet.Kingdom kingdomValue = readKingdom;
+          if (kingdomValue != null)
           {
-            a.kingdom = instance2;
+            a.kingdom = kingdomValue;
             break;
           }
           break;
@@ -595,35 +594,35 @@ public sealed partial class packetSerializer : TypeModel
           if (a == null)
           {
             a = new global::packet.ChangePortraitResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           List<global::packet.GameEvent> events = a.events;
           if (events == null)
             events = new List<global::packet.GameEvent>();
-          int fieldNumber1 = b.FieldNumber;
+          int fieldNumber = b.FieldNumber;
           do
           {
-            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::packet.GameEvent source3 = global::packetSerializer.Read((global::packet.GameEvent) null, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token3, b);
-            events.Add(source3);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+            global::packet.GameEvent ge = global::packetSerializer.Read((global::packet.GameEvent) null, b);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            events.Add(ge);
           }
-          while (b.TryReadFieldHeader(fieldNumber1));
+          while (b.TryReadFieldHeader(fieldNumber));
           break;
         default:
           if (a == null)
           {
             a = new global::packet.ChangePortraitResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
     {
       a = new global::packet.ChangePortraitResponse();
-      global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+      global::ProtoBuf.ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -633,16 +632,16 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static void Write(global::packet.ChangeTheme a, global::ProtoBuf.ProtoWriter b)
   {
-    global::packet.ChangeTheme changeTheme = a as global::packet.ChangeTheme;
+    global::packet.ChangeTheme changeTheme = a;
     if (a.GetType() != typeof (global::packet.ChangeTheme))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::packet.ChangeTheme), a.GetType());
-    string str = changeTheme.id;
-    if (str != null)
+    string id = changeTheme.id;
+    if (id != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.ProtoWriter.WriteString(str, b);
+      global::ProtoBuf.ProtoWriter.WriteString(id, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) changeTheme, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(changeTheme, b);
   }
 
   /// <summary>
@@ -651,34 +650,34 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static global::packet.ChangeTheme Read(global::packet.ChangeTheme a, global::ProtoBuf.ProtoReader b)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = b.ReadFieldHeader()) > 0)
     {
-      if (num == 1)
+      if (field == 1)
       {
         if (a == null)
         {
           a = new global::packet.ChangeTheme();
-          global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+          global::ProtoBuf.ProtoReader.NoteObject(a, b);
         }
-        string str = b.ReadString();
-        if (str != null)
-          a.id = str;
+        string id = b.ReadString();
+        if (id != null)
+          a.id = id;
       }
       else
       {
         if (a == null)
         {
           a = new global::packet.ChangeTheme();
-          global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+          global::ProtoBuf.ProtoReader.NoteObject(a, b);
         }
-        b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     if (a == null)
     {
       a = new global::packet.ChangeTheme();
-      global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+      global::ProtoBuf.ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -688,14 +687,14 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static void Write(global::packet.ChangeThemeResponse a, global::ProtoBuf.ProtoWriter b)
   {
-    global::packet.ChangeThemeResponse changeThemeResponse = a as global::packet.ChangeThemeResponse;
+    global::packet.ChangeThemeResponse changeThemeResponse = a;
     if (a.GetType() != typeof (global::packet.ChangeThemeResponse))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::packet.ChangeThemeResponse), a.GetType());
     global::packet.Error error = changeThemeResponse.error;
     if (error != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) error, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error, b);
       global::packetSerializer.Write(error, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -703,22 +702,22 @@ public sealed partial class packetSerializer : TypeModel
     if (kingdom != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) kingdom, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom, b);
       global::packetSerializer.Write(kingdom, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
-    List<global::packet.GameEvent> list = changeThemeResponse.events;
-    if (list != null)
+    List<global::packet.GameEvent> events = changeThemeResponse.events;
+    if (events != null)
     {
-      foreach (global::packet.GameEvent ge in list)
+      foreach (global::packet.GameEvent ge in events)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) ge, b);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(ge, b);
         global::packetSerializer.Write(ge, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) changeThemeResponse, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(changeThemeResponse, b);
   }
 
   /// <summary>
@@ -726,25 +725,25 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static global::packet.ChangeThemeResponse Read(global::packet.ChangeThemeResponse a, global::ProtoBuf.ProtoReader b)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = b.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
           if (a == null)
           {
             a = new global::packet.ChangeThemeResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           global::packet.Error error = a.error;
-          global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          global::packet.Error source1 = global::packetSerializer.Read(error, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(token1, b);
-          global::packet.Error instance1 = source1;
-          if (instance1 != null)
+          global::ProtoBuf.SubItemToken errorToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          global::packet.Error readError = global::packetSerializer.Read(error, b);
+          global::ProtoBuf.ProtoReader.EndSubItem(errorToken, b);
+          global::packet.Error errorValue = readError;
+          if (errorValue != null)
           {
-            a.error = instance1;
+            a.error = errorValue;
             break;
           }
           break;
@@ -752,16 +751,16 @@ public sealed partial class packetSerializer : TypeModel
           if (a == null)
           {
             a = new global::packet.ChangeThemeResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           global::packet.Kingdom kingdom = a.kingdom;
-          global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-          global::packet.Kingdom source2 = global::packetSerializer.Read(kingdom, b);
-          global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
-          global::packet.Kingdom instance2 = source2;
-          if (instance2 != null)
+          global::ProtoBuf.SubItemToken kingdomToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
+          global::packet.Kingdom readKingdom = global::packetSerializer.Read(kingdom, b);
+          global::ProtoBuf.ProtoReader.EndSubItem(kingdomToken, b);
+          global::packet.Kingdom kingdomValue = readKingdom;
+          if (kingdomValue != null)
           {
-            a.kingdom = instance2;
+            a.kingdom = kingdomValue;
             break;
           }
           break;
@@ -769,35 +768,35 @@ public sealed partial class packetSerializer : TypeModel
           if (a == null)
           {
             a = new global::packet.ChangeThemeResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           List<global::packet.GameEvent> events = a.events;
           if (events == null)
             events = new List<global::packet.GameEvent>();
-          int fieldNumber1 = b.FieldNumber;
+          int fieldNumber = b.FieldNumber;
           do
           {
-            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-            global::packet.GameEvent source3 = global::packetSerializer.Read((global::packet.GameEvent) null, b);
-            global::ProtoBuf.ProtoReader.EndSubItem(token3, b);
-            events.Add(source3);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+            global::packet.GameEvent ge = global::packetSerializer.Read((global::packet.GameEvent) null, b);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+            events.Add(ge);
           }
-          while (b.TryReadFieldHeader(fieldNumber1));
+          while (b.TryReadFieldHeader(fieldNumber));
           break;
         default:
           if (a == null)
           {
             a = new global::packet.ChangeThemeResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
     {
       a = new global::packet.ChangeThemeResponse();
-      global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+      global::ProtoBuf.ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -808,15 +807,15 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static void Write(global::packet.ChangeTile a, global::ProtoBuf.ProtoWriter b)
   {
-    global::packet.ChangeTile changeTile = a as global::packet.ChangeTile;
+    global::packet.ChangeTile changeTile = a;
     if (a.GetType() != typeof (global::packet.ChangeTile))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::packet.ChangeTile), a.GetType());
     // Each tile gets its own field 1 header. A null list and an empty list both put nothing on the
     // wire, so a reader cannot tell them apart.
-    List<string> list = changeTile.tiles;
-    if (list != null)
+    List<string> tiles = changeTile.tiles;
+    if (tiles != null)
     {
-      foreach (string element in list)
+      foreach (string element in tiles)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.ProtoWriter.WriteString(element, b);
@@ -824,13 +823,13 @@ public sealed partial class packetSerializer : TypeModel
     }
     // Zero is skipped, so a cash of 0 is never sent. A reader that sees no field 2 leaves cash at
     // its default.
-    uint num = changeTile.cash;
-    if (num != 0U)
+    uint cash = changeTile.cash;
+    if (cash != 0U)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(num, b);
+      global::ProtoBuf.ProtoWriter.WriteUInt32(cash, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) changeTile, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(changeTile, b);
   }
 
   /// <summary>
@@ -839,16 +838,16 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static global::packet.ChangeTile Read(global::packet.ChangeTile a, global::ProtoBuf.ProtoReader b)
   {
-    int num;
-    while ((num = b.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = b.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
           if (a == null)
           {
             a = new global::packet.ChangeTile();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           // When the message has no list yet, the tiles read below go into this new local list.
           List<string> tiles = a.tiles;
@@ -856,38 +855,37 @@ public sealed partial class packetSerializer : TypeModel
             tiles = new List<string>();
           // Each tile is a separate field 1 entry rather than one packed block. The loop takes
           // every adjacent field 1 string, and a later non-adjacent one re-enters the switch.
-          int fieldNumber1 = b.FieldNumber;
+          int fieldNumber = b.FieldNumber;
           do
           {
             tiles.Add(b.ReadString());
           }
-          while (b.TryReadFieldHeader(fieldNumber1));
+          while (b.TryReadFieldHeader(fieldNumber));
           break;
         case 2:
           if (a == null)
           {
             a = new global::packet.ChangeTile();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           // If field 2 repeats, each value overwrites the previous one, so the last occurrence
           // wins.
-          uint num1 = b.ReadUInt32();
-          a.cash = num1;
+          a.cash = b.ReadUInt32();
           break;
         default:
           if (a == null)
           {
             a = new global::packet.ChangeTile();
-            global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+            global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
     {
       a = new global::packet.ChangeTile();
-      global::ProtoBuf.ProtoReader.NoteObject((object) a, b);
+      global::ProtoBuf.ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -898,14 +896,14 @@ public sealed partial class packetSerializer : TypeModel
   /// </summary>
   private static void Write(global::packet.ChangeTileResponse a, global::ProtoBuf.ProtoWriter b)
   {
-    global::packet.ChangeTileResponse changeTileResponse = a as global::packet.ChangeTileResponse;
+    global::packet.ChangeTileResponse changeTileResponse = a;
     if (a.GetType() != typeof (global::packet.ChangeTileResponse))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::packet.ChangeTileResponse), a.GetType());
     global::packet.Error error = changeTileResponse.error;
     if (error != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) error, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(error, b);
       global::packetSerializer.Write(error, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -913,21 +911,21 @@ public sealed partial class packetSerializer : TypeModel
     if (kingdom != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) kingdom, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom, b);
       global::packetSerializer.Write(kingdom, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
-    List<global::packet.GameEvent> list = changeTileResponse.events;
-    if (list != null)
+    List<global::packet.GameEvent> events = changeTileResponse.events;
+    if (events != null)
     {
-      foreach (global::packet.GameEvent ge in list)
+      foreach (global::packet.GameEvent ge in events)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) ge, b);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(ge, b);
         global::packetSerializer.Write(ge, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) changeTileResponse, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(changeTileResponse, b);
   }
 }
