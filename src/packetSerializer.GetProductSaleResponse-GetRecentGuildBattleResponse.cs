@@ -9,10 +9,10 @@
         /// </summary>
         private static global::packet.GetProductSaleResponse Read(global::packet.GetProductSaleResponse instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         // The instance is created only when the first field arrives, so a
@@ -28,14 +28,14 @@
                         // The existing error object is passed down. A second field 1 in the same
                         // message therefore merges into it rather than replacing it, as protobuf
                         // requires for singular message fields.
-                        var oldVal1 = instance.error;
-                        var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var newVal1 = Read(oldVal1, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok1, reader);
+                        var oldError = instance.error;
+                        var errorToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var newError = Read(oldError, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(errorToken, reader);
                         // The nested Read returns a non-null object even for an empty sub-message,
                         // so in practice the field is always set. The check guards the assignment
                         // regardless.
-                        if((object)newVal1 != null) instance.error = newVal1;
+                        if(newError != null) instance.error = newError;
                         break;
                     case 2:
                         if (instance == null)
@@ -54,16 +54,16 @@
                         // it repeats this number, so a run of five consecutive sales is read in
                         // one pass. If another field interrupts the run, the case is entered again
                         // and reading continues.
-                        int num2 = reader.FieldNumber;
+                        int salesFieldNumber = reader.FieldNumber;
                         do
                         {
-                            var tok2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each element is read with a null starting instance, so every list
                             // entry is a new object and never a merge into an earlier one.
-                            var newVal2 = Read((global::packet.ProductSale)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok2, reader);
-                            list.Add(newVal2);
-                        } while (reader.TryReadFieldHeader(num2));
+                            var item = Read((global::packet.ProductSale)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            list.Add(item);
+                        } while (reader.TryReadFieldHeader(salesFieldNumber));
                         break;
                     case 99:
                         if (instance == null)
@@ -72,22 +72,22 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newInstance, reader);
                             instance = newInstance;
                         }
-                        var list2 = instance.events;
-                        if (list2 == null)
+                        var events = instance.events;
+                        if (events == null)
                         {
-                            list2 = new global::System.Collections.Generic.List<global::packet.GameEvent>();
+                            events = new global::System.Collections.Generic.List<global::packet.GameEvent>();
                         }
                         // Field 99 holds attached game events and uses the same number in every
                         // response type in this file. A run of consecutive 99 headers is consumed
                         // here in one pass.
-                        int num3 = reader.FieldNumber;
+                        int eventsFieldNumber = reader.FieldNumber;
                         do
                         {
-                            var tok3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var newVal3 = Read((global::packet.GameEvent)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok3, reader);
-                            list2.Add(newVal3);
-                        } while (reader.TryReadFieldHeader(num3));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var item = Read((global::packet.GameEvent)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            events.Add(item);
+                        } while (reader.TryReadFieldHeader(eventsFieldNumber));
                         break;
                     default:
                         if (instance == null)
@@ -120,7 +120,7 @@
             // Only the exact declared type is accepted. A derived instance throws here rather than
             // being written with only its base fields, because this model has no subtype fields
             // for it.
-            if ((object)instance.GetType() != typeof(global::packet.GetRecentGuildBattle))
+            if (instance.GetType() != typeof(global::packet.GetRecentGuildBattle))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.GetRecentGuildBattle), instance.GetType());
             }
@@ -135,10 +135,10 @@
         /// </summary>
         private static global::packet.GetRecentGuildBattle Read(global::packet.GetRecentGuildBattle instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     default:
                         if (instance == null)
@@ -167,7 +167,7 @@
         /// </summary>
         private static void Write(global::packet.GetRecentGuildBattleBan instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)instance.GetType() != typeof(global::packet.GetRecentGuildBattleBan))
+            if (instance.GetType() != typeof(global::packet.GetRecentGuildBattleBan))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.GetRecentGuildBattleBan), instance.GetType());
             }
@@ -180,10 +180,10 @@
         /// </summary>
         private static global::packet.GetRecentGuildBattleBan Read(global::packet.GetRecentGuildBattleBan instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     default:
                         if (instance == null)
@@ -214,7 +214,7 @@
         /// </summary>
         private static void Write(global::packet.GetRecentGuildBattleBanResponse instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)instance.GetType() != typeof(global::packet.GetRecentGuildBattleBanResponse))
+            if (instance.GetType() != typeof(global::packet.GetRecentGuildBattleBanResponse))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.GetRecentGuildBattleBanResponse), instance.GetType());
             }
@@ -226,9 +226,9 @@
                 // the length prefix and EndSubItem back-fills it, so the nested Write must run
                 // between the paired calls and the token must not be reused.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                var tok1 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.error, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.error, writer);
                 Write(instance.error, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tok1, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
             // The state goes on the wire only when it is not the zero value. A reader that sees no
@@ -316,26 +316,24 @@
             // messages.
             if (instance.banHeroes != null)
             {
-                var list = instance.banHeroes;
-                foreach (var item in list)
+                foreach (var item in instance.banHeroes)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                    var tok2 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok2, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // Events are written last among known fields, under number 99, one header per item, in
             // list order. The reader rebuilds them in the same order.
             if (instance.events != null)
             {
-                var list = instance.events;
-                foreach (var item in list)
+                foreach (var item in instance.events)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, writer);
-                    var tok3 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok3, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // Preserved unknown fields are written after all known ones. Protobuf readers accept
@@ -349,10 +347,10 @@
         /// </summary>
         private static global::packet.GetRecentGuildBattleBanResponse Read(global::packet.GetRecentGuildBattleBanResponse instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         if (instance == null)
@@ -363,11 +361,11 @@
                         }
                         // Passing the existing error merges repeated occurrences of field 1 into
                         // one object.
-                        var oldVal1 = instance.error;
-                        var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var newVal1 = Read(oldVal1, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok1, reader);
-                        if((object)newVal1 != null) instance.error = newVal1;
+                        var oldError = instance.error;
+                        var errorToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var newError = Read(oldError, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(errorToken, reader);
+                        if(newError != null) instance.error = newError;
                         break;
                     case 2:
                         if (instance == null)
@@ -376,13 +374,13 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newInstance, reader);
                             instance = newInstance;
                         }
-                        int num6 = reader.ReadInt32();
+                        int state = reader.ReadInt32();
                         // The inverse of the writer's switch. Any integer not listed, such as 14
                         // or 99, throws through ThrowEnumException rather than being stored as a
                         // raw enum value. A peer that sends a newer state will therefore fail the
                         // whole message. The field is read as a plain Int32 varint, matching the
                         // WireType.Variant header the writer uses.
-                        switch (num6)
+                        switch (state)
                         {
                             case 0:
                                 instance.state = global::packet.GuildState.GUILD_UNKNOWN;
@@ -445,7 +443,7 @@
                                 instance.state = global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
                                 break;
                             default:
-                                reader.ThrowEnumException(typeof(global::packet.GuildState), num6);
+                                reader.ThrowEnumException(typeof(global::packet.GuildState), state);
                                 break;
                         }
                         break;
@@ -464,17 +462,17 @@
                         // The recorded number is 3, so only consecutive banHeroes headers are
                         // taken in this loop. Any other number ends the run and returns to the
                         // outer switch.
-                        int num2 = reader.FieldNumber;
+                        int banHeroesFieldNumber = reader.FieldNumber;
                         do
                         {
-                            var tok2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each BanHeroes entry starts from null and becomes a new object.
                             // Entries are added in wire order, and duplicates are kept as separate
                             // items.
-                            var newVal2 = Read((global::packet.GetRecentGuildBattleBanResponse.BanHeroes)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok2, reader);
-                            list.Add(newVal2);
-                        } while (reader.TryReadFieldHeader(num2));
+                            var item = Read((global::packet.GetRecentGuildBattleBanResponse.BanHeroes)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            list.Add(item);
+                        } while (reader.TryReadFieldHeader(banHeroesFieldNumber));
                         break;
                     case 99:
                         if (instance == null)
@@ -483,19 +481,19 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newInstance, reader);
                             instance = newInstance;
                         }
-                        var list2 = instance.events;
-                        if (list2 == null)
+                        var events = instance.events;
+                        if (events == null)
                         {
-                            list2 = new global::System.Collections.Generic.List<global::packet.GameEvent>();
+                            events = new global::System.Collections.Generic.List<global::packet.GameEvent>();
                         }
-                        int num3 = reader.FieldNumber;
+                        int eventsFieldNumber = reader.FieldNumber;
                         do
                         {
-                            var tok3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var newVal3 = Read((global::packet.GameEvent)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok3, reader);
-                            list2.Add(newVal3);
-                        } while (reader.TryReadFieldHeader(num3));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var item = Read((global::packet.GameEvent)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            events.Add(item);
+                        } while (reader.TryReadFieldHeader(eventsFieldNumber));
                         break;
                     default:
                         if (instance == null)
@@ -527,7 +525,7 @@
         /// </summary>
         private static void Write(global::packet.GetRecentGuildBattleBanResponse.BanHeroes instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)instance.GetType() != typeof(global::packet.GetRecentGuildBattleBanResponse.BanHeroes))
+            if (instance.GetType() != typeof(global::packet.GetRecentGuildBattleBanResponse.BanHeroes))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.GetRecentGuildBattleBanResponse.BanHeroes), instance.GetType());
             }
@@ -554,10 +552,10 @@
         /// </summary>
         private static global::packet.GetRecentGuildBattleBanResponse.BanHeroes Read(global::packet.GetRecentGuildBattleBanResponse.BanHeroes instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         if (instance == null)
@@ -566,10 +564,10 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newInstance, reader);
                             instance = newInstance;
                         }
-                        var val1 = reader.ReadString();
+                        var battle = reader.ReadString();
                         // The null check keeps an existing value if the reader yields no string.
                         // When the field is present, it normally replaces the previous value.
-                        if ((object)val1 != null) instance.battle = val1;
+                        if (battle != null) instance.battle = battle;
                         break;
                     case 2:
                         if (instance == null)
@@ -578,8 +576,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newInstance, reader);
                             instance = newInstance;
                         }
-                        var val2 = reader.ReadString();
-                        if ((object)val2 != null) instance.heroType = val2;
+                        var heroType = reader.ReadString();
+                        if (heroType != null) instance.heroType = heroType;
                         break;
                     default:
                         if (instance == null)
@@ -613,29 +611,28 @@
         /// </summary>
         private static void Write(global::packet.GetRecentGuildBattleResponse instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)instance.GetType() != typeof(global::packet.GetRecentGuildBattleResponse))
+            if (instance.GetType() != typeof(global::packet.GetRecentGuildBattleResponse))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.GetRecentGuildBattleResponse), instance.GetType());
             }
             if (instance.error != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                var tok1 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.error, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.error, writer);
                 Write(instance.error, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tok1, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
             // Battles are written one SeasonBattle per field-2 header. A null list writes nothing,
             // and so does an empty one.
             if (instance.battles != null)
             {
-                var list = instance.battles;
-                foreach (var item in list)
+                foreach (var item in instance.battles)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                    var tok2 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok2, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // As in the ban response, a zero state is left off the wire, and the reader falls back
@@ -718,13 +715,12 @@
             // Events use field 99 here as well, one header per element.
             if (instance.events != null)
             {
-                var list = instance.events;
-                foreach (var item in list)
+                foreach (var item in instance.events)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, writer);
-                    var tok3 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok3, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // Unknown data kept from an earlier read goes out last.
@@ -737,10 +733,10 @@
         /// </summary>
         private static global::packet.GetRecentGuildBattleResponse Read(global::packet.GetRecentGuildBattleResponse instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         if (instance == null)
@@ -750,11 +746,11 @@
                             instance = newInstance;
                         }
                         // Merges into any existing error object rather than replacing it.
-                        var oldVal1 = instance.error;
-                        var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var newVal1 = Read(oldVal1, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok1, reader);
-                        if((object)newVal1 != null) instance.error = newVal1;
+                        var oldError = instance.error;
+                        var errorToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var newError = Read(oldError, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(errorToken, reader);
+                        if(newError != null) instance.error = newError;
                         break;
                     case 2:
                         if (instance == null)
@@ -770,14 +766,14 @@
                         }
                         // Consumes a consecutive run of field-2 headers. Each SeasonBattle is read
                         // from null, so every element is a distinct new object.
-                        int num2 = reader.FieldNumber;
+                        int battlesFieldNumber = reader.FieldNumber;
                         do
                         {
-                            var tok2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var newVal2 = Read((global::packet.GetRecentGuildBattleResponse.SeasonBattle)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok2, reader);
-                            list.Add(newVal2);
-                        } while (reader.TryReadFieldHeader(num2));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var item = Read((global::packet.GetRecentGuildBattleResponse.SeasonBattle)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            list.Add(item);
+                        } while (reader.TryReadFieldHeader(battlesFieldNumber));
                         break;
                     case 3:
                         if (instance == null)
@@ -787,11 +783,11 @@
                             instance = newInstance;
                         }
                         // Read as a signed 32-bit varint, matching WriteInt32 on the writing side.
-                        int num7 = reader.ReadInt32();
+                        int state = reader.ReadInt32();
                         // Inverse of the writer's state switch. Integers outside 0 to 13 and 100
                         // to 105 throw, so an unknown state fails the read rather than being
                         // preserved as extension data.
-                        switch (num7)
+                        switch (state)
                         {
                             case 0:
                                 instance.state = global::packet.GuildState.GUILD_UNKNOWN;
@@ -854,7 +850,7 @@
                                 instance.state = global::packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
                                 break;
                             default:
-                                reader.ThrowEnumException(typeof(global::packet.GuildState), num7);
+                                reader.ThrowEnumException(typeof(global::packet.GuildState), state);
                                 break;
                         }
                         break;
@@ -865,21 +861,21 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newInstance, reader);
                             instance = newInstance;
                         }
-                        var list2 = instance.events;
-                        if (list2 == null)
+                        var events = instance.events;
+                        if (events == null)
                         {
-                            list2 = new global::System.Collections.Generic.List<global::packet.GameEvent>();
+                            events = new global::System.Collections.Generic.List<global::packet.GameEvent>();
                         }
                         // Consumes a consecutive run of field-99 headers. Each GameEvent is read
                         // as a new object and added in wire order.
-                        int num3 = reader.FieldNumber;
+                        int eventsFieldNumber = reader.FieldNumber;
                         do
                         {
-                            var tok3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var newVal3 = Read((global::packet.GameEvent)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok3, reader);
-                            list2.Add(newVal3);
-                        } while (reader.TryReadFieldHeader(num3));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var item = Read((global::packet.GameEvent)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            events.Add(item);
+                        } while (reader.TryReadFieldHeader(eventsFieldNumber));
                         break;
                     default:
                         if (instance == null)
