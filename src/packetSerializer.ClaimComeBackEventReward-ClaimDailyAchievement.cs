@@ -9,13 +9,13 @@
         {
             // Only the exact type is accepted. A derived instance throws here instead of being
             // written as the base type with its own members dropped.
-            if ((object)obj.GetType() != (object)typeof(packet.ClaimDailyAchievement)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimDailyAchievement), obj.GetType());
-            var tmp = obj.id;
+            if (obj.GetType() != typeof(packet.ClaimDailyAchievement)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimDailyAchievement), obj.GetType());
+            var id = obj.id;
             // A null id writes no field at all.
-            if (tmp != null)
+            if (id != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(id, writer);
             }
             // Unknown fields kept from an earlier read are written back after the known ones, so a
             // message passed through keeps data this model does not map.
@@ -29,58 +29,58 @@
         /// </summary>
         private static packet.ClaimCrusadeRewardResponse Read(packet.ClaimCrusadeRewardResponse obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
+            int tag;
 
             // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item,
             // which ends the loop. Field numbers are always positive.
-            while ((num = reader.ReadFieldHeader()) > 0)     
+            while ((tag = reader.ReadFieldHeader()) > 0)     
             {
                 global::ProtoBuf.SubItemToken token;
-                switch (num)            
+                switch (tag)            
                 {
                     case 1:                      
                         // NoteObject registers the new instance with the reader before its fields
                         // are filled.
                         if (obj == null) 
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimCrusadeRewardResponse(), reader);                        
-                        var tmpValue2 = obj.error;
+                        var error = obj.error;
                         // StartSubItem limits reading to the nested message's length prefix.
                         // EndSubItem then returns the reader to the outer message's limit.
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The current error is passed in, so a second field 1 in the same message
                         // merges into the first instead of replacing it.
-                        var tmpResult2 = Read(tmpValue2, reader);
+                        var readError = Read(error, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tmpValue2 = tmpResult2;
+                        error = readError;
                         // This is assigned only when the nested read produced an object. A null
                         // result leaves the earlier value.
-                        if (tmpValue2 != null) obj.error = tmpValue2;
+                        if (error != null) obj.error = error;
                         break;
                     case 2:                      
                         if (obj == null) 
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimCrusadeRewardResponse(), reader);                        
-                        var tmpValue4 = obj.kingdom;
+                        var kingdom = obj.kingdom;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmpResult4 = Read(tmpValue4, reader);
+                        var readKingdom = Read(kingdom, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tmpValue4 = tmpResult4;
-                        if (tmpValue4 != null) obj.kingdom = tmpValue4;
+                        kingdom = readKingdom;
+                        if (kingdom != null) obj.kingdom = kingdom;
                         break;
                     case 3:                      
                         if (obj == null) 
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimCrusadeRewardResponse(), reader);                        
-                        var tmpValue6 = obj.reward;
+                        var reward = obj.reward;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmpResult6 = Read(tmpValue6, reader);
+                        var readReward = Read(reward, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tmpValue6 = tmpResult6;
-                        if (tmpValue6 != null) obj.reward = tmpValue6;
+                        reward = readReward;
+                        if (reward != null) obj.reward = reward;
                         break;
                     case 4:                      
                         if (obj == null) 
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimCrusadeRewardResponse(), reader);                        
-                        var tmpValue8 = obj.letters;
-                        if (tmpValue8 == null) tmpValue8 = new global::System.Collections.Generic.List<packet.HeroLetter>();
+                        var letters = obj.letters;
+                        if (letters == null) letters = new global::System.Collections.Generic.List<packet.HeroLetter>();
 
                         // The field number is captured so the loop keeps consuming entries only
                         // while the next header has the same number. TryReadFieldHeader leaves any
@@ -91,9 +91,9 @@
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each entry is read into a fresh object because null is passed in.
                             // Entries are appended in wire order.
-                            var tmpResult8 = Read((packet.HeroLetter)null, reader);
+                            var item = Read((packet.HeroLetter)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmpValue8.Add(tmpResult8);
+                            letters.Add(item);
 
                         }
                         while (reader.TryReadFieldHeader(field));
@@ -101,16 +101,16 @@
                     case 5:                      
                         if (obj == null) 
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimCrusadeRewardResponse(), reader);                        
-                        var tmpValue12 = obj.items;
-                        if (tmpValue12 == null) tmpValue12 = new global::System.Collections.Generic.List<packet.Item>();
+                        var items = obj.items;
+                        if (items == null) items = new global::System.Collections.Generic.List<packet.Item>();
 
                         field = reader.FieldNumber;
                         do
                         {
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var tmpResult12 = Read((packet.Item)null, reader);
+                            var item = Read((packet.Item)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmpValue12.Add(tmpResult12);
+                            items.Add(item);
 
                         }
                         while (reader.TryReadFieldHeader(field));
@@ -118,27 +118,27 @@
                     case 6:                      
                         if (obj == null) 
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimCrusadeRewardResponse(), reader);                        
-                        var tmpValue16 = obj.force;
+                        var force = obj.force;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmpResult16 = Read(tmpValue16, reader);
+                        var readForce = Read(force, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tmpValue16 = tmpResult16;
-                        if (tmpValue16 != null) obj.force = tmpValue16;
+                        force = readForce;
+                        if (force != null) obj.force = force;
                         break;
                     // Field 99 carries events in both response types here, kept apart from the
                     // low-numbered fields.
                     case 99:                      if (obj == null) 
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimCrusadeRewardResponse(), reader);                        
-                        var tmpValue18 = obj.events;
-                        if (tmpValue18 == null) tmpValue18 = new global::System.Collections.Generic.List<packet.GameEvent>();
+                        var events = obj.events;
+                        if (events == null) events = new global::System.Collections.Generic.List<packet.GameEvent>();
 
                         field = reader.FieldNumber;
                         do
                         {
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var tmpResult18 = Read((packet.GameEvent)null, reader);
+                            var item = Read((packet.GameEvent)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmpValue18.Add(tmpResult18);
+                            events.Add(item);
 
                         }
                         while (reader.TryReadFieldHeader(field));
@@ -167,101 +167,101 @@
         /// </summary>
         private static void Write(packet.ClaimCrusadeRewardResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != (object)typeof(packet.ClaimCrusadeRewardResponse)) 
+            if (obj.GetType() != typeof(packet.ClaimCrusadeRewardResponse)) 
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimCrusadeRewardResponse), obj.GetType());
 
                                 // A null nested message writes nothing. On reading, the member is
                                 // then left as it was.
-                                var tmpValue2 = obj.error;
-            if (tmpValue2 != null)
+                                var error = obj.error;
+            if (error != null)
             {
                 // Nested messages use the length-delimited wire type. EndSubItem writes the length
                 // once the body's size is known.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                var tmpValue2SubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue2, writer);
-                Write(tmpValue2, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue2SubItem, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(error, writer);
+                Write(error, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
-                                var tmpValue4 = obj.kingdom;
-            if (tmpValue4 != null)
+                                var kingdom = obj.kingdom;
+            if (kingdom != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                var tmpValue4SubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue4, writer);
-                Write(tmpValue4, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue4SubItem, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom, writer);
+                Write(kingdom, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
-                                var tmpValue6 = obj.reward;
-            if (tmpValue6 != null)
+                                var reward = obj.reward;
+            if (reward != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                var tmpValue6SubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue6, writer);
-                Write(tmpValue6, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue6SubItem, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
+                Write(reward, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
-                                var tmpValue8 = obj.letters;
-            if (tmpValue8 != null)
+                                var letters = obj.letters;
+            if (letters != null)
             {
                 // The cast requires the member to hold a List. Elements are accessed by index, so
                 // no enumerator is created.
-                var tmpValue8Items = (global::System.Collections.Generic.List<packet.HeroLetter>)tmpValue8;
+                var list = (global::System.Collections.Generic.List<packet.HeroLetter>)letters;
                 // Count is taken once, so the list must not change while it is being written. Each
                 // element becomes its own field 4 entry rather than a packed block. An empty list
                 // and a null list both write nothing.
-                int i = 0, count = tmpValue8Items.Count;
+                int i = 0, count = list.Count;
                 while(i < count)
                 {
-                    var tmpValue8Item = tmpValue8Items[i++];
+                    var item = list[i++];
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                        var tmpValue8ItemSubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue8Item, writer);
-                        Write(tmpValue8Item, writer);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue8ItemSubItem, writer);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
             }
 
-                                var tmpValue12 = obj.items;
-            if (tmpValue12 != null)
+                                var items = obj.items;
+            if (items != null)
             {
-                var tmpValue12Items = (global::System.Collections.Generic.List<packet.Item>)tmpValue12;
-                int i = 0, count = tmpValue12Items.Count;
+                var list = (global::System.Collections.Generic.List<packet.Item>)items;
+                int i = 0, count = list.Count;
                 while(i < count)
                 {
-                    var tmpValue12Item = tmpValue12Items[i++];
+                    var item = list[i++];
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                        var tmpValue12ItemSubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue12Item, writer);
-                        Write(tmpValue12Item, writer);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue12ItemSubItem, writer);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
             }
 
-                                var tmpValue16 = obj.force;
-            if (tmpValue16 != null)
+                                var force = obj.force;
+            if (force != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                var tmpValue16SubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue16, writer);
-                Write(tmpValue16, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue16SubItem, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(force, writer);
+                Write(force, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
 
-                                var tmpValue18 = obj.events;
-            if (tmpValue18 != null)
+                                var events = obj.events;
+            if (events != null)
             {
-                var tmpValue18Items = (global::System.Collections.Generic.List<packet.GameEvent>)tmpValue18;
-                int i = 0, count = tmpValue18Items.Count;
+                var list = (global::System.Collections.Generic.List<packet.GameEvent>)events;
+                int i = 0, count = list.Count;
                 while(i < count)
                 {
-                    var tmpValue18Item = tmpValue18Items[i++];
+                    var item = list[i++];
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, writer);
-                        var tmpValue18ItemSubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue18Item, writer);
-                        Write(tmpValue18Item, writer);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue18ItemSubItem, writer);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
             }
@@ -270,14 +270,14 @@
         }
         private static void Write(packet.ClaimCrusadeReward obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != (object)typeof(packet.ClaimCrusadeReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimCrusadeReward), obj.GetType());
-            var tmpValue1 = obj.order;
+            if (obj.GetType() != typeof(packet.ClaimCrusadeReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimCrusadeReward), obj.GetType());
+            var order = obj.order;
            
             {
                 // order is always written, even when it is 0, because there is no default check.
                 // For example, order 300 encodes as 0x08 0xAC 0x02.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(tmpValue1, writer);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(order, writer);
             }
 
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -286,10 +286,10 @@
         }
         private static packet.ClaimCrusadeReward Read(packet.ClaimCrusadeReward obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
@@ -297,8 +297,7 @@
                             // obj.order - field #1, field type: UInt32 @ member: 1
                             {
                                 // If field 1 repeats, the last occurrence wins.
-                                var value = reader.ReadUInt32();
-                                obj.order = value;
+                                obj.order = reader.ReadUInt32();
                             }
                             break;
                         }
@@ -318,84 +317,84 @@
         /// </summary>
         private static void Write(packet.ClaimComeBackEventRewardResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != (object)typeof(packet.ClaimComeBackEventRewardResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimComeBackEventRewardResponse), obj.GetType());
-            var tmpValue1 = obj.error;
-            if (tmpValue1 != null)
+            if (obj.GetType() != typeof(packet.ClaimComeBackEventRewardResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.ClaimComeBackEventRewardResponse), obj.GetType());
+            var error = obj.error;
+            if (error != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                var tmpValue1SubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue1, writer);
-                Write(tmpValue1, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue1SubItem, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(error, writer);
+                Write(error, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            var tmpValue3 = obj.kingdom;
-            if (tmpValue3 != null)
+            var kingdom = obj.kingdom;
+            if (kingdom != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                var tmpValue3SubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue3, writer);
-                Write(tmpValue3, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue3SubItem, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(kingdom, writer);
+                Write(kingdom, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            var tmpValue5 = obj.reward;
-            if (tmpValue5 != null)
+            var reward = obj.reward;
+            if (reward != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                var tmpValue5SubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue5, writer);
-                Write(tmpValue5, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue5SubItem, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
+                Write(reward, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            var tmpValue7 = obj.letters;
-            if (tmpValue7 != null)
+            var letters = obj.letters;
+            if (letters != null)
             {
-                var tmpValue7Items = (global::System.Collections.Generic.List<packet.HeroLetter>)tmpValue7;
-                int i = 0, count = tmpValue7Items.Count;
+                var list = (global::System.Collections.Generic.List<packet.HeroLetter>)letters;
+                int i = 0, count = list.Count;
                 while (i < count)
                 {
-                    var tmpValue7Item = tmpValue7Items[i++];
+                    var item = list[i++];
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                        var tmpValue7ItemSubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue7Item, writer);
-                        Write(tmpValue7Item, writer);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue7ItemSubItem, writer);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
             }
-            var tmpValue9 = obj.items;
-            if (tmpValue9 != null)
+            var items = obj.items;
+            if (items != null)
             {
-                var tmpValue9Items = (global::System.Collections.Generic.List<packet.Item>)tmpValue9;
-                int i = 0, count = tmpValue9Items.Count;
+                var list = (global::System.Collections.Generic.List<packet.Item>)items;
+                int i = 0, count = list.Count;
                 while (i < count)
                 {
-                    var tmpValue9Item = tmpValue9Items[i++];
+                    var item = list[i++];
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                        var tmpValue9ItemSubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue9Item, writer);
-                        Write(tmpValue9Item, writer);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue9ItemSubItem, writer);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
             }
             // Field 6 holds data here but force in ClaimCrusadeRewardResponse. Field numbers are
             // only meaningful within their own message type.
-            var tmpValue11 = obj.data;
-            if (tmpValue11 != null)
+            var data = obj.data;
+            if (data != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                var tmpValue11SubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue11, writer);
-                Write(tmpValue11, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue11SubItem, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(data, writer);
+                Write(data, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            var tmpValue13 = obj.code;
+            var code = obj.code;
             // Success is never written. A reader that finds no field 7 leaves code at whatever
             // value a new ClaimComeBackEventRewardResponse starts with. Every other code is
             // written as field 7.
-            if (tmpValue13 != packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK)
+            if (code != packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 // Wire numbers come from this switch, not from the enum's own underlying values.
                 // For example, LEVEL_IS_LOW is sent as header byte 0x38 (field 7, varint)
                 // followed by 0x03.
-                switch (tmpValue13)
+                switch (code)
                 {
                     case packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
@@ -422,41 +421,41 @@
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpValue13);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
                         break;
                 }
             }
             // Relics use field 8, after the code at 7. Each relic is written as its own
             // length-delimited entry.
-            var tmpValue15 = obj.relics;
-            if (tmpValue15 != null)
+            var relics = obj.relics;
+            if (relics != null)
             {
-                var tmpValue15Items = (global::System.Collections.Generic.List<packet.Relic>)tmpValue15;
-                int i = 0, count = tmpValue15Items.Count;
+                var list = (global::System.Collections.Generic.List<packet.Relic>)relics;
+                int i = 0, count = list.Count;
                 while (i < count)
                 {
-                    var tmpValue15Item = tmpValue15Items[i++];
+                    var item = list[i++];
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-                        var tmpValue15ItemSubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue15Item, writer);
-                        Write(tmpValue15Item, writer);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue15ItemSubItem, writer);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
             }
-            var tmpValue17 = obj.events;
-            if (tmpValue17 != null)
+            var events = obj.events;
+            if (events != null)
             {
-                var tmpValue17Items = (global::System.Collections.Generic.List<packet.GameEvent>)tmpValue17;
-                int i = 0, count = tmpValue17Items.Count;
+                var list = (global::System.Collections.Generic.List<packet.GameEvent>)events;
+                int i = 0, count = list.Count;
                 while (i < count)
                 {
-                    var tmpValue17Item = tmpValue17Items[i++];
+                    var item = list[i++];
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(99, global::ProtoBuf.WireType.String, writer);
-                        var tmpValue17ItemSubItem = global::ProtoBuf.ProtoWriter.StartSubItem(tmpValue17Item, writer);
-                        Write(tmpValue17Item, writer);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(tmpValue17ItemSubItem, writer);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
                 }
             }
@@ -466,58 +465,58 @@
         {
             // This is declared outside the loop, so if field 7 appears more than once, the last
             // value read is the one stored in code.
-            packet.ClaimComeBackEventRewardResponse.ComeBackEventCode tmp18 = default(packet.ClaimComeBackEventRewardResponse.ComeBackEventCode);
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            packet.ClaimComeBackEventRewardResponse.ComeBackEventCode code = default(packet.ClaimComeBackEventRewardResponse.ComeBackEventCode);
+            int tag;
+            while ((tag = reader.ReadFieldHeader()) > 0)
             {
                 global::ProtoBuf.SubItemToken token;
-                switch (num)
+                switch (tag)
                 {
                     case 1:
                         {
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimComeBackEventRewardResponse(), reader);
-                            var tmpValue2 = obj.error;
+                            var error = obj.error;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var tmpResult2 = Read(tmpValue2, reader);
+                            var readError = Read(error, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmpValue2 = tmpResult2;
-                            if (tmpValue2 != null) obj.error = tmpValue2;
+                            error = readError;
+                            if (error != null) obj.error = error;
                             break;
                         }
                     case 2:
                         {
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimComeBackEventRewardResponse(), reader);
-                            var tmpValue4 = obj.kingdom;
+                            var kingdom = obj.kingdom;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var tmpResult4 = Read(tmpValue4, reader);
+                            var readKingdom = Read(kingdom, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmpValue4 = tmpResult4;
-                            if (tmpValue4 != null) obj.kingdom = tmpValue4;
+                            kingdom = readKingdom;
+                            if (kingdom != null) obj.kingdom = kingdom;
                             break;
                         }
                     case 3:
                         {
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimComeBackEventRewardResponse(), reader);
-                            var tmpValue6 = obj.reward;
+                            var reward = obj.reward;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var tmpResult6 = Read(tmpValue6, reader);
+                            var readReward = Read(reward, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmpValue6 = tmpResult6;
-                            if (tmpValue6 != null) obj.reward = tmpValue6;
+                            reward = readReward;
+                            if (reward != null) obj.reward = reward;
                             break;
                         }
                     case 4:
                         {
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimComeBackEventRewardResponse(), reader);
-                            var tmpValue8 = obj.letters;
-                            if (tmpValue8 == null) tmpValue8 = new global::System.Collections.Generic.List<packet.HeroLetter>();
+                            var letters = obj.letters;
+                            if (letters == null) letters = new global::System.Collections.Generic.List<packet.HeroLetter>();
                             int field = reader.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                var tmpResult8 = Read((packet.HeroLetter)null, reader);
+                                var item = Read((packet.HeroLetter)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                tmpValue8.Add(tmpResult8);
+                                letters.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
                             break;
@@ -525,15 +524,15 @@
                     case 5:
                         {
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimComeBackEventRewardResponse(), reader);
-                            var tmpValue12 = obj.items;
-                            if (tmpValue12 == null) tmpValue12 = new global::System.Collections.Generic.List<packet.Item>();
+                            var items = obj.items;
+                            if (items == null) items = new global::System.Collections.Generic.List<packet.Item>();
                             int field = reader.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                var tmpResult12 = Read((packet.Item)null, reader);
+                                var item = Read((packet.Item)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                tmpValue12.Add(tmpResult12);
+                                items.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
                             break;
@@ -541,12 +540,12 @@
                     case 6:
                         {
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimComeBackEventRewardResponse(), reader);
-                            var tmpValue16 = obj.data;
+                            var data = obj.data;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var tmpResult16 = Read(tmpValue16, reader);
+                            var readData = Read(data, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmpValue16 = tmpResult16;
-                            if (tmpValue16 != null) obj.data = tmpValue16;
+                            data = readData;
+                            if (data != null) obj.data = data;
                             break;
                         }
                     case 7:
@@ -561,28 +560,28 @@
                                 switch (value)
                                 {
                                     case 1:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK;
+                                        code = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK;
                                         break;
                                     case 2:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_NOT_FOUND;
+                                        code = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_NOT_FOUND;
                                         break;
                                     case 3:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.LEVEL_IS_LOW;
+                                        code = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.LEVEL_IS_LOW;
                                         break;
                                     case 4:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_ITEM_NOT_FOUND;
+                                        code = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_ITEM_NOT_FOUND;
                                         break;
                                     case 5:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_REWARD_ITEM_NOT_FOUND;
+                                        code = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.EVENT_REWARD_ITEM_NOT_FOUND;
                                         break;
                                     case 6:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_TIME_ERRROR;
+                                        code = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_TIME_ERRROR;
                                         break;
                                     case 7:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_DAY_ERRROR;
+                                        code = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.INPUT_DAY_ERRROR;
                                         break;
                                     case 8:
-                                        tmp18 = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.NOT_EVENT_USER;
+                                        code = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.NOT_EVENT_USER;
                                         break;
                                     default:
                                         reader.ThrowEnumException(typeof(packet.ClaimComeBackEventRewardResponse.ComeBackEventCode), value);
@@ -592,21 +591,21 @@
 
                             // This is assigned on every field 7 read, including a value of 1
                             // (Success).
-                            obj.code = tmp18;
+                            obj.code = code;
                             break;
                         }
                     case 8:
                         {
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimComeBackEventRewardResponse(), reader);
-                            var tmpValue20 = obj.relics;
-                            if (tmpValue20 == null) tmpValue20 = new global::System.Collections.Generic.List<packet.Relic>();
+                            var relics = obj.relics;
+                            if (relics == null) relics = new global::System.Collections.Generic.List<packet.Relic>();
                             int field = reader.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                var tmpResult20 = Read((packet.Relic)null, reader);
+                                var item = Read((packet.Relic)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                tmpValue20.Add(tmpResult20);
+                                relics.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
                             break;
@@ -614,15 +613,15 @@
                     case 99:
                         {
                             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new packet.ClaimComeBackEventRewardResponse(), reader);
-                            var tmpValue24 = obj.events;
-                            if (tmpValue24 == null) tmpValue24 = new global::System.Collections.Generic.List<packet.GameEvent>();
+                            var events = obj.events;
+                            if (events == null) events = new global::System.Collections.Generic.List<packet.GameEvent>();
                             int field = reader.FieldNumber;
                             do
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                var tmpResult24 = Read((packet.GameEvent)null, reader);
+                                var item = Read((packet.GameEvent)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                tmpValue24.Add(tmpResult24);
+                                events.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
                             break;
@@ -681,8 +680,8 @@
         private static packet.ClaimComeBackEventRewardResponse.ComeBackEventCode Read(packet.ClaimComeBackEventRewardResponse.ComeBackEventCode value, global::ProtoBuf.ProtoReader reader)
         {
             packet.ClaimComeBackEventRewardResponse.ComeBackEventCode result = default(packet.ClaimComeBackEventRewardResponse.ComeBackEventCode);
-            int num = reader.ReadInt32();
-            switch (num)
+            int wireValue = reader.ReadInt32();
+            switch (wireValue)
             {
                 case 1:
                     result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.OK;
@@ -709,7 +708,7 @@
                     result = packet.ClaimComeBackEventRewardResponse.ComeBackEventCode.NOT_EVENT_USER;
                     break;
                 default:
-                    reader.ThrowEnumException(typeof(packet.ClaimComeBackEventRewardResponse.ComeBackEventCode), num);
+                    reader.ThrowEnumException(typeof(packet.ClaimComeBackEventRewardResponse.ComeBackEventCode), wireValue);
                     break;
             }
             return result;
@@ -719,10 +718,10 @@
         /// </summary>
         private static packet.ClaimComeBackEventReward Read(packet.ClaimComeBackEventReward obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
