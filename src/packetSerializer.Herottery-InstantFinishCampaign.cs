@@ -26,7 +26,7 @@ public sealed partial class packetSerializer : TypeModel
 									// Registers the instance with the reader straight after
 									// construction and before any child is read, so reference
 									// tracking can find it.
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								string value= reader.ReadString();
 								// A null string leaves the earlier value in place rather than
@@ -40,18 +40,17 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.Herottery();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
-								uint value= reader.ReadUInt32();
 								// If field 2 appears more than once, the last value read wins.
-								obj.count= value;
+								obj.count= reader.ReadUInt32();
 								break;
 							}
 						case 3:
 							{
 								if(obj== null){
 									obj = new packet.Herottery();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								string value= reader.ReadString();
 								if(value!= null){
@@ -63,7 +62,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.Herottery();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								// Unknown field numbers are stored on obj, so a later Write emits
 								// them again instead of dropping them.
@@ -75,7 +74,7 @@ public sealed partial class packetSerializer : TypeModel
 				// A message with zero fields still returns a new instance, never null.
 				if(obj== null){
 					obj = new packet.Herottery();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				return obj;
 			}
@@ -86,8 +85,7 @@ public sealed partial class packetSerializer : TypeModel
 			/// </summary>
 			private static void Write(HerotteryResponse obj, ProtoWriter writer)
 			{
-				bool expectedType = object.ReferenceEquals(obj.GetType(), typeof(HerotteryResponse));
-				if(!expectedType){
+				if(!object.ReferenceEquals(obj.GetType(), typeof(HerotteryResponse))){
 					TypeModel.ThrowUnexpectedSubtype(typeof(HerotteryResponse), obj.GetType());
 					
 				}
@@ -110,10 +108,9 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj.letters != null)
 				{
-					List<packet.HeroLetter> letters = obj.letters;
 					// Each element gets its own header in the unpacked repeated form, so an empty
 					// list writes nothing, the same as null.
-					foreach (packet.HeroLetter item in letters) {
+					foreach (packet.HeroLetter item in obj.letters) {
 						ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 						SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 						Write(item, writer);
@@ -130,8 +127,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj.events != null)
 				{
-					List<packet.GameEvent> events = obj.events;
-					foreach (packet.GameEvent item in events) {
+					foreach (packet.GameEvent item in obj.events) {
 						// Field 99 needs a two-byte header: (99 << 3) | 2 = 794, which is the
 						// varint 0x9A 0x06, against one byte for fields 1 to 15.
 						ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
@@ -159,7 +155,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.HerotteryResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								// Passing the existing obj.error means a repeated field 1 merges
@@ -176,7 +172,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.HerotteryResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								packet.Kingdom value = Read(obj.kingdom, reader);
@@ -190,7 +186,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.HerotteryResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								List<packet.HeroLetter> letters = obj.letters;
 								if(letters == null){
@@ -213,7 +209,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.HerotteryResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								packet.Item value = Read(obj.item, reader);
@@ -227,7 +223,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.HerotteryResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								List<packet.GameEvent> events = obj.events;
 								if(events == null){
@@ -246,7 +242,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.HerotteryResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 								break;
@@ -255,7 +251,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj== null){
 					obj = new packet.HerotteryResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				return obj;
 			}
@@ -266,8 +262,7 @@ public sealed partial class packetSerializer : TypeModel
 			/// </summary>
 			private static void Write(InitBoss obj, ProtoWriter writer)
 			{
-				bool expectedType = object.ReferenceEquals(obj.GetType(), typeof(InitBoss));
-				if(!expectedType){
+				if(!object.ReferenceEquals(obj.GetType(), typeof(InitBoss))){
 					TypeModel.ThrowUnexpectedSubtype(typeof(InitBoss), obj.GetType());
 					
 				}
@@ -288,7 +283,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitBoss();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 								break;
@@ -297,7 +292,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj== null){
 					obj = new packet.InitBoss();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				return obj;
 			}
@@ -308,8 +303,7 @@ public sealed partial class packetSerializer : TypeModel
 			/// </summary>
 			private static void Write(InitBossResponse obj, ProtoWriter writer)
 			{
-				bool expectedType = object.ReferenceEquals(obj.GetType(), typeof(InitBossResponse));
-				if(!expectedType){
+				if(!object.ReferenceEquals(obj.GetType(), typeof(InitBossResponse))){
 					TypeModel.ThrowUnexpectedSubtype(typeof(InitBossResponse), obj.GetType());
 					
 				}
@@ -336,8 +330,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj.events != null)
 				{
-					List<packet.GameEvent> events = obj.events;
-					foreach (packet.GameEvent item in events) {
+					foreach (packet.GameEvent item in obj.events) {
 						ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
 						SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 						Write(item, writer);
@@ -357,7 +350,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitBossResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								packet.Error value = Read(obj.error, reader);
@@ -371,7 +364,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitBossResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								packet.Kingdom value = Read(obj.kingdom, reader);
@@ -385,7 +378,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitBossResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								// Passing the existing obj.boss merges a repeated field 3 into
@@ -401,7 +394,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitBossResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								List<packet.GameEvent> events = obj.events;
 								if(events == null){
@@ -420,7 +413,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitBossResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 								break;
@@ -429,7 +422,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj== null){
 					obj = new packet.InitBossResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				return obj;
 			}
@@ -440,8 +433,7 @@ public sealed partial class packetSerializer : TypeModel
 			/// </summary>
 			private static void Write(InitCrusade obj, ProtoWriter writer)
 			{
-				bool expectedType = object.ReferenceEquals(obj.GetType(), typeof(InitCrusade));
-				if(!expectedType){
+				if(!object.ReferenceEquals(obj.GetType(), typeof(InitCrusade))){
 					TypeModel.ThrowUnexpectedSubtype(typeof(InitCrusade), obj.GetType());
 					
 				}
@@ -460,7 +452,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitCrusade();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 								break;
@@ -469,7 +461,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj== null){
 					obj = new packet.InitCrusade();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				return obj;
 			}
@@ -480,8 +472,7 @@ public sealed partial class packetSerializer : TypeModel
 			/// </summary>
 			private static void Write(InitCrusadeResponse obj, ProtoWriter writer)
 			{
-				bool expectedType = object.ReferenceEquals(obj.GetType(), typeof(InitCrusadeResponse));
-				if(!expectedType){
+				if(!object.ReferenceEquals(obj.GetType(), typeof(InitCrusadeResponse))){
 					TypeModel.ThrowUnexpectedSubtype(typeof(InitCrusadeResponse), obj.GetType());
 					
 				}
@@ -508,8 +499,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj.forces != null)
 				{
-					List<packet.CrusadeForce> forces = obj.forces;
-					foreach (packet.CrusadeForce item in forces) {
+					foreach (packet.CrusadeForce item in obj.forces) {
 						ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 						SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 						Write(item, writer);
@@ -519,8 +509,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj.events != null)
 				{
-					List<packet.GameEvent> events = obj.events;
-					foreach (packet.GameEvent item in events) {
+					foreach (packet.GameEvent item in obj.events) {
 						ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
 						SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 						Write(item, writer);
@@ -540,7 +529,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitCrusadeResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								packet.Error value = Read(obj.error, reader);
@@ -554,7 +543,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitCrusadeResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								packet.Kingdom value = Read(obj.kingdom, reader);
@@ -568,7 +557,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitCrusadeResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								// Passing the existing obj.crusade merges a repeated field 3 into
@@ -584,7 +573,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitCrusadeResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								List<packet.CrusadeForce> forces = obj.forces;
 								if(forces == null){
@@ -605,7 +594,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitCrusadeResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								List<packet.GameEvent> events = obj.events;
 								if(events == null){
@@ -624,7 +613,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitCrusadeResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 								break;
@@ -633,7 +622,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj== null){
 					obj = new packet.InitCrusadeResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				return obj;
 			}
@@ -644,8 +633,7 @@ public sealed partial class packetSerializer : TypeModel
 			/// </summary>
 			private static void Write(InitDungeon obj, ProtoWriter writer)
 			{
-				bool expectedType = object.ReferenceEquals(obj.GetType(), typeof(InitDungeon));
-				if(!expectedType){
+				if(!object.ReferenceEquals(obj.GetType(), typeof(InitDungeon))){
 					TypeModel.ThrowUnexpectedSubtype(typeof(InitDungeon), obj.GetType());
 					
 				}
@@ -664,7 +652,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitDungeon();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 								break;
@@ -673,7 +661,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj== null){
 					obj = new packet.InitDungeon();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				return obj;
 			}
@@ -684,8 +672,7 @@ public sealed partial class packetSerializer : TypeModel
 			/// </summary>
 			private static void Write(InitDungeonResponse obj, ProtoWriter writer)
 			{
-				bool expectedType = object.ReferenceEquals(obj.GetType(), typeof(InitDungeonResponse));
-				if(!expectedType){
+				if(!object.ReferenceEquals(obj.GetType(), typeof(InitDungeonResponse))){
 					TypeModel.ThrowUnexpectedSubtype(typeof(InitDungeonResponse), obj.GetType());
 					
 				}
@@ -705,8 +692,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj.events != null)
 				{
-					List<packet.GameEvent> events = obj.events;
-					foreach (packet.GameEvent item in events) {
+					foreach (packet.GameEvent item in obj.events) {
 						ProtoWriter.WriteFieldHeader(99, WireType.String, writer);
 						SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 						Write(item, writer);
@@ -726,7 +712,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitDungeonResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								packet.Error value = Read(obj.error, reader);
@@ -740,7 +726,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitDungeonResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								packet.Dungeon value = Read(obj.dungeon, reader);
@@ -754,7 +740,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitDungeonResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								List<packet.GameEvent> events = obj.events;
 								if(events == null){
@@ -773,7 +759,7 @@ public sealed partial class packetSerializer : TypeModel
 							{
 								if(obj== null){
 									obj = new packet.InitDungeonResponse();
-									ProtoReader.NoteObject((object)obj, reader);
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 								break;
@@ -782,7 +768,7 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				if(obj== null){
 					obj = new packet.InitDungeonResponse();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 				}
 				return obj;
 			}
@@ -792,8 +778,7 @@ public sealed partial class packetSerializer : TypeModel
 			/// </summary>
 			private static void Write(InstantFinishCampaign obj, ProtoWriter writer)
 			{
-				bool expectedType = object.ReferenceEquals(obj.GetType(), typeof(InstantFinishCampaign));
-				if(!expectedType){
+				if(!object.ReferenceEquals(obj.GetType(), typeof(InstantFinishCampaign))){
 					TypeModel.ThrowUnexpectedSubtype(typeof(InstantFinishCampaign), obj.GetType());
 					
 				}
@@ -825,9 +810,9 @@ public sealed partial class packetSerializer : TypeModel
 				}
 				// count is written even when it is 0, unlike the optional strings. A 0 costs two
 				// bytes: header 0x28, which is (5 << 3) | 0, then the value 0x00.
-				uint uint32 = obj.count;
+				uint count = obj.count;
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteUInt32(uint32, writer);
+				ProtoWriter.WriteUInt32(count, writer);
 				string bathEffectType = obj.bathEffectType;
 				// Only this string is skipped when empty as well as when null, so an empty
 				// bathEffectType and a null one look the same on the wire, while for the strings
