@@ -61,11 +61,11 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static packet.RegisterCouponResponse.Code Read(packet.RegisterCouponResponse.Code value, ProtoReader reader)
     {
-        int num = reader.ReadInt32();
-        switch (num)
+        int wireValue = reader.ReadInt32();
+        switch (wireValue)
         {
             default:
-                reader.ThrowEnumException(typeof(packet.RegisterCouponResponse.Code), num);
+                reader.ThrowEnumException(typeof(packet.RegisterCouponResponse.Code), wireValue);
                 break;
         }
         return value;
@@ -848,8 +848,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                 }
                 case 2:
                 {
-                    int num = reader.ReadInt32();
-                    switch (num)
+                    int state = reader.ReadInt32();
+                    switch (state)
                     {
                         case 0:
                             value.state = packet.GuildState.GUILD_UNKNOWN;
@@ -912,7 +912,7 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel
                             value.state = packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(packet.GuildState), num);
+                            reader.ThrowEnumException(typeof(packet.GuildState), state);
                             break;
                     }
                     break;
