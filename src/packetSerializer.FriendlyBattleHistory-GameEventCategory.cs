@@ -98,7 +98,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact FusionHero type is serialised. A derived type throws, because its extra
         // members would not be written.
-        if((object)((object)obj).GetType() != (object)typeof(global::packet.FusionHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.FusionHero), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::packet.FusionHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.FusionHero), obj.GetType());
         {
             List<string> val = obj.consumeHeroIDs;
             // A null list writes nothing. Each element is its own field-1 entry with a string wire
@@ -176,7 +176,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Same exact-type check as the other Write methods. A subclass of FusionHeroResponse
         // throws.
-        if((object)((object)obj).GetType() != (object)typeof(global::packet.FusionHeroResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.FusionHeroResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::packet.FusionHeroResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.FusionHeroResponse), obj.GetType());
         {
             global::packet.Error val = obj.error;
             // A null error is omitted entirely. On read, a missing field 1 leaves obj.error as it
@@ -318,7 +318,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::packet.GameEvent obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)obj).GetType() != (object)typeof(global::packet.GameEvent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.GameEvent), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::packet.GameEvent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::packet.GameEvent), obj.GetType());
         {
             global::packet.GameEventCategory val = obj.category;
             // Field 1 is written for every event, even for the first category, because the
@@ -366,7 +366,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
                 // A category outside this table throws instead of writing a bad number. Adding a
                 // category needs a matching case here, in Read(GameEvent) and in
                 // Write(GameEventCategory), with the same wire code in all three places.
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)val); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
             }
         }
         {
@@ -537,7 +537,7 @@ public sealed partial class packetSerializer : global::ProtoBuf.Meta.TypeModel
             case global::packet.GameEventCategory.REMOVE_COMEBACK_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
             case global::packet.GameEventCategory.UPDATE_LEVELUP_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
             case global::packet.GameEventCategory.REMOVE_LEVELUP_EVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
 }

@@ -11,24 +11,24 @@
     /// </summary>
     private static void Write(packet.Me value, global::ProtoBuf.ProtoWriter writer) {
       // message Me
-      if(((object)value).GetType() != typeof(packet.Me)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.Me), ((object)value).GetType());
+      if(value.GetType() != typeof(packet.Me)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.Me), value.GetType());
       // For a reference type, default is null, so the kingdom is written only when present. An
       // empty but non-null Kingdom still produces a header and a zero-length body.
-      if((((packet.Me)value).kingdom != default(packet.Kingdom))) {
+      if((value.kingdom != default(packet.Kingdom))) {
         // optional .packet.Kingdom kingdom = 2
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
         // StartSubItem and EndSubItem must pair around the nested Write. They reserve and then
         // patch the length prefix that the String wire type requires, so skipping or reordering
         // them corrupts every later field.
-        var tmp0 = global::ProtoBuf.ProtoWriter.StartSubItem(((packet.Me)value).kingdom, writer);
-        Write(((packet.Me)value).kingdom, writer);
+        var tmp0 = global::ProtoBuf.ProtoWriter.StartSubItem(value.kingdom, writer);
+        Write(value.kingdom, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tmp0, writer);
       }
       // A null list and an empty list both produce no bytes, so a reader cannot tell them apart.
       // Each element gets its own header, in list order, not one packed block.
-      if(((packet.Me)value).buildings is object) {
+      if(value.buildings is object) {
         // repeated .packet.Building buildings = 3
-        var arr0 = ((packet.Me)value).buildings;
+        var arr0 = value.buildings;
         // Count is read once before the loop, so the list must not change size while it is being
         // written.
         var len0 = arr0.Count;
@@ -42,9 +42,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).heroes is object) {
+      if(value.heroes is object) {
         // repeated .packet.Hero heroes = 4
-        var arr1 = ((packet.Me)value).heroes;
+        var arr1 = value.heroes;
         var len1 = arr1.Count;
         for(int i = 0; i < len1; ++i) {
           var obj = arr1[i];
@@ -54,9 +54,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).letters is object) {
+      if(value.letters is object) {
         // repeated .packet.HeroLetter letters = 5
-        var arr2 = ((packet.Me)value).letters;
+        var arr2 = value.letters;
         var len2 = arr2.Count;
         for(int i = 0; i < len2; ++i) {
           var obj = arr2[i];
@@ -66,9 +66,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).items is object) {
+      if(value.items is object) {
         // repeated .packet.Item items = 6
-        var arr3 = ((packet.Me)value).items;
+        var arr3 = value.items;
         var len3 = arr3.Count;
         for(int i = 0; i < len3; ++i) {
           var obj = arr3[i];
@@ -78,9 +78,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).unlocks is object) {
+      if(value.unlocks is object) {
         // repeated .packet.Unlock unlocks = 7
-        var arr4 = ((packet.Me)value).unlocks;
+        var arr4 = value.unlocks;
         var len4 = arr4.Count;
         for(int i = 0; i < len4; ++i) {
           var obj = arr4[i];
@@ -90,9 +90,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).spots is object) {
+      if(value.spots is object) {
         // repeated .packet.Spot spots = 8
-        var arr5 = ((packet.Me)value).spots;
+        var arr5 = value.spots;
         var len5 = arr5.Count;
         for(int i = 0; i < len5; ++i) {
           var obj = arr5[i];
@@ -104,9 +104,9 @@
       }
       // Field numbers jump from 8 to 11. Numbers 9, 10, 16 to 18 and 23 are not written by this
       // method and must not be reused for other meanings.
-      if(((packet.Me)value).stats is object) {
+      if(value.stats is object) {
         // repeated .packet.Stat stats = 11
-        var arr6 = ((packet.Me)value).stats;
+        var arr6 = value.stats;
         var len6 = arr6.Count;
         for(int i = 0; i < len6; ++i) {
           var obj = arr6[i];
@@ -116,9 +116,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).achievements is object) {
+      if(value.achievements is object) {
         // repeated .packet.Achievement achievements = 12
-        var arr7 = ((packet.Me)value).achievements;
+        var arr7 = value.achievements;
         var len7 = arr7.Count;
         for(int i = 0; i < len7; ++i) {
           var obj = arr7[i];
@@ -128,9 +128,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).mails is object) {
+      if(value.mails is object) {
         // repeated .packet.Mail mails = 13
-        var arr8 = ((packet.Me)value).mails;
+        var arr8 = value.mails;
         var len8 = arr8.Count;
         for(int i = 0; i < len8; ++i) {
           var obj = arr8[i];
@@ -140,9 +140,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).campaigns is object) {
+      if(value.campaigns is object) {
         // repeated .packet.Campaign campaigns = 14
-        var arr9 = ((packet.Me)value).campaigns;
+        var arr9 = value.campaigns;
         var len9 = arr9.Count;
         for(int i = 0; i < len9; ++i) {
           var obj = arr9[i];
@@ -154,16 +154,16 @@
       }
       // Written only when defenseField is non-null. It is the same length-prefixed nested form as
       // kingdom.
-      if((((packet.Me)value).defenseField != default(packet.DefenseField))) {
+      if((value.defenseField != default(packet.DefenseField))) {
         // optional .packet.DefenseField defenseField = 15
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
-        var tmp1 = global::ProtoBuf.ProtoWriter.StartSubItem(((packet.Me)value).defenseField, writer);
-        Write(((packet.Me)value).defenseField, writer);
+        var tmp1 = global::ProtoBuf.ProtoWriter.StartSubItem(value.defenseField, writer);
+        Write(value.defenseField, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tmp1, writer);
       }
-      if(((packet.Me)value).clientConfigs is object) {
+      if(value.clientConfigs is object) {
         // repeated .packet.ClientConfig clientConfigs = 19
-        var arr10 = ((packet.Me)value).clientConfigs;
+        var arr10 = value.clientConfigs;
         var len10 = arr10.Count;
         for(int i = 0; i < len10; ++i) {
           var obj = arr10[i];
@@ -173,9 +173,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).shops is object) {
+      if(value.shops is object) {
         // repeated .packet.Shop shops = 20
-        var arr11 = ((packet.Me)value).shops;
+        var arr11 = value.shops;
         var len11 = arr11.Count;
         for(int i = 0; i < len11; ++i) {
           var obj = arr11[i];
@@ -185,9 +185,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).ladderHistories is object) {
+      if(value.ladderHistories is object) {
         // repeated .packet.LadderHistory ladderHistories = 21
-        var arr12 = ((packet.Me)value).ladderHistories;
+        var arr12 = value.ladderHistories;
         var len12 = arr12.Count;
         for(int i = 0; i < len12; ++i) {
           var obj = arr12[i];
@@ -197,9 +197,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).gameEvents is object) {
+      if(value.gameEvents is object) {
         // repeated .packet.GameEventInfo gameEvents = 22
-        var arr13 = ((packet.Me)value).gameEvents;
+        var arr13 = value.gameEvents;
         var len13 = arr13.Count;
         for(int i = 0; i < len13; ++i) {
           var obj = arr13[i];
@@ -211,25 +211,25 @@
       }
       // Boss, guild, party and comebackEvent are single optional messages. Each is written at most
       // once, and only when non-null.
-      if((((packet.Me)value).boss != default(packet.Boss))) {
+      if((value.boss != default(packet.Boss))) {
         // optional .packet.Boss boss = 24
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.String, writer);
-        var tmp2 = global::ProtoBuf.ProtoWriter.StartSubItem(((packet.Me)value).boss, writer);
-        Write(((packet.Me)value).boss, writer);
+        var tmp2 = global::ProtoBuf.ProtoWriter.StartSubItem(value.boss, writer);
+        Write(value.boss, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tmp2, writer);
       }
       // The guild is nested with its own length prefix. Its size is settled only when EndSubItem
       // runs, after all of its contents are written.
-      if((((packet.Me)value).guild != default(packet.Guild))) {
+      if((value.guild != default(packet.Guild))) {
         // optional .packet.Guild guild = 25
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.String, writer);
-        var tmp3 = global::ProtoBuf.ProtoWriter.StartSubItem(((packet.Me)value).guild, writer);
-        Write(((packet.Me)value).guild, writer);
+        var tmp3 = global::ProtoBuf.ProtoWriter.StartSubItem(value.guild, writer);
+        Write(value.guild, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tmp3, writer);
       }
-      if(((packet.Me)value).friends is object) {
+      if(value.friends is object) {
         // repeated .packet.Friend friends = 26
-        var arr14 = ((packet.Me)value).friends;
+        var arr14 = value.friends;
         var len14 = arr14.Count;
         for(int i = 0; i < len14; ++i) {
           var obj = arr14[i];
@@ -240,25 +240,25 @@
         }
       }
       // A null party sends nothing for field 27, and the reader keeps its own default.
-      if((((packet.Me)value).party != default(packet.Party))) {
+      if((value.party != default(packet.Party))) {
         // optional .packet.Party party = 27
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.String, writer);
-        var tmp4 = global::ProtoBuf.ProtoWriter.StartSubItem(((packet.Me)value).party, writer);
-        Write(((packet.Me)value).party, writer);
+        var tmp4 = global::ProtoBuf.ProtoWriter.StartSubItem(value.party, writer);
+        Write(value.party, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tmp4, writer);
       }
       // -1 marks the unread-mail count as unset and is never sent. Any other value is sent,
       // including zero, so a reader can tell "no mail" apart from "not reported".
-      if((((packet.Me)value).mailCount != -1)) {
+      if((value.mailCount != -1)) {
         // optional sint32 mailCount = 28
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.SignedVariant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(((packet.Me)value).mailCount, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value.mailCount, writer);
       }
       // The repeated fields after mailCount keep the same rule. A null list is skipped, and each
       // element becomes one length-prefixed field 29 to 35 entry.
-      if(((packet.Me)value).allianceBattles is object) {
+      if(value.allianceBattles is object) {
         // repeated .packet.AllianceBattle allianceBattles = 29
-        var arr15 = ((packet.Me)value).allianceBattles;
+        var arr15 = value.allianceBattles;
         var len15 = arr15.Count;
         for(int i = 0; i < len15; ++i) {
           var obj = arr15[i];
@@ -268,9 +268,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).dropEvents is object) {
+      if(value.dropEvents is object) {
         // repeated .packet.DropEventInfo dropEvents = 30
-        var arr16 = ((packet.Me)value).dropEvents;
+        var arr16 = value.dropEvents;
         var len16 = arr16.Count;
         for(int i = 0; i < len16; ++i) {
           var obj = arr16[i];
@@ -280,9 +280,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).chargeEvents is object) {
+      if(value.chargeEvents is object) {
         // repeated .packet.ChargeEventInfo chargeEvents = 31
-        var arr17 = ((packet.Me)value).chargeEvents;
+        var arr17 = value.chargeEvents;
         var len17 = arr17.Count;
         for(int i = 0; i < len17; ++i) {
           var obj = arr17[i];
@@ -292,9 +292,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).relics is object) {
+      if(value.relics is object) {
         // repeated .packet.Relic relics = 32
-        var arr18 = ((packet.Me)value).relics;
+        var arr18 = value.relics;
         var len18 = arr18.Count;
         for(int i = 0; i < len18; ++i) {
           var obj = arr18[i];
@@ -304,9 +304,9 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if(((packet.Me)value).gradeUpHeroEvents is object) {
+      if(value.gradeUpHeroEvents is object) {
         // repeated .packet.GradeUpHeroEventInfo gradeUpHeroEvents = 33
-        var arr19 = ((packet.Me)value).gradeUpHeroEvents;
+        var arr19 = value.gradeUpHeroEvents;
         var len19 = arr19.Count;
         for(int i = 0; i < len19; ++i) {
           var obj = arr19[i];
@@ -316,18 +316,18 @@
           global::ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
         }
       }
-      if((((packet.Me)value).comebackEvent != default(packet.ComeBackEventInfo))) {
+      if((value.comebackEvent != default(packet.ComeBackEventInfo))) {
         // optional .packet.ComeBackEventInfo comebackEvent = 34
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.String, writer);
-        var tmp5 = global::ProtoBuf.ProtoWriter.StartSubItem(((packet.Me)value).comebackEvent, writer);
-        Write(((packet.Me)value).comebackEvent, writer);
+        var tmp5 = global::ProtoBuf.ProtoWriter.StartSubItem(value.comebackEvent, writer);
+        Write(value.comebackEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tmp5, writer);
       }
       // This is the highest field written here. Any new field must use a number not already taken
       // above, and its position here decides where it sits in the byte stream.
-      if(((packet.Me)value).levelUpEvents is object) {
+      if(value.levelUpEvents is object) {
         // repeated .packet.LevelUpEventInfo levelUpEvents = 35
-        var arr20 = ((packet.Me)value).levelUpEvents;
+        var arr20 = value.levelUpEvents;
         var len20 = arr20.Count;
         for(int i = 0; i < len20; ++i) {
           var obj = arr20[i];

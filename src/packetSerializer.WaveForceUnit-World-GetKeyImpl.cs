@@ -349,7 +349,7 @@ public sealed partial class packetSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass could carry members this writer does not
         // know, so it is rejected rather than written in part.
-        if ((object)instance.GetType() != typeof(packet.WithdrawRune))
+        if (instance.GetType() != typeof(packet.WithdrawRune))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(packet.WithdrawRune), instance.GetType());
         }
@@ -427,7 +427,7 @@ public sealed partial class packetSerializer : TypeModel
 
     private static void Write(packet.WithdrawRuneResponse instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(packet.WithdrawRuneResponse))
+        if (instance.GetType() != typeof(packet.WithdrawRuneResponse))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(packet.WithdrawRuneResponse), instance.GetType());
         }
@@ -672,7 +672,7 @@ public sealed partial class packetSerializer : TypeModel
     /// </summary>
     private static void Write(packet.World instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(packet.World))
+        if (instance.GetType() != typeof(packet.World))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(packet.World), instance.GetType());
         }
@@ -1009,7 +1009,7 @@ public sealed partial class packetSerializer : TypeModel
     /// </summary>
     private static void Write(packet.World.langName instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(packet.World.langName))
+        if (instance.GetType() != typeof(packet.World.langName))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(packet.World.langName), instance.GetType());
         }
