@@ -118,8 +118,7 @@ public sealed partial class packetSerializer : pb::Meta.TypeModel {
       Write(obj.extraReward, writer);
       pb::ProtoWriter.EndSubItem(_token, writer);
     }
-    // The cast to object makes this a reference null check. Each letter gets its own field 5
-    // header, so element order on the wire follows list order.
+    // Each letter gets its own field 5 header, so element order on the wire follows list order.
     if(obj.letters != null)
       {
         foreach(var val in obj.letters)

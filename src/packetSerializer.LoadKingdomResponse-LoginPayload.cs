@@ -406,8 +406,8 @@ public sealed partial class packetSerializer : ProtoBuf.Meta.TypeModel {
 			packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode loadLevelUpEventDataCode = value.code;
 			// The skipped value is LEVELUP_EVENT_OK, which is written on the wire as 1, not 0. A
 			// message whose code is LEVELUP_EVENT_OK carries no field 2, so a reader keeps whatever
-			// code its target object already held, or the enum's default for a fresh object. The
-			// case at 373 can never run from this call site.
+			// code its target object already held, or the enum's default for a fresh object. Its
+			// case in the switch below can never run from this call site.
 			if (loadLevelUpEventDataCode != packet.LoadLevelUpEventDataResponse.LoadLevelUpEventDataCode.LEVELUP_EVENT_OK)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
