@@ -71,7 +71,7 @@ public sealed partial class packetSerializer : TypeModel
 	/// Fields 1 to 8 are written in ascending number order. Null strings are left out entirely,
 	/// while level, like and minutes are always written, even when zero.
 	/// </summary>
-	private static void Write(packet.HeroComment value, ProtoWriter source)
+	private static void Write(packet.HeroComment value, ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A subclass could carry members this writer does not
 		// know, so it throws instead of writing a partial message.
@@ -82,47 +82,47 @@ public sealed partial class packetSerializer : TypeModel
 		string id = value.id;
 		if (id != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-			ProtoWriter.WriteString(id, source);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(id, dest);
 		}
 		string heroType = value.heroType;
 		if (heroType != null)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-			ProtoWriter.WriteString(heroType, source);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(heroType, dest);
 		}
 		string nickname = value.nickname;
 		if (nickname != null)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-			ProtoWriter.WriteString(nickname, source);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoWriter.WriteString(nickname, dest);
 		}
 		uint level = value.level;
 		// Because level is written unconditionally, a zero level still costs two bytes: one header
 		// byte and one varint byte.
-		ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
-		ProtoWriter.WriteUInt32(level, source);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+		ProtoWriter.WriteUInt32(level, dest);
 		string comment = value.comment;
 		if (comment != null)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.String, source);
-			ProtoWriter.WriteString(comment, source);
+			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+			ProtoWriter.WriteString(comment, dest);
 		}
 		uint like = value.like;
-		ProtoWriter.WriteFieldHeader(6, WireType.Variant, source);
-		ProtoWriter.WriteUInt32(like, source);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+		ProtoWriter.WriteUInt32(like, dest);
 		uint minutes = value.minutes;
-		ProtoWriter.WriteFieldHeader(7, WireType.Variant, source);
-		ProtoWriter.WriteUInt32(minutes, source);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+		ProtoWriter.WriteUInt32(minutes, dest);
 		string language = value.language;
 		if (language != null)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.String, source);
-			ProtoWriter.WriteString(language, source);
+			ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+			ProtoWriter.WriteString(language, dest);
 		}
 		// Fields kept from an earlier read are re-emitted after the known ones. This lets messages
 		// from newer senders pass through without loss.
-		ProtoWriter.AppendExtensionData(value, source);
+		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
 	/// <summary>
@@ -268,7 +268,7 @@ public sealed partial class packetSerializer : TypeModel
 	/// <summary>
 	/// grade is always written, even when zero; id and heroType only when not null.
 	/// </summary>
-	private static void Write(packet.HeroLetter value, ProtoWriter source)
+	private static void Write(packet.HeroLetter value, ProtoWriter dest)
 	{
 		if (value.GetType() != typeof(packet.HeroLetter))
 		{
@@ -277,19 +277,19 @@ public sealed partial class packetSerializer : TypeModel
 		string id = value.id;
 		if (id != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-			ProtoWriter.WriteString(id, source);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(id, dest);
 		}
 		string heroType = value.heroType;
 		if (heroType != null)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-			ProtoWriter.WriteString(heroType, source);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(heroType, dest);
 		}
 		uint grade = value.grade;
-		ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
-		ProtoWriter.WriteUInt32(grade, source);
-		ProtoWriter.AppendExtensionData(value, source);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+		ProtoWriter.WriteUInt32(grade, dest);
+		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
 	private static packet.HeroLetter Read(packet.HeroLetter value, ProtoReader source)
@@ -365,7 +365,7 @@ public sealed partial class packetSerializer : TypeModel
 	/// itemID and heroType are each written only when not null, so a HeroSelect with both null
 	/// produces only its extension data.
 	/// </summary>
-	private static void Write(packet.HeroSelect value, ProtoWriter source)
+	private static void Write(packet.HeroSelect value, ProtoWriter dest)
 	{
 		if (value.GetType() != typeof(packet.HeroSelect))
 		{
@@ -374,16 +374,16 @@ public sealed partial class packetSerializer : TypeModel
 		string itemID = value.itemID;
 		if (itemID != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-			ProtoWriter.WriteString(itemID, source);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(itemID, dest);
 		}
 		string heroType = value.heroType;
 		if (heroType != null)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-			ProtoWriter.WriteString(heroType, source);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(heroType, dest);
 		}
-		ProtoWriter.AppendExtensionData(value, source);
+		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
 	private static packet.HeroSelect Read(packet.HeroSelect value, ProtoReader source)
@@ -444,7 +444,7 @@ public sealed partial class packetSerializer : TypeModel
 		return value;
 	}
 
-	private static void Write(packet.HeroSelectResponse value, ProtoWriter source)
+	private static void Write(packet.HeroSelectResponse value, ProtoWriter dest)
 	{
 		if (value.GetType() != typeof(packet.HeroSelectResponse))
 		{
@@ -456,34 +456,34 @@ public sealed partial class packetSerializer : TypeModel
 		packet.Error error = value.error;
 		if (error != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-			SubItemToken token = ProtoWriter.StartSubItem(error, source);
-			Write(error, source);
-			ProtoWriter.EndSubItem(token, source);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(error, dest);
+			Write(error, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		packet.Kingdom kingdom = value.kingdom;
 		if (kingdom != null)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-			SubItemToken token = ProtoWriter.StartSubItem(kingdom, source);
-			Write(kingdom, source);
-			ProtoWriter.EndSubItem(token, source);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(kingdom, dest);
+			Write(kingdom, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		packet.HeroLetter letter = value.letter;
 		if (letter != null)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-			SubItemToken token = ProtoWriter.StartSubItem(letter, source);
-			Write(letter, source);
-			ProtoWriter.EndSubItem(token, source);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(letter, dest);
+			Write(letter, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		packet.Item item = value.item;
 		if (item != null)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.String, source);
-			SubItemToken token = ProtoWriter.StartSubItem(item, source);
-			Write(item, source);
-			ProtoWriter.EndSubItem(token, source);
+			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+			Write(item, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		// A null list and an empty list both write nothing, so the reader cannot tell them apart.
 		System.Collections.Generic.List<packet.GameEvent> list = value.events;
@@ -497,10 +497,10 @@ public sealed partial class packetSerializer : TypeModel
 					packet.GameEvent current = enumerator.Current;
 					// Repeated field 99 is not packed: every event gets its own header and length
 					// prefix, in list order.
-					ProtoWriter.WriteFieldHeader(99, WireType.String, source);
-					SubItemToken token = ProtoWriter.StartSubItem(current, source);
-					Write(current, source);
-					ProtoWriter.EndSubItem(token, source);
+					ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+					Write(current, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			finally
@@ -508,7 +508,7 @@ public sealed partial class packetSerializer : TypeModel
 				enumerator.Dispose();
 			}
 		}
-		ProtoWriter.AppendExtensionData(value, source);
+		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
 	/// <summary>
@@ -656,9 +656,9 @@ public sealed partial class packetSerializer : TypeModel
 	/// RUNE4..RUNE8=7..11. The wire numbers come from this mapping, not from the enum's underlying
 	/// values. Adding or renaming a member needs both this method and the matching Read updated.
 	/// </summary>
-	private static void Write(packet.HeroSlot value, ProtoWriter source)
+	private static void Write(packet.HeroSlot value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		if (value != packet.HeroSlot.WEAPON)
 		{
 			if (value != packet.HeroSlot.ARMOR)
@@ -683,40 +683,40 @@ public sealed partial class packetSerializer : TypeModel
 												{
 													// Any value outside the eleven members throws
 													// instead of writing an unmapped number.
-													ProtoWriter.ThrowEnumException(source, value);
+													ProtoWriter.ThrowEnumException(dest, value);
 													return;
 												}
-												ProtoWriter.WriteInt32(11, source);
+												ProtoWriter.WriteInt32(11, dest);
 												return;
 											}
-											ProtoWriter.WriteInt32(10, source);
+											ProtoWriter.WriteInt32(10, dest);
 											return;
 										}
-										ProtoWriter.WriteInt32(9, source);
+										ProtoWriter.WriteInt32(9, dest);
 										return;
 									}
-									ProtoWriter.WriteInt32(8, source);
+									ProtoWriter.WriteInt32(8, dest);
 									return;
 								}
-								ProtoWriter.WriteInt32(7, source);
+								ProtoWriter.WriteInt32(7, dest);
 								return;
 							}
-							ProtoWriter.WriteInt32(6, source);
+							ProtoWriter.WriteInt32(6, dest);
 							return;
 						}
-						ProtoWriter.WriteInt32(5, source);
+						ProtoWriter.WriteInt32(5, dest);
 						return;
 					}
-					ProtoWriter.WriteInt32(4, source);
+					ProtoWriter.WriteInt32(4, dest);
 					return;
 				}
-				ProtoWriter.WriteInt32(3, source);
+				ProtoWriter.WriteInt32(3, dest);
 				return;
 			}
-			ProtoWriter.WriteInt32(2, source);
+			ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		ProtoWriter.WriteInt32(1, source);
+		ProtoWriter.WriteInt32(1, dest);
 	}
 
 	/// <summary>
@@ -774,7 +774,7 @@ public sealed partial class packetSerializer : TypeModel
 	/// k and v are both strings, each written only when not null, so an empty HeroStat round-trips
 	/// with both left unset.
 	/// </summary>
-	private static void Write(packet.HeroStat value, ProtoWriter source)
+	private static void Write(packet.HeroStat value, ProtoWriter dest)
 	{
 		if (value.GetType() != typeof(packet.HeroStat))
 		{
@@ -783,16 +783,16 @@ public sealed partial class packetSerializer : TypeModel
 		string k = value.k;
 		if (k != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-			ProtoWriter.WriteString(k, source);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(k, dest);
 		}
 		string v = value.v;
 		if (v != null)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-			ProtoWriter.WriteString(v, source);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(v, dest);
 		}
-		ProtoWriter.AppendExtensionData(value, source);
+		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
 	private static packet.HeroStat Read(packet.HeroStat value, ProtoReader source)
@@ -853,7 +853,7 @@ public sealed partial class packetSerializer : TypeModel
 		return value;
 	}
 
-	private static void Write(packet.HeroStatus value, ProtoWriter source)
+	private static void Write(packet.HeroStatus value, ProtoWriter dest)
 	{
 		if (value.GetType() != typeof(packet.HeroStatus))
 		{
@@ -862,24 +862,24 @@ public sealed partial class packetSerializer : TypeModel
 		string id = value.id;
 		if (id != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-			ProtoWriter.WriteString(id, source);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(id, dest);
 		}
 		uint hp = value.hp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-		ProtoWriter.WriteUInt32(hp, source);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+		ProtoWriter.WriteUInt32(hp, dest);
 		uint mp = value.mp;
-		ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
-		ProtoWriter.WriteUInt32(mp, source);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+		ProtoWriter.WriteUInt32(mp, dest);
 		// Unlike hp and mp, day is written only when nonzero. A zero day travels as absence, and
 		// the reader then leaves day untouched on the target.
 		uint day = value.day;
 		if (day != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
-			ProtoWriter.WriteUInt32(day, source);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteUInt32(day, dest);
 		}
-		ProtoWriter.AppendExtensionData(value, source);
+		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
 	private static packet.HeroStatus Read(packet.HeroStatus value, ProtoReader source)
@@ -956,7 +956,7 @@ public sealed partial class packetSerializer : TypeModel
 		return value;
 	}
 
-	private static void Write(packet.HeroToken value, ProtoWriter source)
+	private static void Write(packet.HeroToken value, ProtoWriter dest)
 	{
 		if (value.GetType() != typeof(packet.HeroToken))
 		{
@@ -965,18 +965,18 @@ public sealed partial class packetSerializer : TypeModel
 		string tier = value.tier;
 		if (tier != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-			ProtoWriter.WriteString(tier, source);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(tier, dest);
 		}
 		// min and max are always written, even when zero. Two zero values still cost four bytes on
 		// the wire.
 		uint min = value.min;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-		ProtoWriter.WriteUInt32(min, source);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+		ProtoWriter.WriteUInt32(min, dest);
 		uint max = value.max;
-		ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
-		ProtoWriter.WriteUInt32(max, source);
-		ProtoWriter.AppendExtensionData(value, source);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+		ProtoWriter.WriteUInt32(max, dest);
+		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
 	private static packet.HeroToken Read(packet.HeroToken value, ProtoReader source)
@@ -1046,7 +1046,7 @@ public sealed partial class packetSerializer : TypeModel
 	/// Each of fields 1 to 3 is skipped at its own default: null itemID, count 1, and null or empty
 	/// selectKingdom.
 	/// </summary>
-	private static void Write(packet.Herottery value, ProtoWriter source)
+	private static void Write(packet.Herottery value, ProtoWriter dest)
 	{
 		if (value.GetType() != typeof(packet.Herottery))
 		{
@@ -1055,25 +1055,25 @@ public sealed partial class packetSerializer : TypeModel
 		string itemID = value.itemID;
 		if (itemID != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-			ProtoWriter.WriteString(itemID, source);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(itemID, dest);
 		}
 		uint count = value.count;
 		// A count of 1 is never written, so a missing field 2 is what encodes 1. The reading side
 		// has to treat an absent count as 1, not 0.
 		if (count != 1)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-			ProtoWriter.WriteUInt32(count, source);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteUInt32(count, dest);
 		}
 		string text = value.selectKingdom;
 		// Null and empty selectKingdom are both left out, so the two cannot be told apart after a
 		// round trip.
 		if (text != null && !(text == ""))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-			ProtoWriter.WriteString(text, source);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoWriter.WriteString(text, dest);
 		}
-		ProtoWriter.AppendExtensionData(value, source);
+		ProtoWriter.AppendExtensionData(value, dest);
 	}
 }
