@@ -47,10 +47,10 @@ public sealed partial class packetSerializer : TypeModel
     /// last value read wins. The message object is created only when the first field arrives, but
     /// the method never returns null: an empty payload still yields a fresh instance.
     /// </summary>
-    static private packet.ResetEliteBattle Read(packet.ResetEliteBattle r, ProtoReader w)
+    static private packet.ResetEliteBattle Read(packet.ResetEliteBattle r, ProtoReader reader)
     {
         int field;
-        while((field = w.ReadFieldHeader()) > 0)
+        while((field = reader.ReadFieldHeader()) > 0)
         {
             switch(field)
             {
@@ -61,10 +61,10 @@ public sealed partial class packetSerializer : TypeModel
                     // is finally returned.
                     if(r == default(packet.ResetEliteBattle))
                         {
-                            var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
-                    { var t = w.ReadString();
+                    { var t = reader.ReadString();
                         // A field that is present always overwrites. A string that is present but
                         // empty is kept, not treated as absent.
                         if(t != default(string))
@@ -76,10 +76,10 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattle))
                         {
-                            var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
-                    { var t = w.ReadString();
+                    { var t = reader.ReadString();
                         if(t != default(string))
                             r.type = t;
                     }
@@ -89,10 +89,10 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattle))
                         {
-                            var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
-                    { var t = w.ReadString();
+                    { var t = reader.ReadString();
                         if(t != default(string))
                             r.battleID = t;
                     }
@@ -103,17 +103,17 @@ public sealed partial class packetSerializer : TypeModel
             // newer peer's fields survive a read followed by a write.
             if(r == default(packet.ResetEliteBattle))
                 {
-                    var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, reader);
                     r = created;
                 }
-            w.AppendExtensionData(r);
+            reader.AppendExtensionData(r);
             continue;
         }
         // This covers an empty payload, where the loop body never ran and no instance was created
         // yet.
         if(r == default(packet.ResetEliteBattle))
             {
-                    var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetEliteBattle(); ProtoReader.NoteObject(created, reader);
                     r = created;
             }
     return r;
@@ -180,10 +180,10 @@ public sealed partial class packetSerializer : TypeModel
     ProtoWriter.AppendExtensionData(r, w);
     }
 
-    static private packet.ResetEliteBattleResponse Read(packet.ResetEliteBattleResponse r, ProtoReader w)
+    static private packet.ResetEliteBattleResponse Read(packet.ResetEliteBattleResponse r, ProtoReader reader)
     {
         int field;
-        while((field = w.ReadFieldHeader()) > 0)
+        while((field = reader.ReadFieldHeader()) > 0)
         {
             switch(field)
             {
@@ -191,15 +191,15 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattleResponse))
                         {
-                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     { var t = r.error;
-                        { var tk = ProtoReader.StartSubItem(w);
+                        { var tk = ProtoReader.StartSubItem(reader);
                             // The existing value is passed in, so a second occurrence of field 1
                             // merges into the same Error object instead of replacing it.
-                            var obj = Read(t,w);
-                            ProtoReader.EndSubItem(tk, w);
+                            var obj = Read(t,reader);
+                            ProtoReader.EndSubItem(tk, reader);
                         t=obj;}
                         if(t != default(packet.Error))
                             r.error = t;
@@ -210,13 +210,13 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattleResponse))
                         {
-                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     { var t = r.kingdom;
-                        { var tk = ProtoReader.StartSubItem(w);
-                            var obj = Read(t,w);
-                            ProtoReader.EndSubItem(tk, w);
+                        { var tk = ProtoReader.StartSubItem(reader);
+                            var obj = Read(t,reader);
+                            ProtoReader.EndSubItem(tk, reader);
                         t=obj;}
                         if(t != default(packet.Kingdom))
                             r.kingdom = t;
@@ -227,13 +227,13 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattleResponse))
                         {
-                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     { var t = r.spot;
-                        { var tk = ProtoReader.StartSubItem(w);
-                            var obj = Read(t,w);
-                            ProtoReader.EndSubItem(tk, w);
+                        { var tk = ProtoReader.StartSubItem(reader);
+                            var obj = Read(t,reader);
+                            ProtoReader.EndSubItem(tk, reader);
                         t=obj;}
                         if(t != default(packet.Spot))
                             r.spot = t;
@@ -244,13 +244,13 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattleResponse))
                         {
-                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     { var t = r.campaign;
-                        { var tk = ProtoReader.StartSubItem(w);
-                            var obj = Read(t,w);
-                            ProtoReader.EndSubItem(tk, w);
+                        { var tk = ProtoReader.StartSubItem(reader);
+                            var obj = Read(t,reader);
+                            ProtoReader.EndSubItem(tk, reader);
                         t=obj;}
                         if(t != default(packet.Campaign))
                             r.campaign = t;
@@ -261,7 +261,7 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetEliteBattleResponse))
                         {
-                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     var l = r.events;
@@ -273,31 +273,31 @@ public sealed partial class packetSerializer : TypeModel
                         // The loop consumes every consecutive field-99 entry in one pass.
                         // TryReadFieldHeader advances only when the next header has this same
                         // field number; any other header is left for the outer loop.
-                        var t = w.FieldNumber;
+                        var t = reader.FieldNumber;
                         do
                         {
-                            var tk = ProtoReader.StartSubItem(w);
+                            var tk = ProtoReader.StartSubItem(reader);
                             // Each element is read from scratch, never merged into an earlier
                             // entry.
-                            var obj = Read(default(packet.GameEvent),w);
-                            ProtoReader.EndSubItem(tk, w);
+                            var obj = Read(default(packet.GameEvent),reader);
+                            ProtoReader.EndSubItem(tk, reader);
                             l.Add(obj);
-                        } while(w.TryReadFieldHeader(t));
+                        } while(reader.TryReadFieldHeader(t));
                     }
                     continue;
                 }
             }
             if(r == default(packet.ResetEliteBattleResponse))
                 {
-                    var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, reader);
                     r = created;
                 }
-            w.AppendExtensionData(r);
+            reader.AppendExtensionData(r);
             continue;
         }
         if(r == default(packet.ResetEliteBattleResponse))
             {
-                    var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetEliteBattleResponse(); ProtoReader.NoteObject(created, reader);
                     r = created;
             }
     return r;
@@ -318,22 +318,22 @@ public sealed partial class packetSerializer : TypeModel
     /// Every field number is unknown here, so all input goes to extension data. An empty payload
     /// still produces an instance.
     /// </summary>
-    static private packet.ResetGuildBattle Read(packet.ResetGuildBattle r, ProtoReader w)
+    static private packet.ResetGuildBattle Read(packet.ResetGuildBattle r, ProtoReader reader)
     {
         int field;
-        while((field = w.ReadFieldHeader()) > 0)
+        while((field = reader.ReadFieldHeader()) > 0)
         {
             if(r == default(packet.ResetGuildBattle))
                 {
-                    var created = new packet.ResetGuildBattle(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetGuildBattle(); ProtoReader.NoteObject(created, reader);
                     r = created;
                 }
-            w.AppendExtensionData(r);
+            reader.AppendExtensionData(r);
             continue;
         }
         if(r == default(packet.ResetGuildBattle))
             {
-                    var created = new packet.ResetGuildBattle(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetGuildBattle(); ProtoReader.NoteObject(created, reader);
                     r = created;
             }
     return r;
@@ -421,13 +421,13 @@ public sealed partial class packetSerializer : TypeModel
     ProtoWriter.AppendExtensionData(r, w);
     }
 
-    static private packet.ResetGuildBattleResponse Read(packet.ResetGuildBattleResponse r, ProtoReader w)
+    static private packet.ResetGuildBattleResponse Read(packet.ResetGuildBattleResponse r, ProtoReader reader)
     {
         // The mapped state is held here between iterations and assigned right after each decode. A
         // repeated field 2 therefore leaves the last value read.
         packet.GuildState o = default(packet.GuildState);
         int field;
-        while((field = w.ReadFieldHeader()) > 0)
+        while((field = reader.ReadFieldHeader()) > 0)
         {
             switch(field)
             {
@@ -435,13 +435,13 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetGuildBattleResponse))
                         {
-                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     { var t = r.error;
-                        { var tk = ProtoReader.StartSubItem(w);
-                            var obj = Read(t,w);
-                            ProtoReader.EndSubItem(tk, w);
+                        { var tk = ProtoReader.StartSubItem(reader);
+                            var obj = Read(t,reader);
+                            ProtoReader.EndSubItem(tk, reader);
                         t=obj;}
                         if(t != default(packet.Error))
                             r.error = t;
@@ -452,10 +452,10 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetGuildBattleResponse))
                         {
-                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
-                    var t = w.ReadInt32();switch(t)
+                    var t = reader.ReadInt32();switch(t)
                     {
                         case 0: o = packet.GuildState.GUILD_UNKNOWN; break;
                         case 1: o = packet.GuildState.GUILD_OK; break;
@@ -479,7 +479,7 @@ public sealed partial class packetSerializer : TypeModel
                         case 105: o = packet.GuildState.GULID_BATTLE_BANNED_HERO_EXIST; break;
                         // A wire number outside 0–13 and 100–105 throws; it is not stored as an
                         // unknown field.
-                        default: w.ThrowEnumException(typeof(packet.GuildState), t); break;
+                        default: reader.ThrowEnumException(typeof(packet.GuildState), t); break;
                     }
                     r.state = o;
                     continue;
@@ -488,13 +488,13 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetGuildBattleResponse))
                         {
-                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     { var t = r.kingdom;
-                        { var tk = ProtoReader.StartSubItem(w);
-                            var obj = Read(t,w);
-                            ProtoReader.EndSubItem(tk, w);
+                        { var tk = ProtoReader.StartSubItem(reader);
+                            var obj = Read(t,reader);
+                            ProtoReader.EndSubItem(tk, reader);
                         t=obj;}
                         if(t != default(packet.Kingdom))
                             r.kingdom = t;
@@ -505,13 +505,13 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetGuildBattleResponse))
                         {
-                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     { var t = r.record;
-                        { var tk = ProtoReader.StartSubItem(w);
-                            var obj = Read(t,w);
-                            ProtoReader.EndSubItem(tk, w);
+                        { var tk = ProtoReader.StartSubItem(reader);
+                            var obj = Read(t,reader);
+                            ProtoReader.EndSubItem(tk, reader);
                         t=obj;}
                         if(t != default(packet.GuildBattleRecord))
                             r.record = t;
@@ -522,36 +522,36 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetGuildBattleResponse))
                         {
-                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     var l = r.events;
                     if(l == default(System.Collections.Generic.List<packet.GameEvent>))
                         l = new System.Collections.Generic.List<packet.GameEvent>();
                     {
-                        var t = w.FieldNumber;
+                        var t = reader.FieldNumber;
                         do
                         {
-                            var tk = ProtoReader.StartSubItem(w);
-                            var obj = Read(default(packet.GameEvent),w);
-                            ProtoReader.EndSubItem(tk, w);
+                            var tk = ProtoReader.StartSubItem(reader);
+                            var obj = Read(default(packet.GameEvent),reader);
+                            ProtoReader.EndSubItem(tk, reader);
                             l.Add(obj);
-                        } while(w.TryReadFieldHeader(t));
+                        } while(reader.TryReadFieldHeader(t));
                     }
                     continue;
                 }
             }
             if(r == default(packet.ResetGuildBattleResponse))
                 {
-                    var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, reader);
                     r = created;
                 }
-            w.AppendExtensionData(r);
+            reader.AppendExtensionData(r);
             continue;
         }
         if(r == default(packet.ResetGuildBattleResponse))
             {
-                    var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetGuildBattleResponse(); ProtoReader.NoteObject(created, reader);
                     r = created;
             }
     return r;
@@ -570,22 +570,22 @@ public sealed partial class packetSerializer : TypeModel
     /// <summary>
     /// Like the guild request, all input is kept as extension data.
     /// </summary>
-    static private packet.ResetLadder Read(packet.ResetLadder r, ProtoReader w)
+    static private packet.ResetLadder Read(packet.ResetLadder r, ProtoReader reader)
     {
         int field;
-        while((field = w.ReadFieldHeader()) > 0)
+        while((field = reader.ReadFieldHeader()) > 0)
         {
             if(r == default(packet.ResetLadder))
                 {
-                    var created = new packet.ResetLadder(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetLadder(); ProtoReader.NoteObject(created, reader);
                     r = created;
                 }
-            w.AppendExtensionData(r);
+            reader.AppendExtensionData(r);
             continue;
         }
         if(r == default(packet.ResetLadder))
             {
-                    var created = new packet.ResetLadder(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetLadder(); ProtoReader.NoteObject(created, reader);
                     r = created;
             }
     return r;
@@ -626,10 +626,10 @@ public sealed partial class packetSerializer : TypeModel
     ProtoWriter.AppendExtensionData(r, w);
     }
 
-    static private packet.ResetLadderResponse Read(packet.ResetLadderResponse r, ProtoReader w)
+    static private packet.ResetLadderResponse Read(packet.ResetLadderResponse r, ProtoReader reader)
     {
         int field;
-        while((field = w.ReadFieldHeader()) > 0)
+        while((field = reader.ReadFieldHeader()) > 0)
         {
             switch(field)
             {
@@ -637,13 +637,13 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetLadderResponse))
                         {
-                            var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     { var t = r.error;
-                        { var tk = ProtoReader.StartSubItem(w);
-                            var obj = Read(t,w);
-                            ProtoReader.EndSubItem(tk, w);
+                        { var tk = ProtoReader.StartSubItem(reader);
+                            var obj = Read(t,reader);
+                            ProtoReader.EndSubItem(tk, reader);
                         t=obj;}
                         if(t != default(packet.Error))
                             r.error = t;
@@ -654,13 +654,13 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetLadderResponse))
                         {
-                            var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     { var t = r.kingdom;
-                        { var tk = ProtoReader.StartSubItem(w);
-                            var obj = Read(t,w);
-                            ProtoReader.EndSubItem(tk, w);
+                        { var tk = ProtoReader.StartSubItem(reader);
+                            var obj = Read(t,reader);
+                            ProtoReader.EndSubItem(tk, reader);
                         t=obj;}
                         // Only a non-null result replaces kingdom, so a prior value survives if
                         // the nested read returns null.
@@ -673,36 +673,36 @@ public sealed partial class packetSerializer : TypeModel
                 {
                     if(r == default(packet.ResetLadderResponse))
                         {
-                            var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, w);
+                            var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, reader);
                             r = created;
                         }
                     var l = r.events;
                     if(l == default(System.Collections.Generic.List<packet.GameEvent>))
                         l = new System.Collections.Generic.List<packet.GameEvent>();
                     {
-                        var t = w.FieldNumber;
+                        var t = reader.FieldNumber;
                         do
                         {
-                            var tk = ProtoReader.StartSubItem(w);
-                            var obj = Read(default(packet.GameEvent),w);
-                            ProtoReader.EndSubItem(tk, w);
+                            var tk = ProtoReader.StartSubItem(reader);
+                            var obj = Read(default(packet.GameEvent),reader);
+                            ProtoReader.EndSubItem(tk, reader);
                             l.Add(obj);
-                        } while(w.TryReadFieldHeader(t));
+                        } while(reader.TryReadFieldHeader(t));
                     }
                     continue;
                 }
             }
             if(r == default(packet.ResetLadderResponse))
                 {
-                    var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, reader);
                     r = created;
                 }
-            w.AppendExtensionData(r);
+            reader.AppendExtensionData(r);
             continue;
         }
         if(r == default(packet.ResetLadderResponse))
             {
-                    var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, w);
+                    var created = new packet.ResetLadderResponse(); ProtoReader.NoteObject(created, reader);
                     r = created;
             }
     return r;
