@@ -9,14 +9,14 @@ public sealed partial class packetSerializer : TypeModel {
     /// string, false, zero) are left out, so a reader sees them as absent and keeps its own
     /// default. Unknown fields captured on read are written last.
     /// </summary>
-    private static void Write(packet.GetArenaStatusResponse gold, ProtoWriter writer) {
+    private static void Write(packet.GetArenaStatusResponse message, ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would carry members this layout cannot
         // describe, so it throws rather than silently dropping them.
-        if ((gold.GetType() != typeof(packet.GetArenaStatusResponse))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetArenaStatusResponse), gold.GetType());
+        if ((message.GetType() != typeof(packet.GetArenaStatusResponse))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetArenaStatusResponse), message.GetType());
         }
 
-        packet.Error error = gold.error;
+        packet.Error error = message.error;
         if ((error != null)) {
             // Nested messages use the length-prefixed wire type. StartSubItem and EndSubItem must
             // bracket the nested Write so the length can be filled in, and each token must be
@@ -27,14 +27,14 @@ public sealed partial class packetSerializer : TypeModel {
             ProtoWriter.EndSubItem(token, writer);
         }
 
-        bool enable = gold.enable;
+        bool enable = message.enable;
         // False is the default and is never sent, so true is the only value that reaches the wire.
         if (enable) {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteBoolean(enable, writer);
         }
 
-        string season = gold.season;
+        string season = message.season;
         // Both null and the empty string are skipped, so a reader cannot tell an empty season from
         // an absent one.
         if ((!(season == null) && !(season == ""))) {
@@ -42,13 +42,13 @@ public sealed partial class packetSerializer : TypeModel {
             ProtoWriter.WriteString(season, writer);
         }
 
-        string seasonName = gold.seasonName;
+        string seasonName = message.seasonName;
         if ((!(seasonName == null) && !(seasonName == ""))) {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(seasonName, writer);
         }
 
-        int endRemainSeconds = gold.endRemainSeconds;
+        int endRemainSeconds = message.endRemainSeconds;
         if ((endRemainSeconds != 0)) {
             // SignedVariant is the zigzag encoding, which keeps small negatives short: -1 goes out
             // as 1 and 1 goes out as 2. A plain varint would spend ten bytes on -1. The reader
@@ -57,26 +57,26 @@ public sealed partial class packetSerializer : TypeModel {
             ProtoWriter.WriteInt32(endRemainSeconds, writer);
         }
 
-        uint ranking = gold.ranking;
+        uint ranking = message.ranking;
         if ((ranking != 0)) {
             // Unsigned values use a plain varint, so 300, for example, takes two bytes.
             ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt32(ranking, writer);
         }
 
-        uint score = gold.score;
+        uint score = message.score;
         if ((score != 0)) {
             ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt32(score, writer);
         }
 
-        uint serialWin = gold.serialWin;
+        uint serialWin = message.serialWin;
         if ((serialWin != 0)) {
             ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt32(serialWin, writer);
         }
 
-        List<packet.WaveForceUnit> units = gold.units;
+        List<packet.WaveForceUnit> units = message.units;
         if ((units != null)) {
             List<packet.WaveForceUnit>.Enumerator enumerator = units.GetEnumerator();
             while (enumerator.MoveNext()) {
@@ -92,7 +92,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        List<packet.BattleRelic> relics = gold.relics;
+        List<packet.BattleRelic> relics = message.relics;
         if ((relics != null)) {
             List<packet.BattleRelic>.Enumerator enumerator = relics.GetEnumerator();
             while (enumerator.MoveNext()) {
@@ -105,13 +105,13 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        int startRemainSeconds = gold.startRemainSeconds;
+        int startRemainSeconds = message.startRemainSeconds;
         if ((startRemainSeconds != 0)) {
             ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(startRemainSeconds, writer);
         }
 
-        List<packet.GameEvent> events = gold.events;
+        List<packet.GameEvent> events = message.events;
         if ((events != null)) {
             List<packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
             while (enumerator.MoveNext()) {
@@ -128,7 +128,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         // Appends the raw bytes of fields that an earlier Read did not recognise, so passing a
         // message on keeps them.
-        ProtoWriter.AppendExtensionData(gold, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -136,7 +136,7 @@ public sealed partial class packetSerializer : TypeModel {
     /// instance is created on the first field, or at the end if there were none, so the result is
     /// never null even for empty input. A non-null argument is filled in place.
     /// </summary>
-    private static packet.GetArenaStatusResponse Read(packet.GetArenaStatusResponse gold, ProtoReader reader) {
+    private static packet.GetArenaStatusResponse Read(packet.GetArenaStatusResponse message, ProtoReader reader) {
         int tag;
         while (((tag = reader.ReadFieldHeader()) > 0)) {
             switch (tag) {
@@ -145,13 +145,13 @@ public sealed partial class packetSerializer : TypeModel {
                         // The new instance is registered with NoteObject before any of its fields
                         // are read, so the reader's reference tracking already knows it while
                         // nested items are being read.
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        packet.Error error = gold.error;
+                        packet.Error error = message.error;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // The current error is passed in so that a repeated field 1 merges into
                         // the same object rather than replacing it. The result is assigned only
@@ -160,7 +160,7 @@ public sealed partial class packetSerializer : TypeModel {
                         ProtoReader.EndSubItem(token, reader);
                         packet.Error field = read;
                         if ((field != null)) {
-                            gold.error = field;
+                            message.error = field;
                         }
 
                         break;
@@ -168,30 +168,30 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 2:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         // Fields are assigned as they are read, so if a tag appears twice the last
                         // value wins.
-                        gold.enable = reader.ReadBoolean();
+                        message.enable = reader.ReadBoolean();
                         break;
                     }
 
                 case 3:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         string season = reader.ReadString();
                         // A null string leaves the existing value untouched.
                         if ((season != null)) {
-                            gold.season = season;
+                            message.season = season;
                         }
 
                         break;
@@ -199,15 +199,15 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 4:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         string seasonName = reader.ReadString();
                         if ((seasonName != null)) {
-                            gold.seasonName = seasonName;
+                            message.seasonName = seasonName;
                         }
 
                         break;
@@ -215,64 +215,64 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 5:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         // This hint must match the zigzag wire type that Write uses for field 5.
                         // Without it the raw varint is taken as is, so -1 would come back as 1.
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
-                        gold.endRemainSeconds = reader.ReadInt32();
+                        message.endRemainSeconds = reader.ReadInt32();
                         break;
                     }
 
                 case 6:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        gold.ranking = reader.ReadUInt32();
+                        message.ranking = reader.ReadUInt32();
                         break;
                     }
 
                 case 7:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        gold.score = reader.ReadUInt32();
+                        message.score = reader.ReadUInt32();
                         break;
                     }
 
                 case 8:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        gold.serialWin = reader.ReadUInt32();
+                        message.serialWin = reader.ReadUInt32();
                         break;
                     }
 
                 case 9:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        List<packet.WaveForceUnit> units = gold.units;
+                        List<packet.WaveForceUnit> units = message.units;
                         if ((units == null)) {
                             units = new List<packet.WaveForceUnit>();
                         }
@@ -296,13 +296,13 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 10:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        List<packet.BattleRelic> relics = gold.relics;
+                        List<packet.BattleRelic> relics = message.relics;
                         if ((relics == null)) {
                             relics = new List<packet.BattleRelic>();
                         }
@@ -321,28 +321,28 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 11:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         // This is the same zigzag hint as field 5, matching how Write encodes
                         // field 11.
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
-                        gold.startRemainSeconds = reader.ReadInt32();
+                        message.startRemainSeconds = reader.ReadInt32();
                         break;
                     }
 
                 case 99:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        List<packet.GameEvent> events = gold.events;
+                        List<packet.GameEvent> events = message.events;
                         if ((events == null)) {
                             events = new List<packet.GameEvent>();
                         }
@@ -361,15 +361,15 @@ public sealed partial class packetSerializer : TypeModel {
 
                 default:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetArenaStatusResponse created = new packet.GetArenaStatusResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         // Unknown tags are kept as extension data on the object so that a later
                         // Write can send them back.
-                        reader.AppendExtensionData(gold);
+                        reader.AppendExtensionData(message);
                         break;
                     }
 
@@ -377,61 +377,61 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        if ((gold == null)) {
+        if ((message == null)) {
             packet.GetArenaStatusResponse empty = new packet.GetArenaStatusResponse();
             ProtoReader.NoteObject(empty, reader);
-            gold = empty;
+            message = empty;
         }
 
-        return gold;
+        return message;
     }
 
     /// <summary>
     /// GetChatChannelList has no fields of its own. Only extension data captured on read is
     /// written.
     /// </summary>
-    private static void Write(packet.GetChatChannelList gold, ProtoWriter writer) {
-        if ((gold.GetType() != typeof(packet.GetChatChannelList))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetChatChannelList), gold.GetType());
+    private static void Write(packet.GetChatChannelList message, ProtoWriter writer) {
+        if ((message.GetType() != typeof(packet.GetChatChannelList))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetChatChannelList), message.GetType());
         }
 
-        ProtoWriter.AppendExtensionData(gold, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
     /// Every field in the input is unknown here and goes to extension data. The instance is still
     /// created on the first field so there is something to attach that data to.
     /// </summary>
-    private static packet.GetChatChannelList Read(packet.GetChatChannelList gold, ProtoReader reader) {
+    private static packet.GetChatChannelList Read(packet.GetChatChannelList message, ProtoReader reader) {
         int tag;
         while (((tag = reader.ReadFieldHeader()) > 0)) {
-            if ((gold == null)) {
+            if ((message == null)) {
                 packet.GetChatChannelList created = new packet.GetChatChannelList();
                 ProtoReader.NoteObject(created, reader);
-                gold = created;
+                message = created;
             }
 
-            reader.AppendExtensionData(gold);
+            reader.AppendExtensionData(message);
         }
 
-        if ((gold == null)) {
+        if ((message == null)) {
             packet.GetChatChannelList empty = new packet.GetChatChannelList();
             ProtoReader.NoteObject(empty, reader);
-            gold = empty;
+            message = empty;
         }
 
-        return gold;
+        return message;
     }
 
     /// <summary>
     /// Writes the error at tag 1 and each channel at tag 2 as its own length-prefixed item.
     /// </summary>
-    private static void Write(packet.GetChatChannelListResponse gold, ProtoWriter writer) {
-        if ((gold.GetType() != typeof(packet.GetChatChannelListResponse))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetChatChannelListResponse), gold.GetType());
+    private static void Write(packet.GetChatChannelListResponse message, ProtoWriter writer) {
+        if ((message.GetType() != typeof(packet.GetChatChannelListResponse))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetChatChannelListResponse), message.GetType());
         }
 
-        packet.Error error = gold.error;
+        packet.Error error = message.error;
         if ((error != null)) {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(error, writer);
@@ -439,7 +439,7 @@ public sealed partial class packetSerializer : TypeModel {
             ProtoWriter.EndSubItem(token, writer);
         }
 
-        List<packet.ChatChannel> channels = gold.channels;
+        List<packet.ChatChannel> channels = message.channels;
         if ((channels != null)) {
             List<packet.ChatChannel>.Enumerator enumerator = channels.GetEnumerator();
             while (enumerator.MoveNext()) {
@@ -452,32 +452,32 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        ProtoWriter.AppendExtensionData(gold, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
     /// Same pattern as the arena reader: a lazy instance, a merge into the existing error, and a
     /// run of tag 2 headers read as channel items.
     /// </summary>
-    private static packet.GetChatChannelListResponse Read(packet.GetChatChannelListResponse gold, ProtoReader reader) {
+    private static packet.GetChatChannelListResponse Read(packet.GetChatChannelListResponse message, ProtoReader reader) {
         int tag;
         while (((tag = reader.ReadFieldHeader()) > 0)) {
             switch (tag) {
                 case 1:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetChatChannelListResponse created = new packet.GetChatChannelListResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        packet.Error error = gold.error;
+                        packet.Error error = message.error;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         packet.Error read = Read(error, reader);
                         ProtoReader.EndSubItem(token, reader);
                         packet.Error field = read;
                         if ((field != null)) {
-                            gold.error = field;
+                            message.error = field;
                         }
 
                         break;
@@ -485,13 +485,13 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 2:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetChatChannelListResponse created = new packet.GetChatChannelListResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        List<packet.ChatChannel> channels = gold.channels;
+                        List<packet.ChatChannel> channels = message.channels;
                         if ((channels == null)) {
                             channels = new List<packet.ChatChannel>();
                         }
@@ -510,13 +510,13 @@ public sealed partial class packetSerializer : TypeModel {
 
                 default:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetChatChannelListResponse created = new packet.GetChatChannelListResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        reader.AppendExtensionData(gold);
+                        reader.AppendExtensionData(message);
                         break;
                     }
 
@@ -524,24 +524,24 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        if ((gold == null)) {
+        if ((message == null)) {
             packet.GetChatChannelListResponse empty = new packet.GetChatChannelListResponse();
             ProtoReader.NoteObject(empty, reader);
-            gold = empty;
+            message = empty;
         }
 
-        return gold;
+        return message;
     }
 
     /// <summary>
     /// A request with a single string field, accountID, at tag 1.
     /// </summary>
-    private static void Write(packet.GetFriendlyBattleForce gold, ProtoWriter writer) {
-        if ((gold.GetType() != typeof(packet.GetFriendlyBattleForce))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetFriendlyBattleForce), gold.GetType());
+    private static void Write(packet.GetFriendlyBattleForce message, ProtoWriter writer) {
+        if ((message.GetType() != typeof(packet.GetFriendlyBattleForce))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetFriendlyBattleForce), message.GetType());
         }
 
-        string accountID = gold.accountID;
+        string accountID = message.accountID;
         // Only null is skipped. An empty accountID is still sent as a zero-length string, unlike
         // season and battle in GetGuildBattleField.
         if ((accountID != null)) {
@@ -549,24 +549,24 @@ public sealed partial class packetSerializer : TypeModel {
             ProtoWriter.WriteString(accountID, writer);
         }
 
-        ProtoWriter.AppendExtensionData(gold, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
-    private static packet.GetFriendlyBattleForce Read(packet.GetFriendlyBattleForce gold, ProtoReader reader) {
+    private static packet.GetFriendlyBattleForce Read(packet.GetFriendlyBattleForce message, ProtoReader reader) {
         int tag;
         while (((tag = reader.ReadFieldHeader()) > 0)) {
             switch (tag) {
                 case 1:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetFriendlyBattleForce created = new packet.GetFriendlyBattleForce();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         string accountID = reader.ReadString();
                         if ((accountID != null)) {
-                            gold.accountID = accountID;
+                            message.accountID = accountID;
                         }
 
                         break;
@@ -574,13 +574,13 @@ public sealed partial class packetSerializer : TypeModel {
 
                 default:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetFriendlyBattleForce created = new packet.GetFriendlyBattleForce();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        reader.AppendExtensionData(gold);
+                        reader.AppendExtensionData(message);
                         break;
                     }
 
@@ -588,24 +588,24 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        if ((gold == null)) {
+        if ((message == null)) {
             packet.GetFriendlyBattleForce empty = new packet.GetFriendlyBattleForce();
             ProtoReader.NoteObject(empty, reader);
-            gold = empty;
+            message = empty;
         }
 
-        return gold;
+        return message;
     }
 
     /// <summary>
     /// Writes the error at tag 1, the force at tag 2, events at tag 99, and then extension data.
     /// </summary>
-    private static void Write(packet.GetFriendlyBattleForceResponse gold, ProtoWriter writer) {
-        if ((gold.GetType() != typeof(packet.GetFriendlyBattleForceResponse))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetFriendlyBattleForceResponse), gold.GetType());
+    private static void Write(packet.GetFriendlyBattleForceResponse message, ProtoWriter writer) {
+        if ((message.GetType() != typeof(packet.GetFriendlyBattleForceResponse))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetFriendlyBattleForceResponse), message.GetType());
         }
 
-        packet.Error error = gold.error;
+        packet.Error error = message.error;
         if ((error != null)) {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(error, writer);
@@ -613,7 +613,7 @@ public sealed partial class packetSerializer : TypeModel {
             ProtoWriter.EndSubItem(token, writer);
         }
 
-        packet.MatchForce force = gold.force;
+        packet.MatchForce force = message.force;
         if ((force != null)) {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(force, writer);
@@ -621,7 +621,7 @@ public sealed partial class packetSerializer : TypeModel {
             ProtoWriter.EndSubItem(token, writer);
         }
 
-        List<packet.GameEvent> events = gold.events;
+        List<packet.GameEvent> events = message.events;
         if ((events != null)) {
             List<packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
             while (enumerator.MoveNext()) {
@@ -634,28 +634,28 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        ProtoWriter.AppendExtensionData(gold, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
-    private static packet.GetFriendlyBattleForceResponse Read(packet.GetFriendlyBattleForceResponse gold, ProtoReader reader) {
+    private static packet.GetFriendlyBattleForceResponse Read(packet.GetFriendlyBattleForceResponse message, ProtoReader reader) {
         int tag;
         while (((tag = reader.ReadFieldHeader()) > 0)) {
             switch (tag) {
                 case 1:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetFriendlyBattleForceResponse created = new packet.GetFriendlyBattleForceResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        packet.Error error = gold.error;
+                        packet.Error error = message.error;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         packet.Error read = Read(error, reader);
                         ProtoReader.EndSubItem(token, reader);
                         packet.Error field = read;
                         if ((field != null)) {
-                            gold.error = field;
+                            message.error = field;
                         }
 
                         break;
@@ -663,13 +663,13 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 2:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetFriendlyBattleForceResponse created = new packet.GetFriendlyBattleForceResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        packet.MatchForce force = gold.force;
+                        packet.MatchForce force = message.force;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // The existing force is passed in, so a repeated field 2 merges into it. A
                         // null result keeps the current value.
@@ -677,7 +677,7 @@ public sealed partial class packetSerializer : TypeModel {
                         ProtoReader.EndSubItem(token, reader);
                         packet.MatchForce field = read;
                         if ((field != null)) {
-                            gold.force = field;
+                            message.force = field;
                         }
 
                         break;
@@ -685,13 +685,13 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 99:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetFriendlyBattleForceResponse created = new packet.GetFriendlyBattleForceResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        List<packet.GameEvent> events = gold.events;
+                        List<packet.GameEvent> events = message.events;
                         if ((events == null)) {
                             events = new List<packet.GameEvent>();
                         }
@@ -710,13 +710,13 @@ public sealed partial class packetSerializer : TypeModel {
 
                 default:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetFriendlyBattleForceResponse created = new packet.GetFriendlyBattleForceResponse();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        reader.AppendExtensionData(gold);
+                        reader.AppendExtensionData(message);
                         break;
                     }
 
@@ -724,70 +724,70 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        if ((gold == null)) {
+        if ((message == null)) {
             packet.GetFriendlyBattleForceResponse empty = new packet.GetFriendlyBattleForceResponse();
             ProtoReader.NoteObject(empty, reader);
-            gold = empty;
+            message = empty;
         }
 
-        return gold;
+        return message;
     }
 
     /// <summary>
     /// guildID and accountID are sent whenever they are not null, even when empty. season and
     /// battle are sent only when they are not empty.
     /// </summary>
-    private static void Write(packet.GetGuildBattleField gold, ProtoWriter writer) {
-        if ((gold.GetType() != typeof(packet.GetGuildBattleField))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetGuildBattleField), gold.GetType());
+    private static void Write(packet.GetGuildBattleField message, ProtoWriter writer) {
+        if ((message.GetType() != typeof(packet.GetGuildBattleField))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetGuildBattleField), message.GetType());
         }
 
-        string guildID = gold.guildID;
+        string guildID = message.guildID;
         if ((guildID != null)) {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(guildID, writer);
         }
 
-        string accountID = gold.accountID;
+        string accountID = message.accountID;
         if ((accountID != null)) {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(accountID, writer);
         }
 
-        string season = gold.season;
+        string season = message.season;
         if ((!(season == null) && !(season == ""))) {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(season, writer);
         }
 
-        string battle = gold.battle;
+        string battle = message.battle;
         if ((!(battle == null) && !(battle == ""))) {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(battle, writer);
         }
 
-        ProtoWriter.AppendExtensionData(gold, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
     /// Each string is assigned only when the read value is not null. Unknown tags go to extension
     /// data.
     /// </summary>
-    private static packet.GetGuildBattleField Read(packet.GetGuildBattleField gold, ProtoReader reader) {
+    private static packet.GetGuildBattleField Read(packet.GetGuildBattleField message, ProtoReader reader) {
         int tag;
         while (((tag = reader.ReadFieldHeader()) > 0)) {
             switch (tag) {
                 case 1:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetGuildBattleField created = new packet.GetGuildBattleField();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         string guildID = reader.ReadString();
                         if ((guildID != null)) {
-                            gold.guildID = guildID;
+                            message.guildID = guildID;
                         }
 
                         break;
@@ -795,15 +795,15 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 2:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetGuildBattleField created = new packet.GetGuildBattleField();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         string accountID = reader.ReadString();
                         if ((accountID != null)) {
-                            gold.accountID = accountID;
+                            message.accountID = accountID;
                         }
 
                         break;
@@ -811,15 +811,15 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 3:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetGuildBattleField created = new packet.GetGuildBattleField();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         string season = reader.ReadString();
                         if ((season != null)) {
-                            gold.season = season;
+                            message.season = season;
                         }
 
                         break;
@@ -827,15 +827,15 @@ public sealed partial class packetSerializer : TypeModel {
 
                 case 4:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetGuildBattleField created = new packet.GetGuildBattleField();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
                         string battle = reader.ReadString();
                         if ((battle != null)) {
-                            gold.battle = battle;
+                            message.battle = battle;
                         }
 
                         break;
@@ -843,13 +843,13 @@ public sealed partial class packetSerializer : TypeModel {
 
                 default:
                     {
-                        if ((gold == null)) {
+                        if ((message == null)) {
                             packet.GetGuildBattleField created = new packet.GetGuildBattleField();
                             ProtoReader.NoteObject(created, reader);
-                            gold = created;
+                            message = created;
                         }
 
-                        reader.AppendExtensionData(gold);
+                        reader.AppendExtensionData(message);
                         break;
                     }
 
@@ -857,24 +857,24 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        if ((gold == null)) {
+        if ((message == null)) {
             packet.GetGuildBattleField empty = new packet.GetGuildBattleField();
             ProtoReader.NoteObject(empty, reader);
-            gold = empty;
+            message = empty;
         }
 
-        return gold;
+        return message;
     }
 
     /// <summary>
     /// Writes the error, state, units, relics, buff and events, then extension data.
     /// </summary>
-    private static void Write(packet.GetGuildBattleFieldResponse gold, ProtoWriter writer) {
-        if ((gold.GetType() != typeof(packet.GetGuildBattleFieldResponse))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetGuildBattleFieldResponse), gold.GetType());
+    private static void Write(packet.GetGuildBattleFieldResponse message, ProtoWriter writer) {
+        if ((message.GetType() != typeof(packet.GetGuildBattleFieldResponse))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(packet.GetGuildBattleFieldResponse), message.GetType());
         }
 
-        packet.Error error = gold.error;
+        packet.Error error = message.error;
         if ((error != null)) {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(error, writer);
@@ -882,7 +882,7 @@ public sealed partial class packetSerializer : TypeModel {
             ProtoWriter.EndSubItem(token, writer);
         }
 
-        packet.GuildState state = gold.state;
+        packet.GuildState state = message.state;
         // GUILD_UNKNOWN is never written, so it reaches the wire only as an absent field 2.
         if ((state != packet.GuildState.GUILD_UNKNOWN)) {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -994,7 +994,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         // In this message units and relics use tags 3 and 4, not the 9 and 10 used by
         // GetArenaStatusResponse, so the two layouts are not interchangeable.
-        List<packet.WaveForceUnit> units = gold.units;
+        List<packet.WaveForceUnit> units = message.units;
         if ((units != null)) {
             List<packet.WaveForceUnit>.Enumerator enumerator = units.GetEnumerator();
             while (enumerator.MoveNext()) {
@@ -1007,7 +1007,7 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        List<packet.BattleRelic> relics = gold.relics;
+        List<packet.BattleRelic> relics = message.relics;
         if ((relics != null)) {
             List<packet.BattleRelic>.Enumerator enumerator = relics.GetEnumerator();
             while (enumerator.MoveNext()) {
@@ -1021,13 +1021,13 @@ public sealed partial class packetSerializer : TypeModel {
         }
 
         // Like season, buff is skipped when it is empty as well as when it is null.
-        string buff = gold.buff;
+        string buff = message.buff;
         if ((!(buff == null) && !(buff == ""))) {
             ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(buff, writer);
         }
 
-        List<packet.GameEvent> events = gold.events;
+        List<packet.GameEvent> events = message.events;
         if ((events != null)) {
             List<packet.GameEvent>.Enumerator enumerator = events.GetEnumerator();
             while (enumerator.MoveNext()) {
@@ -1040,6 +1040,6 @@ public sealed partial class packetSerializer : TypeModel {
 
         }
 
-        ProtoWriter.AppendExtensionData(gold, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 }
