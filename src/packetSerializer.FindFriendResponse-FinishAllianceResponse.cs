@@ -246,10 +246,10 @@ public sealed partial class packetSerializer : TypeModel
     /// This writes a category on its own, as field 1, using the same 1 to 4 mapping as the
     /// FindGuild writer. The two switches must be kept in step.
     /// </summary>
-    private static void Write(global::packet.FindGuild.Category tmp1, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::packet.FindGuild.Category value, global::ProtoBuf.ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (tmp1)
+        switch (value)
         {
             case global::packet.FindGuild.Category.GuildKey:
                 ProtoWriter.WriteInt32(1, dest);
@@ -264,7 +264,7 @@ public sealed partial class packetSerializer : TypeModel
                 ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, tmp1);
+                ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
