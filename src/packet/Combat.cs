@@ -35,7 +35,7 @@ namespace packet
         /// <summary>プレイヤー側の選択戦術</summary>
         [ProtoBuf.ProtoMember(5)]
         [System.ComponentModel.DefaultValueAttribute("")]
-        public string tactic { get; set; }
+        public string tactic { get; set; } = "";
 
         private readonly List<string> _relicIDs = new List<string>();
 
@@ -91,12 +91,12 @@ namespace packet
         /// <summary>ダンジョンキー</summary>
         [ProtoBuf.ProtoMember(3)]
         [System.ComponentModel.DefaultValueAttribute("")]
-        public string dungeonKey { get; set; }
+        public string dungeonKey { get; set; } = "";
 
         /// <summary>戦術結果</summary>
         [ProtoBuf.ProtoMember(4)]
         [System.ComponentModel.DefaultValueAttribute("")]
-        public string tacticResult { get; set; }
+        public string tacticResult { get; set; } = "";
 
         /// <summary>
         /// Field 99 keeps events at the same tag in every reply, leaving 1 to 98 free for
@@ -195,7 +195,7 @@ namespace packet
         /// <summary>討伐キー</summary>
         [ProtoBuf.ProtoMember(3)]
         [System.ComponentModel.DefaultValueAttribute("")]
-        public string crusadeKey { get; set; }
+        public string crusadeKey { get; set; } = "";
 
         private readonly List<GameEvent> _events = new List<GameEvent>();
 
@@ -231,7 +231,7 @@ namespace packet
         /// <summary>方角</summary>
         [ProtoBuf.ProtoMember(4)]
         [System.ComponentModel.DefaultValueAttribute("L")]
-        public string direction { get; set; }
+        public string direction { get; set; } = "L";
 
         /// <summary>クレジット消費</summary>
         [ProtoBuf.ProtoMember(5)]

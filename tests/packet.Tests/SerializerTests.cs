@@ -45,6 +45,15 @@ namespace packet.Tests
 			AssertSame(typeName, value, precompiled.Deserialize(new MemoryStream(fromRuntime), null, type));
 			AssertSame(typeName, value, runtime.Deserialize(new MemoryStream(fromPrecompiled), null, type));
 
+			// A field left out because it equals its declared default reads back as that default.
+			object empty = precompiled.Deserialize(new MemoryStream(new byte[0]), null, type);
+			foreach (MemberInfo m in ProtoMembers(type).Where(m => m.IsDefined(typeof(DefaultValueAttribute))))
+			{
+				object dflt = m.GetCustomAttribute<DefaultValueAttribute>().Value;
+				if (dflt is IConvertible && !MemberType(m).IsEnum) dflt = Convert.ChangeType(dflt, MemberType(m));
+				AssertSame(typeName + "." + m.Name, dflt, Get(m, empty));
+			}
+
 			// A fresh instance with empty strings: what each model leaves out as the default must
 			// agree too.
 			object fresh = Activator.CreateInstance(type);
